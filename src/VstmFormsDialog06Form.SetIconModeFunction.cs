@@ -1,0 +1,139 @@
+namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
+{
+    using System;
+
+
+    public partial class VstmFormsDialog06Form : Microsoft.Dexterity.Bridge.FormProxy
+    {
+        public partial class SetIconModeFunction : Microsoft.Dexterity.Bridge.FunctionBase
+        {
+            /// <summary>
+            /// Lazily created shared wrapper for Set_Icon_Mode.
+            /// </summary>
+            private static SetIconModeFunction instance;
+
+            private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+            private string documentation;
+
+            /// <summary>
+            /// Handlers attached here run before Set_Icon_Mode.
+            /// </summary>
+            public event InvokeEventHandler InvokeBeforeOriginal
+            {
+                add
+                {
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+                }
+                remove
+                {
+                    base.RemoveEventHandler(value);
+                }
+            }
+
+            /// <summary>
+            /// Handlers attached here run after Set_Icon_Mode.
+            /// </summary>
+            public event InvokeEventHandler InvokeAfterOriginal
+            {
+                add
+                {
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+                }
+                remove
+                {
+                    base.RemoveEventHandler(value);
+                }
+            }
+
+            private SetIconModeFunction() :
+                    base()
+            {
+            }
+
+            /// <summary>
+            /// Looked up by name in the current dictionary on every call.
+            /// </summary>
+            protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+            {
+                get
+                {
+                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Icon_Mode"];
+                }
+            }
+
+            [System.CLSCompliant(false)]
+            public static SetIconModeFunction _Instance
+            {
+                get
+                {
+                    if ((instance == null))
+                    {
+                        instance = new SetIconModeFunction();
+                    }
+                    return instance;
+                }
+            }
+
+            /// <summary>
+            /// Caller-owned key/value bag, created empty on first read.
+            /// </summary>
+            public System.Collections.Generic.Dictionary<string, string> UserProperties
+            {
+                get
+                {
+                    if ((this.userProperties == null))
+                    {
+                        System.Collections.Generic.Dictionary<string, string> o = new System.Collections.Generic.Dictionary<string, string>();
+                        this.userProperties = o;
+                    }
+                    return this.userProperties;
+                }
+            }
+
+            /// <summary>
+            /// Never returns null; the default is an empty string.
+            /// </summary>
+            public string Documentation
+            {
+                get
+                {
+                    if ((this.documentation == null))
+                    {
+                        this.documentation = "";
+                    }
+                    return this.documentation;
+                }
+            }
+
+            /// <summary>
+            /// Passes the return-value argument along so handlers can see or replace it.
+            /// </summary>
+            protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args,
+                                    Microsoft.Dexterity.Bridge.Argument returnValue,
+                                    System.Delegate handler)
+            {
+                InvokeEventHandler invoke = ((InvokeEventHandler)(handler));
+                invoke(this, new InvokeEventArgs(args, returnValue));
+            }
+
+            /// <summary>
+            /// Slot 0 is the success flag and slot 1 is the icon mode, so two slots in all.
+            /// </summary>
+            public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InIconMode)
+            {
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
+                Microsoft.Dexterity.Bridge.Field<bool> OutSuccess = false;
+                args[0] = this.PrimitiveToArgument(OutSuccess);
+                args[1] = this.PrimitiveToArgument(InIconMode);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                // Copies the flag back from args[0] only when the field is unanchored.
+                if ((OutSuccess.IsAnchored == false))
+                {
+                    OutSuccess.Value = ((bool)(args[0].Value));
+                }
+                return OutSuccess;
+            }
+        }
+    }
+}

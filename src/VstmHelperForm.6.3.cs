@@ -1,0 +1,270 @@
+namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
+{
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    using Dyn = Microsoft.Dexterity.Applications;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    /// Represents the strongly typed access to the _Utility_DecryptTableString user function.
+    /// </summary>
+    public partial class VstmHelperForm
+    {
+        /// <summary>
+        /// Represents the strongly typed access to the _Utility_DecryptTableString user function.
+        /// </summary>
+        public class UtilityDecryptTableStringFunction : FunctionBase
+        {
+            
+            /// <summary>
+            /// Provides access to the singleton instance of the class <see cref="UtilityDecryptTableStringFunction"/>.
+            /// </summary>
+            private static UtilityDecryptTableStringFunction instance;
+            
+            /// <summary>
+            /// Contains the user properties of this item.
+            /// </summary>
+            private Dictionary<string, string> userProperties;
+            
+            /// <summary>
+            /// Represents the field DOCUMENTATION.
+            /// </summary>
+            private string documentation;
+            
+            #region Initialization
+            /// <summary>
+            /// Prevents a default instance of the UtilityDecryptTableStringFunction class from being created.
+            /// </summary>
+            private UtilityDecryptTableStringFunction()
+            {
+            }
+            #endregion
+
+            #region Events
+            /// <summary>
+            /// Occurs when the Invoke event is attached with the AttachType.Before flag.
+            /// </summary>
+            public event VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventHandler InvokeBeforeOriginal
+            {
+                #region 
+                // A Before handler runs ahead of the decryption.
+                add
+                {
+                    this.AddEventHandler(value, AttachType.Before);
+                }
+                #endregion
+                #region Remove
+                // The handler is removed by its delegate, whatever its attach type.
+                remove
+                {
+                    this.RemoveEventHandler(value);
+                }
+				#endregion
+            }
+            
+            /// <summary>
+            /// Occurs when the Invoke event is attached with the AttachType.After flag.
+            /// </summary>
+            public event VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventHandler InvokeAfterOriginal
+            {
+                #region 
+                // An After handler sees the decrypted string.
+                add
+                {
+                    this.AddEventHandler(value, AttachType.After);
+                }
+                #endregion
+                #region Remove
+                remove
+                {
+                    this.RemoveEventHandler(value);
+                }
+				#endregion
+            }
+            #endregion
+            
+            #region Properties
+            /// <summary>
+            /// Gets the script wrapped by this type.
+            /// </summary>
+            /// <value>The script wrapped by this type.</value>
+            protected override Script WrappedScript
+            {
+                get
+                {
+                    // The name is resolved on each call; a mismatch fails at run time.
+                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecryptTableString"];
+                }
+            }
+            
+            /// <summary>
+            /// Gets the instance of this type.
+            /// </summary>
+            /// <value>The instance of this type.</value>
+            [CLSCompliant(false)]
+            public static UtilityDecryptTableStringFunction _Instance
+            {
+                get
+                {
+                    // This lazy creation uses no lock.
+                    if ((instance == null))
+                    {
+                        instance = new UtilityDecryptTableStringFunction();
+                    }
+                    return instance;
+                }
+            }
+            
+            /// <summary>
+            /// Gets a collection of user properties of this symbol. Is always an empty collection.
+            /// </summary>
+            /// <value>The collection of user properties.</value>
+            public Dictionary<string, string> UserProperties
+            {
+                get
+                {
+                    // Allocated on first read and always empty in the shown code.
+                    if ((this.userProperties == null))
+                    {
+                        Dictionary<string, string> local = new Dictionary<string, string>();
+                        this.userProperties = local;
+                    }
+                    return this.userProperties;
+                }
+            }
+            
+            /// <summary>
+            /// Gets a documentation containing the returned metadata of the item in XML format.
+            /// </summary>
+            /// <value>The returned metadata of the item in XML format.</value>
+            public string Documentation
+            {
+                get
+                {
+                    // Null becomes an empty string.
+                    if ((this.documentation == null))
+                    {
+                        this.documentation = "";
+                    }
+                    return this.documentation;
+                }
+            }
+            #endregion
+
+            #region General methods
+            /// <summary>
+            /// Invokes the event handlers of the event.
+            /// </summary>
+            /// <param name="args">The arguments of the event.</param>
+            /// <param name="returnValue">The expression to be bound to the return value of the event.</param>
+            /// <param name="handler">The event handler to be run.</param>
+            protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+            {
+                // The cast fails for any delegate type other than this class's own.
+                UtilityDecryptTableStringFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventHandler)(handler));
+                updater(this, new VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventArgs(args, returnValue));
+            }
+            #endregion
+            
+            #region Indexer
+
+            #endregion
+            
+            #region Invoke methods
+            /// <summary>
+            /// Invokes the script represented by this object.
+            /// </summary>
+            /// <param name="InString">InString.</param>
+            /// <returns>Out string.</returns>
+            public System.String Invoke(FieldReadOnly<System.String> InString)
+            {
+                // The out string is in slot 0 and the input string in slot 1.
+                Argument[] args = new Argument[2];
+                // The result starts null, so the caller gets null when nothing is assigned.
+                Field<System.String> result = ((System.String)(null));
+                args[0] = this.PrimitiveToArgument(((FieldReadOnly<System.String>)(result)));
+                args[1] = this.PrimitiveToArgument(InString);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                // The value is copied back only when the field is not anchored to script storage.
+                if ((result.IsAnchored == false))
+                {
+                    ((FieldReadWrite<System.String>)(result)).Value = ((System.String)(args[0].Value));
+                }
+                return result;
+            }
+            #endregion
+            
+            #region Event delegates
+            /// <summary>
+            /// Represents the method that will handle the Invoke event or the InvokeBeforeOriginal event or the InvokeAfterOriginal event.
+            /// </summary>
+            public delegate void InvokeEventHandler(object sender, VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventArgs e);
+            #endregion
+            
+            #region Event argument type
+            /// <summary>
+            /// Provides data for the Invoke, InvokeBeforeOriginal and InvokeAfterOriginal events.
+            /// </summary>
+            public class InvokeEventArgs : FunctionEventArgs
+            {
+                
+                /// <summary>
+                /// Stores the value of the Out string property.
+                /// </summary>
+                private System.String _OutString;
+                
+                /// <summary>
+                /// Stores the value of the InString property.
+                /// </summary>
+                private System.String _InString;
+                
+                /// <summary>
+                /// Initializes a new instance of the <see cref="InvokeEventArgs"/> class.
+                /// </summary>
+                /// <param name="args">The arguments of the event.</param>
+                /// <param name="returnValue">The return value of the event.</param>
+                internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                        base(args, returnValue)
+                {
+                    // A null value converts to a null string without throwing.
+                    _OutString = ((System.String)(Convert.ChangeType(returnValue.Value, typeof(System.String))));
+                    _InString = ((System.String)(Convert.ChangeType(args[0].Value, typeof(System.String))));
+                }
+                
+                #region Properties
+                /// <summary>
+                /// Gets or sets the preferred return value of the <function>_Utility_DecryptTableString</function> function.
+                /// </summary>
+                /// <value>The preferred return value of the <function>_Utility_DecryptTableString</function> function.</value>
+                public virtual System.String result
+                {
+                    get
+                    {
+                        return _OutString;
+                    }
+                    set
+                    {
+                        // The cache and the return binding are kept in step.
+                        this._OutString = value;
+                        this._returnValue.Value = value;
+                    }
+                }
+                
+                /// <summary>
+                /// Gets the parameter InString.
+                /// </summary>
+                /// <value>The parameter InString.</value>
+                public virtual System.String inParam1
+                {
+                    get
+                    {
+                        return _InString;
+                    }
+                }
+                #endregion
+            }
+            #endregion
+        }
+    }
+}
