@@ -1,0 +1,53 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
+{
+	/// <summary>
+	/// Wraps VSTM_Addin_Available.
+	/// </summary>
+	public class VstmAddinAvailableFunction : FunctionBase
+	{
+		private static VstmAddinAvailableFunction instance;
+
+		private VstmAddinAvailableFunction()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Functions["VSTM_Addin_Available"];
+			}
+		}
+
+		[System.CLSCompliant(false)]
+		public static VstmAddinAvailableFunction _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new VstmAddinAvailableFunction();
+				}
+				return instance;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+		{
+			InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+			typedHandler(this, new InvokeEventArgs(args, returnValue));
+		}
+
+		public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : FunctionEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args, Argument returnValue): base(args, returnValue)
+			{
+			}
+		}
+	}
+}

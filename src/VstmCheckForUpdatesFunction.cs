@@ -1,0 +1,53 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
+{
+	/// <summary>
+	/// Wraps VSTM_Check_For_Updates.
+	/// </summary>
+	public class VstmCheckForUpdatesFunction : FunctionBase
+	{
+		private static VstmCheckForUpdatesFunction instance;
+
+		private VstmCheckForUpdatesFunction()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Functions["VSTM_Check_For_Updates"];
+			}
+		}
+
+		[System.CLSCompliant(false)]
+		public static VstmCheckForUpdatesFunction _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new VstmCheckForUpdatesFunction();
+				}
+				return instance;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
+		{
+			InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+			typedHandler(this, new InvokeEventArgs(args, returnValue));
+		}
+
+		public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : FunctionEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args, Argument returnValue): base(args, returnValue)
+			{
+			}
+		}
+	}
+}

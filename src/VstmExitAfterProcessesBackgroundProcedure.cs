@@ -1,0 +1,53 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
+{
+	/// <summary>
+	/// Wraps VSTM_Exit_After_Processes_Background.
+	/// </summary>
+	public class VstmExitAfterProcessesBackgroundProcedure : ProcedureBase
+	{
+		private static VstmExitAfterProcessesBackgroundProcedure instance;
+
+		private VstmExitAfterProcessesBackgroundProcedure()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Procedures["VSTM_Exit_After_Processes_Background"];
+			}
+		}
+
+		[System.CLSCompliant(false)]
+		public static VstmExitAfterProcessesBackgroundProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new VstmExitAfterProcessesBackgroundProcedure();
+				}
+				return instance;
+			}
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler typedHandler = (InvokeEventHandler) handler;
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+
+		public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args): base(args)
+			{
+			}
+		}
+	}
+}
