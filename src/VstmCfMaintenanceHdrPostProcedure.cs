@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Pre handlers run before the procedure touches the header buffer.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Post handlers run after the procedure, so they see its changes to the buffer.
-	            this.AddEventHandler(value, AttachType.Post);
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

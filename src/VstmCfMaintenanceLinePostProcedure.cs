@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Pre handlers see the table buffer before the procedure acts on it.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Post handlers see the buffer after the procedure has run.
-	            this.AddEventHandler(value, AttachType.Post);
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Pre handlers see the setup buffer before the procedure runs.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Post handlers see the setup buffer after the procedure runs.
-	            this.AddEventHandler(value, AttachType.Post);
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
         protected override Script WrappedScript
         {
-            get { return  MenusForVisualStudioTools.Dictionary.Procedures["VSTM_Command_NavBar_CreateAreaPageContent11"]; }
+            get { return  root.Dictionary.Procedures["VSTM_Command_NavBar_CreateAreaPageContent11"]; }
         }
 
         [CLSCompliant(false)]

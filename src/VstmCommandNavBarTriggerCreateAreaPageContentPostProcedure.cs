@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
         protected override Script WrappedScript
         {
-            get { return  MenusForVisualStudioTools.Dictionary.Procedures["VSTM_Command_NavBar_TRIGGER_CreateAreaPageContent_POST"]; }
+            get { return  root.Dictionary.Procedures["VSTM_Command_NavBar_TRIGGER_CreateAreaPageContent_POST"]; }
         }
 
         [CLSCompliant(false)]

@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
         protected override Script WrappedScript
         {
-            get { return  MenusForVisualStudioTools.Dictionary.Procedures["VSTM_CreateDefaultNavBarButtons_POST"]; }
+            get { return  root.Dictionary.Procedures["VSTM_CreateDefaultNavBarButtons_POST"]; }
         }
 
         [CLSCompliant(false)]

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Pre attaches the handler to run before the dictionary procedure's own code.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            this.AddEventHandler(value, AttachType.Post);
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
         protected override Script WrappedScript
         {
-            get { return  MenusForVisualStudioTools.Dictionary.Procedures["VSTM_Registration_SY_Registration_SAVE"]; }
+            get { return  root.Dictionary.Procedures["VSTM_Registration_SY_Registration_SAVE"]; }
         }
 
         [CLSCompliant(false)]

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
         protected override Script WrappedScript
         {
-            get { return  MenusForVisualStudioTools.Dictionary.Procedures["VSTM_ServiceLogin_POST"]; }
+            get { return  root.Dictionary.Procedures["VSTM_ServiceLogin_POST"]; }
         }
 
         [CLSCompliant(false)]

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Pre attaches the handler to run before the procedure.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	         add
 	         {
 	            // Post attaches the handler to run after the procedure.
-	            this.AddEventHandler(value, AttachType.Post);
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

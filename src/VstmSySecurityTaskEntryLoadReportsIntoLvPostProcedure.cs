@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             get {
                 // The lookup is by exact script name, so renaming the procedure in the dictionary
                 // breaks this wrapper.
-                return this.root.Dictionary.Procedures["VSTM_sySecurityTaskEntry_LoadReportsIntoLV_POST"];
+                return root.Dictionary.Procedures["VSTM_sySecurityTaskEntry_LoadReportsIntoLV_POST"];
             }
         }
         [System.CLSCompliant(false)]
