@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            // Pre attaches the handler to run before the dictionary procedure's own code.
+	            // Before attaches the handler to run before the dictionary procedure's own code.
 	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove

@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             // Four slots are used: slot 0 holds the name, and slots 1 to 3 hold the product, the
             // resource type and the resource id in the order of the parameters.
             Argument[] args = new Argument[4];
-            Field< string> DispName = ((Field<string>)(null));
+            Field< string> DispName = ((Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument<string>(DispName);
             args[1] = PrimitiveToArgument<short>(ProdId);
             args[2] = PrimitiveToArgument<short>(ResourceType);

@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             // Slot 0 holds the result and slots 1 to 7 hold the inputs in the order of the
             // parameters. A call with seven inputs therefore needs eight slots.
             Argument[] args = new Argument[8];
-            Field< string> SData = ((Field<string>)(null));
+            Field< string> SData = ((Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument<string>(SData);
             args[1] = PrimitiveToArgument<short>(DictId);
             args[2] = PrimitiveToArgument<string>(ReportName);

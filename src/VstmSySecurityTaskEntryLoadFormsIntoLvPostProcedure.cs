@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            // Pre attaches the handler to run before the procedure.
+	            // Before attaches the handler to run before the procedure.
 	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            // Post attaches the handler to run after the procedure.
+	            // After attaches the handler to run after the procedure.
 	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
