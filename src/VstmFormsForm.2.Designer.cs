@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			private FormSetPositionFunction() { }
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["VSTM_Forms"].Functions["FormSetPosition"];
+					return root.Dictionary.Forms["VSTM_Forms"].Functions["FormSetPosition"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			private FormSetSizeFunction() { }
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["VSTM_Forms"].Functions["FormSetSize"];
+					return root.Dictionary.Forms["VSTM_Forms"].Functions["FormSetSize"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["VSTM_Forms"].Functions["FormRejectScript"];
+					return root.Dictionary.Forms["VSTM_Forms"].Functions["FormRejectScript"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			private FormResizeFunction() { }
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["VSTM_Forms"].Functions["FormResize"];
+					return root.Dictionary.Forms["VSTM_Forms"].Functions["FormResize"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return this.root.Dictionary.Forms["VSTM_Forms"].Functions["FormRejectRecord"];
+					return root.Dictionary.Forms["VSTM_Forms"].Functions["FormRejectRecord"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -704,7 +704,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -715,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

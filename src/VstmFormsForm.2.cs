@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
           // The form and procedure names must match the dictionary exactly, because the lookup is
           // by name. The lookup runs on every access and is not cached here.
-          return this.root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenInquiry"];
+          return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenInquiry"];
         }
       }
       
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         args[4] = this.PrimitiveToArgument<short>(OutErr);
         // The call is synchronous, so args[4] already holds the procedure's result when the next
         // line reads it.
-        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         // An anchored field is bound to a Dexterity field that the script writes directly. Only an
         // unanchored local value needs the result copied back from the argument array.
         if (!OutErr.IsAnchored)
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
           // The form and procedure names must match the dictionary exactly, because the lookup is
           // by name.
-          return this.root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenLookupReturn"];
+          return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenLookupReturn"];
         }
       }
       
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         args[9] = this.PrimitiveToArgument<bool>(InModified);
         args[10] = this.PrimitiveToArgument<short>(OutErr);
         // The call is synchronous, so args[10] holds the result when it is read below.
-        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         // An anchored field is written directly by the script. Only an unanchored value is copied
         // back from the array.
         if (!OutErr.IsAnchored)
@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
           // The form and procedure names must match the dictionary exactly, because the lookup is
           // by name.
-          return this.root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenMaint"];
+          return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenMaint"];
         }
       }
       
@@ -899,7 +899,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         args[3] = this.PrimitiveToArgument<string>(InId);
         args[4] = this.PrimitiveToArgument<short>(OutErr);
         // The call is synchronous, so args[4] holds the result when it is read below.
-        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         // An anchored field is written directly by the script. Only an unanchored value is copied
         // back from the array.
         if (!OutErr.IsAnchored)
@@ -1068,7 +1068,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
           // The form and procedure names must match the dictionary exactly, because the lookup is
           // by name.
-          return this.root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenReport"];
+          return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormOpenReport"];
         }
       }
       
@@ -1133,7 +1133,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         args[2] = this.PrimitiveToArgument<string>(InId);
         args[3] = this.PrimitiveToArgument<short>(OutErr);
         // The call is synchronous, so args[3] holds the result when it is read below.
-        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+        this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         // An anchored field is written directly by the script. Only an unanchored value is copied
         // back from the array.
         if (!OutErr.IsAnchored)

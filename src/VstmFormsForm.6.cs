@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			            args[4] = this.PrimitiveToArgument<string>(InId);
 			            // The script runs synchronously, so args[0] already holds its error code
 			            // when the next line reads it.
-			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			            // The value is copied back from args[0] only when OutErr is not anchored.
 			            // An anchored field is returned as it stands, without this copy.
 			            if (!OutErr.IsAnchored) {
@@ -843,7 +843,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			            args[10] = this.PrimitiveToArgument<bool>(InModified);
 			            // The script runs synchronously, so args[0] already holds its error code
 			            // when the next line reads it.
-			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			            // The value is copied back from args[0] only when OutErr is not anchored.
 			            // An anchored field is returned as it stands, without this copy.
 			            if (!OutErr.IsAnchored) {
@@ -997,7 +997,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			            args[4] = this.PrimitiveToArgument<string>(InId);
 			            // The script runs synchronously, so args[0] already holds its error code
 			            // when the next line reads it.
-			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			            // The value is copied back from args[0] only when OutErr is not anchored.
 			            // An anchored field is returned as it stands, without this copy.
 			            if (!OutErr.IsAnchored) {

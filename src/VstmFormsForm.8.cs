@@ -168,17 +168,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeBeforeOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                // Handlers attached here use AttachType.Related and run before the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Related); }
+                // Handlers attached here use AttachType.Before and run before the wrapped script.
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeAfterOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                // Handlers attached here use AttachType.Finalize and run after the wrapped script.
+                // Handlers attached here use AttachType.After and run after the wrapped script.
                 // At that point they see the script's result and output values.
-                add { base.AddEventHandler(value, AttachType.Finalize); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -421,16 +421,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeBeforeOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                // Handlers attached here use AttachType.Related and run before the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Related); }
+                // Handlers attached here use AttachType.Before and run before the wrapped script.
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeAfterOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                // Handlers attached here use AttachType.Finalize and run after the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Finalize); }
+                // Handlers attached here use AttachType.After and run after the wrapped script.
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -724,16 +724,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeBeforeOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                // Handlers attached here use AttachType.Related and run before the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Related); }
+                // Handlers attached here use AttachType.Before and run before the wrapped script.
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeAfterOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                // Handlers attached here use AttachType.Finalize and run after the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Finalize); }
+                // Handlers attached here use AttachType.After and run after the wrapped script.
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 
@@ -878,16 +878,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeBeforeOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                // Handlers attached here use AttachType.Related and run before the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Related); }
+                // Handlers attached here use AttachType.Before and run before the wrapped script.
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             /// <include file='../../wrapper-doc.xml' path='docs/ClassEvents/InvokeAfterOriginalEventHandler/*' />
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                // Handlers attached here use AttachType.Finalize and run after the wrapped script.
-                add { base.AddEventHandler(value, AttachType.Finalize); }
+                // Handlers attached here use AttachType.After and run after the wrapped script.
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The attach type decides when the handler runs. Removal below takes only the
                     // handler, not its attach type.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1032,7 +1032,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1043,7 +1043,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms"].Procedures["FormGetNames"];
+                    return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormGetNames"];
                 }
             }
 
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[3] = base.PrimitiveToArgument(OutForm);
                 args[4] = base.PrimitiveToArgument(OutWindow);
                 args[5] = base.PrimitiveToArgument(OutErr);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutErr.IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(OutErr)).Value = ((short)(args[5].Value));
                 }
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms"].Procedures["FormGetNumber"];
+                    return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormGetNumber"];
                 }
             }
 
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = base.PrimitiveToArgument(OutType);
                 args[3] = base.PrimitiveToArgument(OutNumber);
                 args[4] = base.PrimitiveToArgument(OutErr);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutErr.IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(OutErr)).Value = ((short)(args[4].Value));
                 }
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms"].Procedures["FormRegisterReserve"];
+                    return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormRegisterReserve"];
                 }
             }
 
@@ -428,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[5] = base.PrimitiveToArgument(InFormNumber);
                 args[6] = base.PrimitiveToArgument(OutFormNumber);
                 args[7] = base.PrimitiveToArgument(OutErr);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutErr.IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(OutErr)).Value = ((short)(args[7].Value));
                 }
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms"].Procedures["FormRegisterReserveMaint"];
+                    return root.Dictionary.Forms["VSTM_Forms"].Procedures["FormRegisterReserveMaint"];
                 }
             }
 
@@ -642,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[10] = base.PrimitiveToArgument(InFormNumber);
                 args[11] = base.PrimitiveToArgument(OutFormNumber);
                 args[12] = base.PrimitiveToArgument(OutErr);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutErr.IsAnchored == false)) {
                     ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(OutErr)).Value = ((short)(args[12].Value));
                 }

@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 __arguments__[1] = PrimitiveToArgument(InDeveloperName);
                 __arguments__[2] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.Default);
+                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote to it through its
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 __arguments__[0] = PrimitiveToArgument(InDeveloperId);
                 __arguments__[1] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.Default);
+                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 
                 __arguments__[0] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.Default);
+                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
@@ -791,7 +791,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 __arguments__[2] = PrimitiveToArgument(InSubForm);
                 __arguments__[3] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.Default);
+                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
@@ -990,7 +990,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 __arguments__[4] = PrimitiveToArgument(OutVPos);
                 __arguments__[5] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.Default);
+                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
                 
                 // Out-parameters are copied back from the argument array after the script returns,
                 // in reverse order (error, vertical, horizontal). Each copy is skipped when the
