@@ -1209,7 +1209,24 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             return this._InId;
           }
         }
+        
+        ///<summary>
+        ///Parameter OutErr of type Integer    ///</summary>
+        public virtual short outParam4
+        {
+          get
+          {
+            return this._OutErr;
+          }
+          set
+          {
+            this._OutErr = value;
+            this._arguments[3].Value = value;
+          }
+        }
       }
+      
+      public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
     }
   }
 }

@@ -9,11 +9,257 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
   /// Wrapper for the original VSTM_Forms form.
   /// </summary>
   public partial class VstmFormsForm : FormProxy, IDisposable {
+    #region Procedure FormOpenReportWithDestination.
+    /// <summary>
+    /// Wrapper for the form FormOpenReportWithDestination procedure in the original VSTM_Forms form.
+    /// </summary>
+    public class FormOpenReportWithDestinationProcedure : ProcedureBase {
+      private static FormOpenReportWithDestinationProcedure instance;
+      public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+      public event InvokeEventHandler InvokeBeforeOriginal {
+        add { AddEventHandler(value, AttachType.Before); }
+        remove { RemoveEventHandler(value); }
+      }
+      public event InvokeEventHandler InvokeAfterOriginal {
+        add { AddEventHandler(value, AttachType.After); }
+        remove { RemoveEventHandler(value); }
+      }
+      public class InvokeEventArgs : ProcedureEventArgs {
+        internal InvokeEventArgs(Argument[] args) : base(args) {
+          this._InDeveloperId = (String)Convert.ChangeType(args[0].Value, typeof(String));
+          this._InFormId = (String)Convert.ChangeType(args[1].Value, typeof(String));
+          this._InId = (String)Convert.ChangeType(args[2].Value, typeof(String));
+          this._InScreen = (Boolean)Convert.ChangeType(args[3].Value, typeof(Boolean));
+          this._InPrinter = (Boolean)Convert.ChangeType(args[4].Value, typeof(Boolean));
+          this._InType = (Int16)Convert.ChangeType(args[5].Value, typeof(Int16));
+          this._InPath = (String)Convert.ChangeType(args[6].Value, typeof(String));
+          this._OutErr = (Int16)Convert.ChangeType(args[7].Value, typeof(Int16));
+        }
+        private String _InDeveloperId;
+        public virtual String inParam1 { get { return _InDeveloperId; } }
+        private String _InFormId;
+        public virtual String inParam2 { get { return _InFormId; } }
+        private String _InId;
+        public virtual String inParam3 { get { return _InId; } }
+        private Boolean _InScreen;
+        public virtual Boolean inParam4 { get { return _InScreen; } }
+        private Boolean _InPrinter;
+        public virtual Boolean inParam5 { get { return _InPrinter; } }
+        private Int16 _InType;
+        public virtual Int16 inParam6 { get { return _InType; } }
+        private String _InPath;
+        public virtual String inParam7 { get { return _InPath; } }
+        private Int16 _OutErr;
+        public virtual Int16 outParam8 { get { return _OutErr; } set { this._OutErr = value; _arguments[7].Value = value; } }
+      }
+      private FormOpenReportWithDestinationProcedure() { }
+      protected override Script WrappedScript { get { return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["VSTM_Forms"].Procedures["FormOpenReportWithDestination"]; } }
+      [CLSCompliant(false)]
+      public static FormOpenReportWithDestinationProcedure _Instance { get { if (instance == null) instance = new FormOpenReportWithDestinationProcedure(); return instance; } }
+      protected override void FireInvokeEvent(Argument[] args, Delegate handler) { var typedHandler = (InvokeEventHandler)handler; typedHandler(this, new InvokeEventArgs(args)); }
+      public void Invoke(FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<string> InId, FieldReadOnly<Boolean> InScreen, FieldReadOnly<Boolean> InPrinter, FieldReadOnly<Int16> InType, FieldReadOnly<string> InPath, ref Field<Int16> OutErr) { 
+        var args = new Argument[8];
+        args[0] = PrimitiveToArgument(InDeveloperId);
+        args[1] = PrimitiveToArgument(InFormId);
+        args[2] = PrimitiveToArgument(InId);
+        args[3] = PrimitiveToArgument(InScreen);
+        args[4] = PrimitiveToArgument(InPrinter);
+        args[5] = PrimitiveToArgument(InType);
+        args[6] = PrimitiveToArgument(InPath);
+        args[7] = PrimitiveToArgument(OutErr);
+        WrappedScript.Invoke(args, InvokeOptions.None);
+        if (!OutErr.IsAnchored) OutErr.Value = (Int16)args[7].Value;
+      }
+    }
+    #endregion // Procedure FormOpenReportWithDestination
+
+    #region Procedure FormRegister.
+    /// <summary>
+    /// Wrapper for the form FormRegister procedure in the original VSTM_Forms form.
+    /// </summary>
+    public class FormRegisterProcedure : ProcedureBase {
+      private static FormRegisterProcedure instance;
+      public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+      public event InvokeEventHandler InvokeBeforeOriginal {
+        add { AddEventHandler(value, AttachType.Before); }
+        remove { RemoveEventHandler(value); }
+      }
+      public event InvokeEventHandler InvokeAfterOriginal {
+        add { AddEventHandler(value, AttachType.After); }
+        remove { RemoveEventHandler(value); }
+      }
+      public class InvokeEventArgs : ProcedureEventArgs {
+        internal InvokeEventArgs(Argument[] args) : base(args) {
+          this._InDeveloperId = (String)Convert.ChangeType(args[0].Value, typeof(String));
+          this._InFormId = (String)Convert.ChangeType(args[1].Value, typeof(String));
+          this._InFormDescription = (String)Convert.ChangeType(args[2].Value, typeof(String));
+          this._InFormType = (Int16)Convert.ChangeType(args[3].Value, typeof(Int16));
+          this._InFormName = (String)Convert.ChangeType(args[4].Value, typeof(String));
+          this._OutFormNumber = (Int16)Convert.ChangeType(args[5].Value, typeof(Int16));
+          this._OutErr = (Int16)Convert.ChangeType(args[6].Value, typeof(Int16));
+        }
+        private String _InDeveloperId;
+        public virtual String inParam1 { get { return _InDeveloperId; } }
+        private String _InFormId;
+        public virtual String inParam2 { get { return _InFormId; } }
+        private String _InFormDescription;
+        public virtual String inParam3 { get { return _InFormDescription; } }
+        private Int16 _InFormType;
+        public virtual Int16 inParam4 { get { return _InFormType; } }
+        private String _InFormName;
+        public virtual String inParam5 { get { return _InFormName; } }
+        private Int16 _OutFormNumber;
+        public virtual Int16 outParam6 { get { return _OutFormNumber; } set { this._OutFormNumber = value; _arguments[5].Value = value; } }
+        private Int16 _OutErr;
+        public virtual Int16 outParam7 { get { return _OutErr; } set { this._OutErr = value; _arguments[6].Value = value; } }
+      }
+      private FormRegisterProcedure() { }
+      protected override Script WrappedScript { get { return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["VSTM_Forms"].Procedures["FormRegister"]; } }
+      [CLSCompliant(false)]
+      public static FormRegisterProcedure _Instance { get { if (instance == null) instance = new FormRegisterProcedure(); return instance; } }
+      protected override void FireInvokeEvent(Argument[] args, Delegate handler) { var typedHandler = (InvokeEventHandler)handler; typedHandler(this, new InvokeEventArgs(args)); }
+      public void Invoke(FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<string> InFormDescription, FieldReadOnly<Int16> InFormType, FieldReadOnly<string> InFormName, ref Field<Int16> OutFormNumber, ref Field<Int16> OutErr) { 
+        var args = new Argument[7];
+        args[0] = PrimitiveToArgument(InDeveloperId);
+        args[1] = PrimitiveToArgument(InFormId);
+        args[2] = PrimitiveToArgument(InFormDescription);
+        args[3] = PrimitiveToArgument(InFormType);
+        args[4] = PrimitiveToArgument(InFormName);
+        args[5] = PrimitiveToArgument(OutFormNumber);
+        args[6] = PrimitiveToArgument(OutErr);
+        WrappedScript.Invoke(args, InvokeOptions.None);
+        if (!OutFormNumber.IsAnchored) OutFormNumber.Value = (Int16)args[5].Value;
+        if (!OutErr.IsAnchored) OutErr.Value = (Int16)args[6].Value;
+      }
+    }
+    #endregion // Procedure FormRegister
+
+    #region Procedure FormRegisterMaint.
+    /// <summary>
+    /// Wrapper for the form FormRegisterMaint procedure in the original VSTM_Forms form.
+    /// </summary>
+    public class FormRegisterMaintProcedure : ProcedureBase {
+      private static FormRegisterMaintProcedure instance;
+      public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+      public event InvokeEventHandler InvokeBeforeOriginal {
+        add { AddEventHandler(value, AttachType.Before); }
+        remove { RemoveEventHandler(value); }
+      }
+      public event InvokeEventHandler InvokeAfterOriginal {
+        add { AddEventHandler(value, AttachType.After); }
+        remove { RemoveEventHandler(value); }
+      }
+      public class InvokeEventArgs : ProcedureEventArgs {
+        internal InvokeEventArgs(Argument[] args) : base(args) {
+          this._InDeveloperId = (String)Convert.ChangeType(args[0].Value, typeof(String));
+          this._InFormId = (String)Convert.ChangeType(args[1].Value, typeof(String));
+          this._InFormDescription = (String)Convert.ChangeType(args[2].Value, typeof(String));
+          this._InFormType = (Int16)Convert.ChangeType(args[3].Value, typeof(Int16));
+          this._InFormName = (String)Convert.ChangeType(args[4].Value, typeof(String));
+          this._InFormLookupName = (String)Convert.ChangeType(args[5].Value, typeof(String));
+          this._InFormInquiryName = (String)Convert.ChangeType(args[6].Value, typeof(String));
+          this._InFieldIdName = (String)Convert.ChangeType(args[7].Value, typeof(String));
+          this._InFieldDescName = (String)Convert.ChangeType(args[8].Value, typeof(String));
+          this._InReportName = (String)Convert.ChangeType(args[9].Value, typeof(String));
+          this._OutFormNumber = (Int16)Convert.ChangeType(args[10].Value, typeof(Int16));
+          this._OutErr = (Int16)Convert.ChangeType(args[11].Value, typeof(Int16));
+        }
+        private String _InDeveloperId;
+        public virtual String inParam1 { get { return _InDeveloperId; } }
+        private String _InFormId;
+        public virtual String inParam2 { get { return _InFormId; } }
+        private String _InFormDescription;
+        public virtual String inParam3 { get { return _InFormDescription; } }
+        private Int16 _InFormType;
+        public virtual Int16 inParam4 { get { return _InFormType; } }
+        private String _InFormName;
+        public virtual String inParam5 { get { return _InFormName; } }
+        private String _InFormLookupName;
+        public virtual String inParam6 { get { return _InFormLookupName; } }
+        private String _InFormInquiryName;
+        public virtual String inParam7 { get { return _InFormInquiryName; } }
+        private String _InFieldIdName;
+        public virtual String inParam8 { get { return _InFieldIdName; } }
+        private String _InFieldDescName;
+        public virtual String inParam9 { get { return _InFieldDescName; } }
+        private String _InReportName;
+        public virtual String inParam10 { get { return _InReportName; } }
+        private Int16 _OutFormNumber;
+        public virtual Int16 outParam11 { get { return _OutFormNumber; } set { this._OutFormNumber = value; _arguments[10].Value = value; } }
+        private Int16 _OutErr;
+        public virtual Int16 outParam12 { get { return _OutErr; } set { this._OutErr = value; _arguments[11].Value = value; } }
+      }
+      private FormRegisterMaintProcedure() { }
+      protected override Script WrappedScript { get { return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["VSTM_Forms"].Procedures["FormRegisterMaint"]; } }
+      [CLSCompliant(false)]
+      public static FormRegisterMaintProcedure _Instance { get { if (instance == null) instance = new FormRegisterMaintProcedure(); return instance; } }
+      protected override void FireInvokeEvent(Argument[] args, Delegate handler) { var typedHandler = (InvokeEventHandler)handler; typedHandler(this, new InvokeEventArgs(args)); }
+      public void Invoke(FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<string> InFormDescription, FieldReadOnly<Int16> InFormType, FieldReadOnly<string> InFormName, FieldReadOnly<string> InFormLookupName, FieldReadOnly<string> InFormInquiryName, FieldReadOnly<string> InFieldIdName, FieldReadOnly<string> InFieldDescName, FieldReadOnly<string> InReportName, ref Field<Int16> OutFormNumber, ref Field<Int16> OutErr) { 
+        var args = new Argument[12];
+        args[0] = PrimitiveToArgument(InDeveloperId);
+        args[1] = PrimitiveToArgument(InFormId);
+        args[2] = PrimitiveToArgument(InFormDescription);
+        args[3] = PrimitiveToArgument(InFormType);
+        args[4] = PrimitiveToArgument(InFormName);
+        args[5] = PrimitiveToArgument(InFormLookupName);
+        args[6] = PrimitiveToArgument(InFormInquiryName);
+        args[7] = PrimitiveToArgument(InFieldIdName);
+        args[8] = PrimitiveToArgument(InFieldDescName);
+        args[9] = PrimitiveToArgument(InReportName);
+        args[10] = PrimitiveToArgument(OutFormNumber);
+        args[11] = PrimitiveToArgument(OutErr);
+        WrappedScript.Invoke(args, InvokeOptions.None);
+        if (!OutFormNumber.IsAnchored) OutFormNumber.Value = (Int16)args[10].Value;
+        if (!OutErr.IsAnchored) OutErr.Value = (Int16)args[11].Value;
+      }
+    }
+    #endregion // Procedure FormRegisterMaint
+
+    #region Procedure FormRejectRecord.
+    /// <summary>
+    /// Wrapper for the form FormRejectRecord procedure in the original VSTM_Forms form.
+    /// </summary>
+    public class FormRejectRecordProcedure : ProcedureBase {
+      private static FormRejectRecordProcedure instance;
+      public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
+      public event InvokeEventHandler InvokeBeforeOriginal {
+        add { AddEventHandler(value, AttachType.Before); }
+        remove { RemoveEventHandler(value); }
+      }
+      public event InvokeEventHandler InvokeAfterOriginal {
+        add { AddEventHandler(value, AttachType.After); }
+        remove { RemoveEventHandler(value); }
+      }
+      public class InvokeEventArgs : ProcedureEventArgs {
+        internal InvokeEventArgs(Argument[] args) : base(args) {
+          this._OutErr = (Int16)Convert.ChangeType(args[0].Value, typeof(Int16));
+        }
+        private Int16 _OutErr;
+        public virtual Int16 outParam1 { get { return _OutErr; } set { this._OutErr = value; _arguments[0].Value = value; } }
+      }
+      private FormRejectRecordProcedure() { }
+      protected override Script WrappedScript { get { return ((BaseNamedCollection<DictionaryForm>)(root.Dictionary.Forms))["VSTM_Forms"].Procedures["FormRejectRecord"]; } }
+      [CLSCompliant(false)]
+      public static FormRejectRecordProcedure _Instance { get { if (instance == null) instance = new FormRejectRecordProcedure(); return instance; } }
+      protected override void FireInvokeEvent(Argument[] args, Delegate handler) { var typedHandler = (InvokeEventHandler)handler; typedHandler(this, new InvokeEventArgs(args)); }
+      public void Invoke(ref Field<Int16> OutErr) { 
+        var args = new Argument[1];
+        args[0] = PrimitiveToArgument(OutErr);
+        WrappedScript.Invoke(args, InvokeOptions.None);
+        if (!OutErr.IsAnchored) OutErr.Value = (Int16)args[0].Value;
+      }
+    }
+    #endregion // Procedure FormRejectRecord
+
     #region Procedure FormRejectScript.
     /// <summary>
     /// Wrapper for the form FormRejectScript procedure in the original VSTM_Forms form.
     /// </summary>
     public partial class FormRejectScriptProcedure : ProcedureBase {
+      #region Singleton instance
+      private static FormRejectScriptProcedure instance;
+      #endregion // Singleton instance
+
       #region InvokeBeforeOriginal event stuff
       public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
       /// <summary>
@@ -73,6 +319,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       [CLSCompliant(false)]
       public static FormRejectScriptProcedure _Instance { get { if (instance == null) instance = new FormRejectScriptProcedure(); return instance; } }
       #region Dictionary tag wrappers.
+      private Dictionary<string, string> userProperties;
+      private String documentation;
       /// <summary>
       /// Created empty on first read so callers can add entries without a null check; the
       /// dictionary is per instance and is not written back to the host.
