@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[11] = PrimitiveToArgument<System.String>(InoutParameter8);
 				args[12] = PrimitiveToArgument<System.String>(InoutParameter9);
 				// Normal options run the script with the attached before and after handlers.
-				WrappedScript.Invoke(args, Bridge.InvokeOptions.Normal);
+				WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 				// A field that reports IsAnchored is left as it is. Only unanchored fields take
 				// the value the script left in their slot. Each line reads only its own slot, so
 				// the order of these copies does not affect the result.

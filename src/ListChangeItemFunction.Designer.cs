@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         /// ListChangeItemFunction interacts with the Function _List_ChangeItem 
         /// in the Microsoft Dynamics GP object model.
         /// </summary>
-        public class ListChangeItemFunction : FunctionBase
+        public partial class ListChangeItemFunction : FunctionBase
         {
             /// <summary>
             /// Gets the ListChangeItemFunction singleton.

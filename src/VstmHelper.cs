@@ -6,7 +6,6 @@ using Dex = Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {
 /// <summary>VSTM_Helper</summary>
-[Dex::OriginalNameAttribute("VSTM_Helper")]
 public partial class VstmHelperForm : Dex::FormProxy, System.IDisposable
 {
 public partial class FieldSetFontStyleFunction : Dex::FunctionBase

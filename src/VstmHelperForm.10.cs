@@ -135,15 +135,15 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public class SqlGetErrorFunction : FunctionBase {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                // Intercept handlers run before the script and can change the arguments or the
+                // Before handlers run before the script and can change the arguments or the
                 // result that it sees.
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Intercept); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                // Inject handlers run after the script and see the values it produced.
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Inject); }
+                // After handlers run after the script and see the values it produced.
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -286,12 +286,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public class SqlGetNextResultsFunction : FunctionBase {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Intercept); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Inject); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -386,12 +386,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public class SqlGetNumColsFunction : FunctionBase {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Intercept); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Inject); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -503,12 +503,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public class SqlGetNumRowsFunction : FunctionBase {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Intercept); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Inject); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// connection is ended.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Intercept); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// Handlers attached here run after the terminate script has finished.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Inject); }
+                add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // The function is invoked in functional mode, and slot 0 of the argument array is
                 // the function's own result, not a parameter. The caller's value therefore goes in
                 // slot 1.
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // The result is copied back from the argument array only when the field is not
                 // anchored. An anchored field is left as the script set it, and overwriting it
                 // here would replace that value.
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 mb.Field<bool> _OutEmpty = false;
                 args[0] = this.PrimitiveToArgument(_OutEmpty);
                 args[1] = this.PrimitiveToArgument(InoutValue);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // An anchored result field keeps the value the script wrote. Only a detached field
                 // is refreshed from the array.
                 if ((_OutEmpty.IsAnchored == false))
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // Slot 0 holds the result. The text value follows in slot 1.
                 args[0] = this.PrimitiveToArgument(_OutEmpty);
                 args[1] = this.PrimitiveToArgument(InoutValue);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // The value is copied back only for a field that is not anchored.
                 if ((_OutEmpty.IsAnchored == false))
                 {
@@ -564,7 +564,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // Slot 0 is the result. The time value goes in slot 1.
                 args[0] = this.PrimitiveToArgument(_OutEmpty);
                 args[1] = this.PrimitiveToArgument(InoutValue);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // The value is copied back only for a field that is not anchored.
                 if ((_OutEmpty.IsAnchored == false))
                 {
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // Slot 0 receives the success flag. The message goes in slot 1.
                 args[0] = this.PrimitiveToArgument(_OutSuccess);
                 args[1] = this.PrimitiveToArgument(InMessage);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // Only a field that is not anchored is refreshed from the array after the call.
                 if ((_OutSuccess.IsAnchored == false))
                 {
@@ -858,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // Slot 0 receives the success flag. The message goes in slot 1.
                 args[0] = this.PrimitiveToArgument(_OutSuccess);
                 args[1] = this.PrimitiveToArgument(InMessage);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // Only a field that is not anchored is refreshed from the array after the call.
                 if ((_OutSuccess.IsAnchored == false))
                 {
@@ -1010,7 +1010,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = this.PrimitiveToArgument(_OutError);
                 args[1] = this.PrimitiveToArgument(InDict);
                 args[2] = this.PrimitiveToArgument(InSource);
-                this.WrappedScript.Invoke(args, mb.InvokeOptions.Functional);
+                this.WrappedScript.Invoke(args, mb.InvokeOptions.None);
                 // Only a field that is not anchored is refreshed from the array after the call.
                 if ((_OutError.IsAnchored == false))
                 {

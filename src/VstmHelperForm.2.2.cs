@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// Looked up by name on every access; renaming the form or function in the dictionary
             /// breaks this at run time, not at compile time.
             /// </summary>
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_Connect"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_Connect"]; } }
 
             [System.CLSCompliant(false)]
             public static SqlConnectFunction _Instance

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The form and function are looked up by name on every access, so renaming
                     // either in the dictionary breaks this call at run time with a lookup failure.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Timer_Sleep"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Timer_Sleep"];
                 }
             }
             

@@ -22,10 +22,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				arguments[3] = base.PrimitiveToArgument(InWindow);
 				arguments[4] = base.PrimitiveToArgument(InField);
 
-				// The routine is called with InvokeOptions.NoAttachments. The before and after
-				// handlers registered through the events are tied to AttachType and are not driven
-				// by this call path.
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NoAttachments);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field is left untouched. Only an unanchored one receives the value
 				// the routine wrote into its argument slot.
 				if (!OutValue.IsAnchored)
@@ -157,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 					// The routine is looked up by form and function name on every access. Renaming
 					// either name in the dictionary will break this lookup at call time, not at
 					// compile time.
-					return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetColor"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetColor"];
 				}
 			}
 
@@ -234,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				arguments[7] = base.PrimitiveToArgument(OutPatternColor);
 				arguments[8] = base.PrimitiveToArgument(OutPattern);
 
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NoAttachments);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// Each output is copied back on its own, guarded by its own IsAnchored check, so
 				// the order of these blocks does not matter. Any new output needs its own guarded
 				// copy, or the caller will keep the value it passed in.
@@ -447,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The lookup uses the same form as the other wrappers but a different function
 					// name, so each wrapper is bound to exactly one routine.
-					return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetFont"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetFont"];
 				}
 			}
 
@@ -514,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				arguments[6] = base.PrimitiveToArgument(OutSize);
 				arguments[7] = base.PrimitiveToArgument(OutStyle);
 
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NoAttachments);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutStyle.IsAnchored)
 				{
 					OutStyle.Value = (short)arguments[7].Value;
@@ -699,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The lookup is by name on each access, just as for the colour and font
 					// routines.
-					return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetIntegerProperty"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetIntegerProperty"];
 				}
 			}
 
@@ -764,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				arguments[4] = base.PrimitiveToArgument(InField);
 				arguments[5] = base.PrimitiveToArgument(InProperty);
 
-				this.WrappedScript.Invoke(arguments, InvokeOptions.NoAttachments);
+				this.WrappedScript.Invoke(arguments, InvokeOptions.None);
 				if (!OutValue.IsAnchored)
 				{
 					OutValue.Value = (short)arguments[0].Value;
@@ -893,7 +890,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The routine is resolved by name, and the form name must stay in step with
 					// the other wrappers.
-					return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetPosition"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetPosition"];
 				}
 			}
 

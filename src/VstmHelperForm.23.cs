@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Security.Permissions;
 using Microsoft.Dexterity.Bridge;
 using System.Windows.Forms;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
     #region VSTM_Helper Definition
 
-    [OriginalName("VSTM_Helper")]
     public partial class VstmHelperForm : FormProxy  {
 	      #region _fillString Class
 

@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _getfile script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_getfile"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_getfile"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _getfile.
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _getmsg script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_getmsg"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_getmsg"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _getmsg.
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _getmsgEx script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_getmsgEx"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_getmsgEx"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _getmsgEx.
@@ -518,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _getstring script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_getstring"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_getstring"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _getstring.
@@ -683,7 +683,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _hex script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_hex"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_hex"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _hex.
@@ -800,7 +800,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// <summary>
             /// Gets the _isAlpha script.
             /// </summary>
-            protected override Script WrappedScript {get {return base.root.Dictionary.Forms["VSTM_Helper"].Functions["_isAlpha"];}}
+            protected override Script WrappedScript {get {return root.Dictionary.Forms["VSTM_Helper"].Functions["_isAlpha"];}}
             #region Basic Properties
             /// <summary> 
             /// Provides access to an instance (singleton) of the wrapper for script _isAlpha.

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 					// The script is looked up by form and function name on every access, not
 					// cached. A renamed form or function in the dictionary breaks this at call
 					// time, not at load time.
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetSize"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetSize"];
 				}
 			}
 			
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Window_SetSize"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Window_SetSize"];
 				}
 			}
 			
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_Focus"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_Focus"];
 				}
 			}
 			
@@ -592,7 +592,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_Map"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_Map"];
 				}
 			}
 			
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFocus"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFocus"];
 				}
 			}
 			
@@ -971,7 +971,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				get
 				{
 					// Looked up by name on each access, like the other wrappers in this form.
-					return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Object_Create"];
+					return root.Dictionary.Forms["VSTM_Helper"].Functions["_Object_Create"];
 				}
 			}
 			

@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Handlers added here run before the script itself. Handlers added to
 				// InvokeAfterOriginal run after it, when the result can be read.
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				// Removal does not depend on which event the handler was attached to.
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -222,12 +222,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -352,12 +352,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -471,12 +471,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -588,12 +588,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -703,12 +703,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 
@@ -822,12 +822,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add {AddEventHandler(value, AttachType.BeforeOriginal);}
+				add {AddEventHandler(value, AttachType.Before);}
 				remove {RemoveEventHandler(value);}
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add {AddEventHandler(value, AttachType.AfterOriginal);}
+				add {AddEventHandler(value, AttachType.After);}
 				remove {RemoveEventHandler(value);}
 			}
 			#endregion

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             #endregion
             #region SqlDescribeColumnFunction Properties
             
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_DescribeColumn"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_DescribeColumn"]; } }
 
             [System.CLSCompliant(false)]
             public static SqlDescribeColumnFunction _Instance

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The script is looked up by its string name on each access, so the name must
                     // match the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_ConvertLongTo8CharHex"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_ConvertLongTo8CharHex"];
                 }
             }
             

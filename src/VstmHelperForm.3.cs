@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return ((DictionaryForm)(this.root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetSelection"];
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetSelection"];
                 }
             }
             
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((DictionaryForm)(this.root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetSize"];
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetSize"];
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((DictionaryForm)(this.root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetStringProperty"];
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetStringProperty"];
                 }
             }
             
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return ((DictionaryForm)(this.root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetToolTip"];
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_GetToolTip"];
                 }
             }
             
@@ -887,6 +887,214 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 }
                 return ((string)(returnValue.Value));
             }
+            
+            public class InvokeEventArgs : FunctionEventArgs {
+                
+                private string _OutValue;
+                
+                private short _InDictId;
+                
+                private string _InForm;
+                
+                private string _InWindow;
+                
+                private string _InField;
+                
+                internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                        base(args, returnValue) {
+                    this._OutValue = ((string)(System.Convert.ChangeType(returnValue.Value, typeof(string))));
+                    this._InDictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
+                    this._InForm = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+                    this._InWindow = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
+                    this._InField = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));
+                }
+                
+                public virtual string result {
+                    get {
+                        return this._OutValue;
+                    }
+                    set {
+                        this._OutValue = value;
+                        _returnValue.Value = value;
+                    }
+                }
+                
+                public virtual short inParam1 {
+                    get {
+                        return this._InDictId;
+                    }
+                }
+                
+                public virtual string inParam2 {
+                    get {
+                        return this._InForm;
+                    }
+                }
+                
+                public virtual string inParam3 {
+                    get {
+                        return this._InWindow;
+                    }
+                }
+                
+                public virtual string inParam4 {
+                    get {
+                        return this._InField;
+                    }
+                }
+            }
+            
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
+        
+        public class FieldInsertStringInTextFunction : FunctionBase {
+            
+            private static FieldInsertStringInTextFunction instance;
+            
+            private FieldInsertStringInTextFunction() {
+            }
+            
+            
+            protected override Script WrappedScript {
+                get {
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_InsertStringInText"];
+                }
+            }
+            
+            [System.CLSCompliant(false)]
+            public static FieldInsertStringInTextFunction _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new FieldInsertStringInTextFunction();
+                    }
+                    return instance;
+                }
+            }
+            
+            protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler) {
+                InvokeEventHandler tempHandler = ((InvokeEventHandler)handler);
+                tempHandler(this, new InvokeEventArgs(args, returnValue));
+            }
+            
+            public class InvokeEventArgs : FunctionEventArgs {
+                
+                private short _InDictId;
+                
+                private string _InForm;
+                
+                private string _InWindow;
+                
+                private string _InField;
+                
+                internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                        base(args, returnValue) {
+                    this._InDictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
+                    this._InForm = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+                    this._InWindow = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
+                    this._InField = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));
+                }
+                
+                public virtual short inParam1 {
+                    get {
+                        return this._InDictId;
+                    }
+                }
+                
+                public virtual string inParam2 {
+                    get {
+                        return this._InForm;
+                    }
+                }
+                
+                public virtual string inParam3 {
+                    get {
+                        return this._InWindow;
+                    }
+                }
+                
+                public virtual string inParam4 {
+                    get {
+                        return this._InField;
+                    }
+                }
+            }
+            
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        }
+        
+        public class FieldParseTextFunction : FunctionBase {
+            
+            private static FieldParseTextFunction instance;
+            
+            private FieldParseTextFunction() {
+            }
+            
+            
+            protected override Script WrappedScript {
+                get {
+                    return ((DictionaryForm)(root.Dictionary.Forms)["VSTM_Helper"]).Functions["_Field_ParseText"];
+                }
+            }
+            
+            [System.CLSCompliant(false)]
+            public static FieldParseTextFunction _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new FieldParseTextFunction();
+                    }
+                    return instance;
+                }
+            }
+            
+            protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler) {
+                InvokeEventHandler tempHandler = ((InvokeEventHandler)handler);
+                tempHandler(this, new InvokeEventArgs(args, returnValue));
+            }
+            
+            public class InvokeEventArgs : FunctionEventArgs {
+                
+                private short _InDictId;
+                
+                private string _InForm;
+                
+                private string _InWindow;
+                
+                private string _InField;
+                
+                internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                        base(args, returnValue) {
+                    this._InDictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
+                    this._InForm = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+                    this._InWindow = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
+                    this._InField = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));
+                }
+                
+                public virtual short inParam1 {
+                    get {
+                        return this._InDictId;
+                    }
+                }
+                
+                public virtual string inParam2 {
+                    get {
+                        return this._InForm;
+                    }
+                }
+                
+                public virtual string inParam3 {
+                    get {
+                        return this._InWindow;
+                    }
+                }
+                
+                public virtual string inParam4 {
+                    get {
+                        return this._InField;
+                    }
+                }
+            }
+            
+            public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         }
     }
 }

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
     using Microsoft.Dexterity.Bridge;
     
     
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("VSTM_Helper")]
     public partial class VstmHelperForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable
     {
         #region Custom Scripts

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = PrimitiveToArgument(OutSuccess);
                 args[1] = Me.ToArgument();
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // When the composite is anchored, it is bound directly to the script's storage and
                 // the call has already updated it. Only an unanchored copy has to be refreshed
                 // from the returned component collection, and a second write here would overwrite
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[paramFormIndex] = PrimitiveToArgument(InForm);
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
                 args[paramFieldIndex] = PrimitiveToArgument(InField);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored flag already reflects the script's write, so only a detached local
                 // field is read back from slot 0.
                 if (!_OutValue.IsAnchored)
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[paramFormIndex] = PrimitiveToArgument(InForm);
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
                 args[paramFieldIndex] = PrimitiveToArgument(InField);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only an unanchored flag needs to be copied back from the argument array.
                 if (!OutSuccess.IsAnchored)
 				{
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[paramFormIndex] = PrimitiveToArgument(InForm);
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
                 args[paramFieldIndex] = PrimitiveToArgument(InField);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The flag is read back only when it is not anchored to script storage.
                 if (!_OutSuccess.IsAnchored)
 				{
@@ -698,7 +698,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[paramFormIndex] = PrimitiveToArgument(InForm);
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
                 args[paramFieldIndex] = PrimitiveToArgument(InField);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored flag is already current, so only a detached copy is refreshed.
                 if (!OutSuccess.IsAnchored)
 				{
@@ -848,7 +848,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[paramDictIdIndex] = PrimitiveToArgument(InDictId);
                 args[paramFormIndex] = PrimitiveToArgument(InForm);
                 args[paramWindowIndex] = PrimitiveToArgument(InWindow);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // The local flag is refreshed from slot 0 only when it is not anchored.
                 if (!OutChanged.IsAnchored)
 				{

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[2] = PrimitiveToArgument(InForm);
 				args[3] = PrimitiveToArgument(InWindow);
 				args[4] = PrimitiveToArgument(InMode);
-				// The call is synchronous. Handlers attached with Beginning or End run around the
+				// The call is synchronous. Handlers attached with Before or After run around the
 				// script body here, so any result they set is already in slot 0 when this returns.
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Only a field that is not anchored needs the result copied out of slot 0 by hand.
@@ -147,10 +147,10 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					// Beginning attaches the handler so it runs before the script body. Handlers
+					// Before attaches the handler so it runs before the script body. Handlers
 					// here see the inputs, but result holds whatever the return slot contained
 					// before the body ran.
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// End attaches the handler so it runs after the script body. Setting result
 					// here replaces what the body produced.
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove
@@ -581,7 +581,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -802,7 +802,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove
@@ -980,7 +980,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -997,7 +997,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove
@@ -1182,7 +1182,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Beginning);
+					AddEventHandler(value, AttachType.Before);
 				}
 				
 				remove
@@ -1199,7 +1199,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.End);
+					AddEventHandler(value, AttachType.After);
 				}
 				
 				remove

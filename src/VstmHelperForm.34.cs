@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The script is looked up by form and function name on every access, so
                     // renaming either in the dictionary breaks every call and hook.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_VersionString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_VersionString"];
                 }
             }
 
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Microsoft.Dexterity.Bridge.Field<System.String> OutVersionField = ((System.String)(((System.String)(null))));
                 args[0] = PrimitiveToArgument( OutVersionField ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // An anchored field is bound to a live field, so its value is already current.
                 // Only a free-standing field needs the result copied back from the argument slot.
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails at call time.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_Registered"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_Registered"];
                 }
             }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = PrimitiveToArgument( OutRegisteredField ); 
                 args[1] = PrimitiveToArgument( InCheckKeys ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // Copies the script's output back only when the field is not bound to a live
                 // field; otherwise the bound field already holds it.
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Resolved on each access rather than cached, so it always reflects the loaded
                     // dictionary.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_GetVersion"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Helper_GetVersion"];
                 }
             }
 
@@ -423,7 +423,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Microsoft.Dexterity.Bridge.Field<System.String> OutVersionField = ((System.String)(((System.String)(null))));
                 args[0] = PrimitiveToArgument( OutVersionField ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 if ( !OutVersionField.IsAnchored ) OutVersionField.Value = ((System.String)(args[0].Value));
 
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Bound by name to the macro routine. A rename in the dictionary breaks this
                     // wrapper.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_runMacroFast"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_runMacroFast"];
                 }
             }
 
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = PrimitiveToArgument( OutSuccessField ); 
                 args[1] = PrimitiveToArgument( InMacro ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // An unanchored result field is filled from slot 0 after the call. Without this
                 // the caller would always see the initial false.
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Lookup by name; a wrong form or function name fails only when this is first
                     // used.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetPhysicalName"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_GetPhysicalName"];
                 }
             }
 
@@ -688,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[1] = PrimitiveToArgument( InDictId ); 
                 args[2] = PrimitiveToArgument( InName ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // Copies the returned name back unless the field is anchored. Without this an
                 // unanchored field would still hold its initial null.
@@ -758,7 +758,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 get
                 {
                     // Resolved from the root dictionary on each access, like the other wrappers.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Resource_GetPhysicalName"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Resource_GetPhysicalName"];
                 }
             }
 
@@ -837,7 +837,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[2] = PrimitiveToArgument( InType ); 
                 args[3] = PrimitiveToArgument( InResId ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // As in the other wrappers, only an unanchored field needs the output copied from
                 // the argument array.
@@ -916,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The function name must match the dictionary entry exactly for calls and
                     // hooks to work.
-                    return VstmHelperForm.root.Dictionary.Forms["VSTM_Helper"].Functions["_Table_GetPhysicalName"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Table_GetPhysicalName"];
                 }
             }
 
@@ -994,7 +994,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[1] = PrimitiveToArgument( InDictId ); 
                 args[2] = PrimitiveToArgument( InName ); 
                 
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                 // An anchored field already reflects the script's output, so the copy-back is
                 // skipped.

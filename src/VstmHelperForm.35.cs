@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_executeModifiedEx2"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_executeModifiedEx2"];
                 }
             }
             
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The form and function names must match the dictionary exactly, or the lookup
                     // fails when the routine is invoked.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_executeModifiedEx3"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_executeModifiedEx3"];
                 }
             }
             

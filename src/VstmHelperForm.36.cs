@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       /// </summary>
       public event VstmHelperForm.ExecuteModifiedEx4Function.InvokeEventHandler InvokeBeforeOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           base.RemoveEventHandler(value);
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       
       public event VstmHelperForm.ExecuteModifiedEx4Function.InvokeEventHandler InvokeAfterOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           base.RemoveEventHandler(value);
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       
       public event VstmHelperForm.ExecuteModifiedEx5Function.InvokeEventHandler InvokeBeforeOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           base.RemoveEventHandler(value);
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       
       public event VstmHelperForm.ExecuteModifiedEx5Function.InvokeEventHandler InvokeAfterOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           base.RemoveEventHandler(value);
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       
       public event VstmHelperForm.ExecuteModifiedEx6Function.InvokeEventHandler InvokeBeforeOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
         }
         remove {
           base.RemoveEventHandler(value);
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
       
       public event VstmHelperForm.ExecuteModifiedEx6Function.InvokeEventHandler InvokeAfterOriginal {
         add {
-          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+          base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
         }
         remove {
           base.RemoveEventHandler(value);

@@ -187,11 +187,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[ 9 ] = PrimitiveToArgument<System.String>(InoutParameter6);
 				args[ 10 ] = PrimitiveToArgument<System.String>(InoutParameter7);
 
-				// CallOriginal runs the original script, and any handlers attached through
+				// InvokeOptions.None runs the original script, and any handlers attached through
 				// InvokeBeforeOriginal or InvokeAfterOriginal are raised around it. Changes those
 				// handlers make through the event-argument setters land in this same args array
 				// before the values are copied back below.
-				WrappedScript.Invoke(args, InvokeOptions.CallOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Only unanchored fields get the post-call value copied into them; anchored fields
 				// are left as they are. Each field reads its own slot, so the order of these
 				// copies has no effect on the result.
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 				// Handler changes made through the event arguments are written into these args
 				// before the copy-back below.
-				WrappedScript.Invoke(args, InvokeOptions.CallOriginal);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copy-back is skipped for anchored fields. Slot n in this array matches event
 				// argument index n - 1.
 				if(!InoutParameter8.IsAnchored)

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             #endregion
             #region SqlExecuteFunction Properties
             
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_Execute"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_Execute"]; } }
 
             [System.CLSCompliant(false)]
             public static SqlExecuteFunction _Instance

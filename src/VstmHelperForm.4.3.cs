@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // A name lookup happens on every access, so a renamed or missing function
                     // fails only when it is called.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecodeDateTimeString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecodeDateTimeString"];
                 }
             }
             

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
     using Microsoft.Dexterity.Bridge;
     
     
-    [OriginalNameAttribute("VSTM_Helper")]
     public partial class VstmHelperForm : FormProxy, IDisposable {
         public partial class LaunchCountProdsFunction : FunctionBase {
             
@@ -54,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = this.PrimitiveToArgument(result);
                 // The return slot is always args[0], so the Dexterity function's return value
                 // comes back there and must be read from that index.
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back from args[0] only when result is not anchored.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Int16)(args[0].Value));
@@ -102,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Only the handler is passed when removing, with no attach type, unlike when
@@ -116,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -133,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The form and function names must match the names in the dictionary exactly,
                     // or the lookup fails. The lookup runs again on every access.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_DictionaryInstalled"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_DictionaryInstalled"];
                 }
             }
             
@@ -197,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // The input always goes in args[1] because args[0] is reserved for the return
                 // value.
                 args[1] = this.PrimitiveToArgument(InDictId);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back only when result is not anchored. The return value is
                 // read from args[0].
                 if ((result.IsAnchored == false)) {
@@ -254,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -263,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -276,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             protected override Script WrappedScript {
                 get {
                     // The form and function names must match the names in the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetFileName"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetFileName"];
                 }
             }
             
@@ -328,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // anchored, the caller may receive null.
                 result = ((string)(null));
                 args[0] = this.PrimitiveToArgument(result);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.String)(args[0].Value));
                 }
@@ -371,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -380,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -393,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             protected override Script WrappedScript {
                 get {
                     // The form and function names must match the names in the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdID"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdID"];
                 }
             }
             
@@ -447,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 result = ((short)(0));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(InPosition);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back only when result is not anchored.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Int16)(args[0].Value));
@@ -501,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -510,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -523,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             protected override Script WrappedScript {
                 get {
                     // The form and function names must match the names in the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdName"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdName"];
                 }
             }
             
@@ -578,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 result = ((string)(null));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(InDictId);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.String)(args[0].Value));
                 }
@@ -630,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -639,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -652,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             protected override Script WrappedScript {
                 get {
                     // The form and function names must match the names in the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdPosition"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Launch_GetProdPosition"];
                 }
             }
             
@@ -706,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 result = ((short)(0));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(InDictId);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Int16)(args[0].Value));
                 }
@@ -757,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -766,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -779,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             protected override Script WrappedScript {
                 get {
                     // The form and function names must match the names in the dictionary exactly.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_List_AddItem"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_List_AddItem"];
                 }
             }
             
@@ -843,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // InData is a 32-bit value, unlike the 16-bit InDictId, so it keeps the Int32 type
                 // when converted.
                 args[6] = this.PrimitiveToArgument(InData);
-                this.WrappedScript.Invoke(args, InvokeOptions.UseReturnValue);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back only when result is not anchored.
                 if ((result.IsAnchored == false)) {
                     result.Value = ((System.Boolean)(args[0].Value));
@@ -938,18 +937,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         
         public partial class ListChangeItemFunction : FunctionBase {
             
-            private static VstmHelperForm.ListChangeItemFunction instance;
-
-            private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-            private string documentation;
-
             /// <summary>
             /// Handlers added here run before the Dexterity function itself.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Only the handler is passed when removing, with no attach type.

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             #endregion
             #region SqlFetchNextFunction Properties
             
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_FetchNext"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_FetchNext"]; } }
 
             [System.CLSCompliant(false)]
             public static SqlFetchNextFunction _Instance

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The function name must match the dictionary entry exactly, and it is
                     // resolved on each access.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecodeString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecodeString"];
                 }
             }
             

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             #endregion
             #region SqlFormatStringsFunction Properties
             
-            protected override Script WrappedScript { get { return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_FormatStrings"]; } }
+            protected override Script WrappedScript { get { return root.Dictionary.Forms["VSTM_Helper"].Functions["_SQL_FormatStrings"]; } }
 
             [System.CLSCompliant(false)]
             public static SqlFormatStringsFunction _Instance

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 get
                 {
                     // The name is resolved on each call; a mismatch fails at run time.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecryptTableString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_DecryptTableString"];
                 }
             }
             

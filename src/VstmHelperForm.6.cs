@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
     /// <summary>
     /// Represents the VSTM_Helper Window.
     /// </summary>
-    [OriginalNameAttribute("VSTM_Helper")]
     public partial class VstmHelperForm : FormProxy, System.IDisposable
     {
         /// <summary>

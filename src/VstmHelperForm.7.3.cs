@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The script is found by name each time, so the name must stay in sync with
                     // the dictionary.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_EncodeDateTimeString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_EncodeDateTimeString"];
                 }
             }
             

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The function is resolved by name on each access; a misspelt or missing name
                     // fails only at run time.
-                    return this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_EncodeString"];
+                    return root.Dictionary.Forms["VSTM_Helper"].Functions["_Utility_EncodeString"];
                 }
             }
             

@@ -234,9 +234,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///Handler for the event that gets triggered prior to calling the enclosed function. 
         ///</summary> 
         public event InvokeEventHandler InvokeBeforeOriginal {
-             // Pre attaches the handler ahead of the dictionary function, so it can inspect the
+             // Before attaches the handler ahead of the dictionary function, so it can inspect the
              // inputs before the call runs.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        // The same remove path serves both events. Removal does not
                                        // distinguish pre from post.
                                        RemoveEventHandler(value);}}
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
              // Post handlers run after the call. Setting result on their event args changes what
              // the script returns.
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private DefaultsReadFunction() {
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     oArgs[0] = PrimitiveToArgument(OutValue); 
                     oArgs[1] = PrimitiveToArgument(InSetting); 
                     oArgs[2] = PrimitiveToArgument(InTarget); 
-                    this.WrappedScript.Invoke(oArgs, InvokeOptions.Normal);
+                    this.WrappedScript.Invoke(oArgs, InvokeOptions.None);
                 
 					// The script's output was written into oArgs[0], not into OutValue itself, so
 					// it is copied back here. The copy happens only when OutValue is not anchored;
@@ -453,8 +453,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///Handler for the event that gets triggered prior to calling the enclosed function. 
         ///</summary> 
         public event InvokeEventHandler InvokeBeforeOriginal {
-             // Pre attachment means the handler runs before the read of the stored yes/no default.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             // Before attachment means the handler runs before the read of the stored yes/no default.
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        // This removes the handler whether it was attached as pre
                                        // or post.
                                        RemoveEventHandler(value);}}
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///Handler for the event that gets triggered right after the enclosed function was called. 
         ///</summary> 
         public event InvokeEventHandler InvokeAfterOriginal {
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private DefaultsReadBooleanFunction() {
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     oArgs[1] = PrimitiveToArgument(InSetting); 
                     oArgs[2] = PrimitiveToArgument(InDefault); 
                     oArgs[3] = PrimitiveToArgument(InTarget); 
-                    this.WrappedScript.Invoke(oArgs, InvokeOptions.Normal);
+                    this.WrappedScript.Invoke(oArgs, InvokeOptions.None);
                 
 					// The output is copied back only for an unanchored field. The cast to
 					// System.Boolean throws if slot 0 holds a value of another type.
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///</summary> 
         public event InvokeEventHandler InvokeBeforeOriginal {
              // Pre handlers see InSetting, InValue and InTarget before the value is written.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        RemoveEventHandler(value);}}
 
         ///<summary> 
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
              // Post handlers run after the write and can override the success flag that is
              // returned.
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private DefaultsWriteFunction() {
@@ -762,7 +762,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     oArgs[1] = PrimitiveToArgument(InSetting); 
                     oArgs[2] = PrimitiveToArgument(InValue); 
                     oArgs[3] = PrimitiveToArgument(InTarget); 
-                    this.WrappedScript.Invoke(oArgs, InvokeOptions.Normal);
+                    this.WrappedScript.Invoke(oArgs, InvokeOptions.None);
                 
 					// The result is read back from the argument array because the script writes
 					// its success flag there.
@@ -864,7 +864,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///</summary> 
         public event InvokeEventHandler InvokeBeforeOriginal {
              // A pre handler runs ahead of the yes/no write.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        RemoveEventHandler(value);}}
 
         ///<summary> 
@@ -872,7 +872,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///</summary> 
         public event InvokeEventHandler InvokeAfterOriginal {
              // A post handler runs after the write and can replace the success flag.
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private DefaultsWriteBooleanFunction() {
@@ -965,7 +965,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     oArgs[1] = PrimitiveToArgument(InSetting); 
                     oArgs[2] = PrimitiveToArgument(InValue); 
                     oArgs[3] = PrimitiveToArgument(InTarget); 
-                    this.WrappedScript.Invoke(oArgs, InvokeOptions.Normal);
+                    this.WrappedScript.Invoke(oArgs, InvokeOptions.None);
                 
 					// Only an unanchored field is refreshed from oArgs[0]; an anchored one is not
 					// overwritten here.
@@ -1097,7 +1097,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
              // A pre handler runs before the property check, with all five inputs readable from
              // its event args.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        RemoveEventHandler(value);}}
 
         ///<summary> 
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///</summary> 
         public event InvokeEventHandler InvokeAfterOriginal {
              // A post handler runs after the check and can replace the yes/no answer.
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private FieldGetBooleanPropertyFunction() {
@@ -1202,7 +1202,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     oArgs[3] = PrimitiveToArgument(InWindow); 
                     oArgs[4] = PrimitiveToArgument(InField); 
                     oArgs[5] = PrimitiveToArgument(InProperty); 
-                    this.WrappedScript.Invoke(oArgs, InvokeOptions.Normal);
+                    this.WrappedScript.Invoke(oArgs, InvokeOptions.None);
                 
 					// The result is copied back from slot 0 only when the field is not anchored.
 					if (( OutValue.IsAnchored == false)) {
@@ -1235,7 +1235,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
              // Pre handlers run before the dictionary function and post handlers run after it;
              // which one applies depends only on the AttachType used here.
-             add {this.AddEventHandler(value, AttachType.Pre);} remove {
+             add {this.AddEventHandler(value, AttachType.Before);} remove {
                                        // Removal takes no AttachType, so one remove call serves
                                        // handlers added through either event.
                                        RemoveEventHandler(value);}}
@@ -1244,7 +1244,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         ///Handler for the event that gets triggered right after the enclosed function was called. 
         ///</summary> 
         public event InvokeEventHandler InvokeAfterOriginal {
-             add {this.AddEventHandler(value, AttachType.Post);} remove {
+             add {this.AddEventHandler(value, AttachType.After);} remove {
                                        RemoveEventHandler(value);}}
 
         private FieldGetCaptionFunction() {

@@ -7,7 +7,6 @@ namespace MenusForVisualStudioToolsDictionary {
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
 
 /// <summary>
 /// Class VSTM_Helper

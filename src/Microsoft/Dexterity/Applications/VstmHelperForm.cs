@@ -5,10 +5,157 @@ using Dict=Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace MenusForVisualStudioToolsDictionary {
-	[OriginalName("VSTM_Helper")]
 	public partial class VstmHelperForm : FormProxy, IDisposable {
 		// Generated wrappers for Functions
+		public class FieldClearFunction : FunctionBase {
+			private static FieldClearFunction instance;
+			
+			private FieldClearFunction(): base() {}
+
+			protected override Script WrappedScript {
+				get { 
+					return 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_Clear"]; 
+				}
+			}
+
+			[global::System.CLSCompliant(false)]
+			public static FieldClearFunction _Instance {
+				get { 
+					if (instance == null) instance = new FieldClearFunction(); 
+					return instance;
+				}
+			}
+			
+			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+				InvokeEventHandler strongHandler = (InvokeEventHandler)handler;
+				strongHandler(this, new InvokeEventArgs(args, returnValue)); 
+			}
+			
+			public class InvokeEventArgs : FunctionEventArgs {
+				// Used by script
+				// BooleanField* result => OutParam: result
+				// [NonEmpty]ShortField inParam1 => InParam: InDictId
+				// [NonEmpty]StringField inParam2 => InParam: InForm
+				// [NonEmpty]StringField inParam3 => InParam: InWindow
+				// [NonEmpty]StringField inParam4 => InParam: InField
+
+				private bool _OutSuccess;
+				private short _InDictId;
+				private string _InForm;
+				private string _InWindow;
+				private string _InField;
+				
+				internal InvokeEventArgs(Argument[] args, Argument returnValue)
+					: base(args, returnValue) {
+					this._OutSuccess = (bool)Convert.ChangeType(this._returnValue.Value, typeof(bool));
+					this._InDictId = (short)Convert.ChangeType(args[0].Value, typeof(short));
+					this._InForm = (string)Convert.ChangeType(args[1].Value, typeof(string));
+					this._InWindow = (string)Convert.ChangeType(args[2].Value, typeof(string));
+					this._InField = (string)Convert.ChangeType(args[3].Value, typeof(string));
+				}
+
+				public virtual bool result {
+				  get { return _OutSuccess; }
+				  set { _OutSuccess = value; _returnValue.Value = value; }
+				}
+				public virtual short inParam1 { get { return _InDictId; } }
+				public virtual string inParam2 { get { return _InForm; } }
+				public virtual string inParam3 { get { return _InWindow; } }
+				public virtual string inParam4 { get { return _InField; } }
+
+			}
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		}
+		public class FieldSetBackColorFunction : FunctionBase {
+			private static FieldSetBackColorFunction instance;
+			
+			private FieldSetBackColorFunction(): base() {}
+
+			protected override Script WrappedScript {
+				get { 
+					return 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetBackColor"]; 
+				}
+			}
+
+			[global::System.CLSCompliant(false)]
+			public static FieldSetBackColorFunction _Instance {
+				get { 
+					if (instance == null) instance = new FieldSetBackColorFunction(); 
+					return instance;
+				}
+			}
+			
+			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+				InvokeEventHandler strongHandler = (InvokeEventHandler)handler;
+				strongHandler(this, new InvokeEventArgs(args, returnValue)); 
+			}
+			
+			public class InvokeEventArgs : FunctionEventArgs {
+				// Used by script
+				// BooleanField* result => OutParam: result
+				// [NonEmpty]ShortField inParam1 => InParam: InDictId
+				// [NonEmpty]StringField inParam2 => InParam: InForm
+				// [NonEmpty]StringField inParam3 => InParam: InWindow
+				// [NonEmpty]StringField inParam4 => InParam: InField
+				// [NonEmpty]IntegerField inParam5 => InParam: InColor
+
+				private bool _OutSuccess;
+				private short _InDictId;
+				private string _InForm;
+				private string _InWindow;
+				private string _InField;
+				private int _InColor;
+				
+				internal InvokeEventArgs(Argument[] args, Argument returnValue)
+					: base(args, returnValue) {
+					this._OutSuccess = (bool)Convert.ChangeType(this._returnValue.Value, typeof(bool));
+					this._InDictId = (short)Convert.ChangeType(args[0].Value, typeof(short));
+					this._InForm = (string)Convert.ChangeType(args[1].Value, typeof(string));
+					this._InWindow = (string)Convert.ChangeType(args[2].Value, typeof(string));
+					this._InField = (string)Convert.ChangeType(args[3].Value, typeof(string));
+					this._InColor = (int)Convert.ChangeType(args[4].Value, typeof(int));
+				}
+
+				public virtual bool result {
+				  get { return _OutSuccess; }
+				  set { _OutSuccess = value; _returnValue.Value = value; }
+				}
+				public virtual short inParam1 { get { return _InDictId; } }
+				public virtual string inParam2 { get { return _InForm; } }
+				public virtual string inParam3 { get { return _InWindow; } }
+				public virtual string inParam4 { get { return _InField; } }
+				public virtual int inParam5 { get { return _InColor; } }
+
+			}
+			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		}
 		public partial class FieldSetBooleanPropertyFunction : FunctionBase {
+			private static FieldSetBooleanPropertyFunction instance;
+			
+			private FieldSetBooleanPropertyFunction(): base() {}
+
+			protected override Script WrappedScript {
+				get { 
+					return 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetBooleanProperty"]; 
+				}
+			}
+
+			[global::System.CLSCompliant(false)]
+			public static FieldSetBooleanPropertyFunction _Instance {
+				get { 
+					if (instance == null) instance = new FieldSetBooleanPropertyFunction(); 
+					return instance;
+				}
+			}
+			
+			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+				InvokeEventHandler strongHandler = (InvokeEventHandler)handler;
+				strongHandler(this, new InvokeEventArgs(args, returnValue)); 
+			}
+			
 			public partial class InvokeEventArgs : FunctionEventArgs {
 				// Used by script
 				// BooleanField* result => OutParam: result
@@ -19,6 +166,14 @@ namespace Microsoft.Dexterity.Applications {
 				// [NonEmpty]ShortField inParam5 => InParam: InProperty
 				// [NonEmpty]BooleanField inParam6 => InParam: InValue
 
+				private bool _OutSuccess;
+				private short _InDictId;
+				private string _InForm;
+				private string _InWindow;
+				private string _InField;
+				private short _InProperty;
+				private bool _InValue;
+				
 				internal InvokeEventArgs(Argument[] args, Argument returnValue)
 					: base(args, returnValue) {
 					// The event path passes the return value separately from args, so args[0] here
@@ -96,7 +251,7 @@ namespace Microsoft.Dexterity.Applications {
 			protected override Script WrappedScript {
 				get { 
 					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetCaption"]; 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetCaption"]; 
 				}
 			}
 
@@ -233,7 +388,7 @@ namespace Microsoft.Dexterity.Applications {
 			protected override Script WrappedScript {
 				get { 
 					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_ClearForceChange"]; 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_ClearForceChange"]; 
 				}
 			}
 
@@ -346,7 +501,7 @@ namespace Microsoft.Dexterity.Applications {
 			protected override Script WrappedScript {
 				get { 
 					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFont"]; 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFont"]; 
 				}
 			}
 
@@ -482,7 +637,7 @@ namespace Microsoft.Dexterity.Applications {
 			protected override Script WrappedScript {
 				get { 
 					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFontColor"]; 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFontColor"]; 
 				}
 			}
 
@@ -604,7 +759,7 @@ namespace Microsoft.Dexterity.Applications {
 			protected override Script WrappedScript {
 				get { 
 					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFontSize"]; 
+						root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFontSize"]; 
 				}
 			}
 
@@ -709,50 +864,6 @@ namespace Microsoft.Dexterity.Applications {
 			private static FieldSetFontStyleFunction instance;
 			private Dictionary<string, string> userProperties;
 			private string documentation;
-			
-			/// <summary>
-			/// The constructor is private so that all users share the instance from _Instance.
-			/// </summary>
-			private FieldSetFontStyleFunction(): base() {}
-
-			/// <summary>
-			/// The script is looked up by name on each access, so it must exist under this exact
-			/// name on the VSTM_Helper form.
-			/// </summary>
-			protected override Script WrappedScript {
-				get { 
-					return 
-						this.root.Dictionary.Forms["VSTM_Helper"].Functions["_Field_SetFontStyle"]; 
-				}
-			}
-
-			[global::System.CLSCompliant(false)]
-			public static FieldSetFontStyleFunction _Instance {
-				get { 
-					if (instance == null) instance = new FieldSetFontStyleFunction(); 
-					return instance;
-				}
-			}
-			
-			public Dictionary<string, string> UserProperties {
-				get {
-					if (this.userProperties == null ) {
-						Dictionary<string, string> temp = 
-							new Dictionary<string, string>();
-						this.userProperties = temp;
-					}
-				return this.userProperties;
-				}
-			}
-
-			public String Documentation {
-				get {
-					if (this.documentation == null ) {
-						this.documentation = "";
-					}
-					return this.documentation;
-				}
-			}
 		}
 	} // class VstmHelperForm
 	} // namespace MenusForVisualStudioToolsDictionary
