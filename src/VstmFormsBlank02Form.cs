@@ -5,7 +5,6 @@
 using System;
 
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.DynamicsDictionary;
 #pragma warning restore 1591
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
@@ -155,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add {
                     // Handlers attached here run before the script; the remove accessor does not
                     // distinguish before from after, it just removes the handler.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -166,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -351,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -362,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -519,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -530,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -653,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -664,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

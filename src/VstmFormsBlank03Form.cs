@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 procArgs[(4)] = this.PrimitiveToArgument<short>(RibbonTag);
 
                 // Invoke the procedure.
-                this.WrappedScript.Invoke(procArgs, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(procArgs, InvokeOptions.None);
                 // The check runs after Invoke so that any change made by the script or by handlers
                 // to the fifth argument is already in procArgs.
                 if ((RibbonTag.IsAnchored == false))
@@ -691,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 procArgs[(2)] = this.PrimitiveToArgument<string>(InFormName);
 
                 // Invoke the procedure.
-                this.WrappedScript.Invoke(procArgs, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(procArgs, InvokeOptions.None);
             }
             #endregion
             
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 procArgs[0] = this.PrimitiveToArgument(retValField);
 
                 // Invoke the function.
-                this.WrappedScript.Invoke(procArgs, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(procArgs, InvokeOptions.None);
                 if ((retValField.IsAnchored == false))
                 {
                     // The result comes back through procArgs[0], the only argument. It is copied
@@ -1149,11 +1149,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Argument[] procArgs = new Argument[1];
                 // The return slot starts as null. If the script assigns nothing, Invoke can return
                 // null rather than an empty string.
-                Field<string> retValField = ((Field<string>)(null));
+                Field<string> retValField = ((Field<string>)((string)(null)));
                 procArgs[0] = this.PrimitiveToArgument(retValField);
 
                 // Invoke the function.
-                this.WrappedScript.Invoke(procArgs, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(procArgs, InvokeOptions.None);
                 if ((retValField.IsAnchored == false))
                 {
                     // The same copy-back rule as Close applies here: the value is taken from

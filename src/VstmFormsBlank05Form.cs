@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 using DictionaryForm = Microsoft.Dexterity.Bridge.DictionaryForm;
-using DictionaryTable = Microsoft.Dexterity.Bridge.DictionaryTable;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {

@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_BEFORE);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_AFTER);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_BEFORE);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_AFTER);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // the event args built from the call's arguments.
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_BEFORE);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_AFTER);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 // Removal does not take the attach type, so the same delegate is removed whichever
                 // event it was added through.
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_BEFORE);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.ATTACHTYPE_AFTER);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -338,13 +338,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -478,13 +478,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -599,13 +599,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Argument[] args = new Argument[1];
                 // Starts as null; the string result comes only from what the script writes into
                 // the first argument.
-                Field<System.String> OutForm = null;
+                Field<System.String> OutForm = (System.String)null;
                 args[0] = PrimitiveToArgument(OutForm);
 
                 WrappedScript.Invoke(args, InvokeOptions.None);

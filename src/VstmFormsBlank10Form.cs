@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			if ((Disposed_ != true)) {
 				// Removing the form and clearing the static instance lets a later Instance call
 				// build a fresh proxy instead of returning a disposed one.
-				Dictionary.Forms.Remove(Dictionary.Forms["VSTM_Forms_Blank_10"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Blank_10"]);
 				Disposed_ = true;
 				instance = null;
 			}
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 		/// dictionary form.
 		/// </summary>
 		protected VstmFormsBlank10Form() : 
-				base(Dictionary.Forms["VSTM_Forms_Blank_10"]) {
+				base(root.Dictionary.Forms["VSTM_Forms_Blank_10"]) {
 		}
 		#endregion
 		#region Class Types
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// a renamed field in the dictionary fails only when that property is read.
 			/// </summary>
 			protected internal VstmFormsBlankWindow() : 
-					base(Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"]) {
+					base(root.Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"]) {
 			}
 			
 			#region Class Fields
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			public FieldWithEvents<string> CfDeveloperId {
 				get {
 					// The cast throws if the dictionary field is not a string field with events.
-					return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_DeveloperID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_DeveloperID"]));
 				}
 			}
 			
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormID")]
 			public FieldWithEvents<string> CfFormId {
 				get {
-					return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_FormID"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_FormID"]));
 				}
 			}
 			
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormName")]
 			public FieldWithEvents<string> CfFormName {
 				get {
-					return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_FormName"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank_10"].Windows["VSTM_Forms_Blank"].Fields["CF_FormName"]));
 				}
 			}
 			#endregion
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Forms["VSTM_Forms_Blank_10"].Procedures["InitializeWindowRibbon"];
+					return root.Dictionary.Forms["VSTM_Forms_Blank_10"].Procedures["InitializeWindowRibbon"];
 				}
 			}
 			
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Forms["VSTM_Forms_Blank_10"].Procedures["Open"];
+					return root.Dictionary.Forms["VSTM_Forms_Blank_10"].Procedures["Open"];
 				}
 			}
 			
@@ -616,7 +616,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Forms["VSTM_Forms_Blank_10"].Functions["Close"];
+					return root.Dictionary.Forms["VSTM_Forms_Blank_10"].Functions["Close"];
 				}
 			}
 			
@@ -778,7 +778,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Forms["VSTM_Forms_Blank_10"].Functions["Get_Form_Name"];
+					return root.Dictionary.Forms["VSTM_Forms_Blank_10"].Functions["Get_Form_Name"];
 				}
 			}
 			

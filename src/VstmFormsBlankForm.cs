@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			if ((this.Disposed_ == false)) {
 				 // Removes the form from the dictionary's form list. The form must still be in the
 				 // list at this point, because the indexer runs before Remove.
-				 global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["VSTM_Forms_Blank"]);
+				 root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Blank"]);
 				this.Disposed_ = true;
 				// Clearing the static instance makes the next Instance access build a fresh proxy
 				// instead of returning this disposed one.
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 		/// Initializes a new instance of the <see cref="VstmFormsBlankForm"/> class.  Protected to prevent initialization.
 		/// </summary>
 		protected VstmFormsBlankForm():
-				base(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(global::root.Dictionary.Forms["VSTM_Forms_Blank"]))) {
+				base(((global::Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["VSTM_Forms_Blank"]))) {
 		}
 
 		/// <summary>
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			#region Constructors
 			
 			protected internal VstmFormsBlankWindow():
-					base(global::root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"]) {
+					base(root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"]) {
 			}
 
 			#endregion
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				get {
 					// The field is looked up by name on every read and never cached. Each read
 					// reflects the dictionary's current field object.
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_DeveloperID"]);
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_DeveloperID"]);
 				}
 			}
 			
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormID")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormId {
 				get {
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_FormID"]);
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_FormID"]);
 				}
 			}
 			
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormName")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormName {
 				get {
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_FormName"]);
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Blank"].Windows["VSTM_Forms_Blank"].Fields["CF_FormName"]);
 				}
 			}
 		
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				get {
 					// The script is resolved by name each time it is used, so it always targets
 					// the "Open" procedure of this form.
-					return (global::root.Dictionary.Forms["VSTM_Forms_Blank"].Procedures["Open"]);
+					return (root.Dictionary.Forms["VSTM_Forms_Blank"].Procedures["Open"]);
 				}
 			}
 
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return (global::root.Dictionary.Forms["VSTM_Forms_Blank"].Procedures["InitializeWindowRibbon"]);
+					return (root.Dictionary.Forms["VSTM_Forms_Blank"].Procedures["InitializeWindowRibbon"]);
 				}
 			}
 
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return (global::root.Dictionary.Forms["VSTM_Forms_Blank"].Functions["Close"]);
+					return (root.Dictionary.Forms["VSTM_Forms_Blank"].Functions["Close"]);
 				}
 			}
 	
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return (global::root.Dictionary.Forms["VSTM_Forms_Blank"].Functions["Get_Form_Name"]);
+					return (root.Dictionary.Forms["VSTM_Forms_Blank"].Functions["Get_Form_Name"]);
 				}
 			}
 	
