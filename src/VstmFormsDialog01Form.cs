@@ -274,8 +274,7 @@ this.RemoveEventHandler(value);}
                 args[2] = PrimitiveToArgument(WindowId);
                 args[3] = PrimitiveToArgument(WindowType);
                 args[4] = PrimitiveToArgument(RibbonTag);
-                // The call is made with InvokeOptions.NoEvents rather than the default options.
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The value is copied back from the argument slot only when RibbonTag is not
                 // anchored. An anchored field is left as it is after the call rather than
                 // overwritten here.
@@ -430,7 +429,7 @@ this.RemoveEventHandler(value);}
                 args[1] = PrimitiveToArgument(InFormId);
                 args[2] = PrimitiveToArgument(InFormName);
                 // Open returns nothing, so no value is copied back after the call.
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -554,7 +553,7 @@ this.RemoveEventHandler(value);}
                 args[7] = PrimitiveToArgument(InDialogButton2);
                 args[8] = PrimitiveToArgument(InDialogButton3);
                 // OpenDialog returns nothing, so no value is copied back after the call.
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -721,7 +720,7 @@ this.RemoveEventHandler(value);}
                 args[2] = PrimitiveToArgument(InCaption1);
                 args[3] = PrimitiveToArgument(InCaption2);
                 args[4] = PrimitiveToArgument(InCaption3);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The flag starts false and is taken from args[0] after the call. So Invoke
                 // returns false unless the script writes true, and it returns the field as it
                 // stands if the field is anchored.
@@ -866,7 +865,7 @@ this.RemoveEventHandler(value);}
                 args[1] = PrimitiveToArgument(InButton1);
                 args[2] = PrimitiveToArgument(InButton2);
                 args[3] = PrimitiveToArgument(InButton3);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Returns false unless the script sets the flag in args[0].
                 if (!OutSuccess.IsAnchored) { // Reassigning value back to original variable
  OutSuccess.Value = (System.Boolean)args[0].Value;}
@@ -990,7 +989,7 @@ this.RemoveEventHandler(value);}
                 var OutSuccess = (Field<System.Boolean>)false;
                 args[0] = PrimitiveToArgument(OutSuccess);
                 args[1] = PrimitiveToArgument(InIconMode);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Returns false unless the script sets the flag in args[0].
                 if (!OutSuccess.IsAnchored) { // Reassigning value back to original variable
  OutSuccess.Value = (System.Boolean)args[0].Value;}
@@ -1096,7 +1095,7 @@ this.RemoveEventHandler(value);}
                 var OutSuccess = (Field<System.Boolean>)false;
                 args[0] = PrimitiveToArgument(OutSuccess);
                 args[1] = PrimitiveToArgument(InText);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Returns false unless the script sets the flag in args[0].
                 if (!OutSuccess.IsAnchored) { // Reassigning value back to original variable
  OutSuccess.Value = (System.Boolean)args[0].Value;}
@@ -1201,7 +1200,7 @@ this.RemoveEventHandler(value);}
                 var args = new Argument[1];
                 var OutClosed = (Field<System.Boolean>)false;
                 args[0] = PrimitiveToArgument(OutClosed);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // OutClosed starts false, so Invoke reports "not closed" unless the script sets it
                 // to true.
                 if (!OutClosed.IsAnchored) { // Reassigning value back to original variable
@@ -1302,7 +1301,7 @@ this.RemoveEventHandler(value);}
                 // copied-back value, and so the result, can still be null.
                 var OutForm = (Field<System.String>)(System.String)null;
                 args[0] = PrimitiveToArgument(OutForm);
-                this.WrappedScript.Invoke(args, InvokeOptions.NoEvents);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The cast to String gives null rather than throwing when the slot holds null.
                 if (!OutForm.IsAnchored) { // Reassigning value back to original variable
  OutForm.Value = (System.String)args[0].Value;}

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
-using Dynamics;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {

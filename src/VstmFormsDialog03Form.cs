@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Removing the form from the dictionary closes it. The name must match the one the
 				// constructor uses to look it up.
-				this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["VSTM_Forms_Dialog_03"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Dialog_03"]);
 				Disposed_ = true;
 				// Clearing the static singleton makes the next Instance access build a fresh proxy
 				// instead of returning the disposed one.

@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				var args = new global::Microsoft.Dexterity.Bridge.Argument[1];
 				// The result slot starts as null, so null is returned if the script leaves it
 				// unassigned.
-				global::Microsoft.Dexterity.Bridge.Field<string> OutForm = null;
+				global::Microsoft.Dexterity.Bridge.Field<string> OutForm = (string)null;
 				args[0] = PrimitiveToArgument(OutForm);
 				
 				WrappedScript.Invoke(args);

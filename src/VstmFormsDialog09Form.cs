@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             // and clears the singleton.
             if (!this.Disposed_) {
                 // The Dispose method has not been called.
-                Dictionary.Forms.Remove(Dictionary.Forms["VSTM_Forms_Dialog_09"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Dialog_09"]);
                 // Set before the singleton is cleared, so this instance stays marked disposed even
                 // after a new one is created through Instance.
                 this.Disposed_ = true;
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// Initializes a new instance of the VstmFormsDialog09Form class
         /// </summary>        
         protected VstmFormsDialog09Form() : 
-                base(Dictionary.Forms["VSTM_Forms_Dialog_09"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Dialog_09"]) {
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// </summary>
         internal static VstmFormsDialog09Form Instance {
             get {
-                // The constructor binds to Dictionary.Forms["VSTM_Forms_Dialog_09"], so that form
+                // The constructor binds to root.Dictionary.Forms["VSTM_Forms_Dialog_09"], so that form
                 // must be resolvable when this first runs.
                 if ((instance == null)) {
                     instance = new VstmFormsDialog09Form();
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// Initializes a new instance of the VstmFormsDialogWindow class
             /// </summary>
             protected internal VstmFormsDialogWindow() : 
-                    base(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"]) {
             }
             
             /// <summary>
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The cast assumes the dictionary field named "OK Button" is a push button; a
                     // field of another kind makes this getter throw InvalidCastException.
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"]));
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The list value is typed as short, so callers read and write the selected
                     // item as a 16-bit number.
-                    return ((SingleSelectList<short>)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"]));
                 }
             }
             
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Text fields are exposed with events, so handlers can be attached to changes
                     // of the dialog text.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"]));
                 }
             }
             
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The three local button fields are looked up by their literal array-style
                     // names, so renaming them in the dictionary breaks these getters.
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"]));
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("(L) Buttons[2]")]
             public PushButton LocalButtons2 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"]));
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("(L) Buttons[3]")]
             public PushButton LocalButtons3 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"]));
                 }
             }
             
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // CF_DeveloperID, CF_FormID and CF_FormName are held on the window as strings,
                     // matching the string parameters the Open and OpenDialog procedures take.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"]));
                 }
             }
             
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<string> CfFormId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"]));
                 }
             }
             
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<string> CfFormName {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"]));
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The script is looked up by name on every access instead of being stored, so
                     // it always follows the current dictionary.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name, so a dictionary without a procedure called "Open" on this
                     // form fails here at call time.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["Open"];
                 }
             }
             
@@ -807,7 +807,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name on each access, so "OpenDialog" must exist on the form
                     // whenever this is read.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["OpenDialog"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Procedures["OpenDialog"];
                 }
             }
             
@@ -1153,7 +1153,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Looked up in the form's functions collection, not its procedures, because
                     // Close returns a value.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Close"];
                 }
             }
             
@@ -1334,7 +1334,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name, so a form without a function called "Get_Form_Name" fails
                     // here at call time.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -1510,7 +1510,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name each time, so "Set_Button_Mode" must exist on the form when
                     // this is read.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Button_Mode"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Button_Mode"];
                 }
             }
             
@@ -1758,7 +1758,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name on each access, so "Set_Buttons" must exist on the form
                     // when this is read.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Buttons"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Buttons"];
                 }
             }
             
@@ -1985,7 +1985,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name on each access, so "Set_Icon_Mode" must exist on the form
                     // when this is read.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Icon_Mode"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Icon_Mode"];
                 }
             }
             
@@ -2178,7 +2178,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved by name on each access, so "Set_Text" must exist on the form when
                     // this is read.
-                    return Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Text"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_09"].Functions["Set_Text"];
                 }
             }
             

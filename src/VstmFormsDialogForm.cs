@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // This unregisters the "VSTM_Forms_Dialog" form from the Bridge dictionary's Forms
                 // collection. Any proxy that looks the form up by name after this point depends on
                 // the Bridge re-resolving it.
-                Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Dialog"]);
                 Disposed_ = true;
                 // Clearing the static cache means the next read of Instance builds a fresh proxy
                 // rather than handing back this disposed one.
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// The base proxy is bound to the form by its dictionary name. If the name changes in the
         /// dictionary, every lookup in this file must change with it.
         /// </summary>
-        protected VstmFormsDialogForm() : base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"])
+        protected VstmFormsDialogForm() : base(root.Dictionary.Forms["VSTM_Forms_Dialog"])
         {
 
         }
@@ -118,52 +118,52 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// The window is found by form name and then window name, which are both
             /// "VSTM_Forms_Dialog".
             /// </summary>
-            protected internal VstmFormsDialogWindow() : base(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"]) { }
+            protected internal VstmFormsDialogWindow() : base(root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"]) { }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
         public Microsoft.Dexterity.Bridge.PushButton OkButton { get {
             // Each field getter looks the field up by name on every call and casts it to the
             // expected Bridge type. A field whose type in the dictionary differs from the cast
             // throws InvalidCastException here.
-            return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"];
+            return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
         public Microsoft.Dexterity.Bridge.PushButton CancelButton { get {
-            return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"];
+            return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Error Icon")]
         public Microsoft.Dexterity.Bridge.SingleSelectList<short> ErrorIcon { get {
             // The icon is a single-select list whose items are indexed by short values.
-            return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"];
+            return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Text Field")]
         public Microsoft.Dexterity.Bridge.FieldWithEvents<string> TextField { get {
-            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"];
+            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Buttons[1]")]
         public Microsoft.Dexterity.Bridge.PushButton LocalButtons1 { get {
             // "(L) Buttons[n]" are the three elements of a local array field, exposed here as
             // separate push buttons indexed 1 to 3.
-            return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"];
+            return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Buttons[2]")]
         public Microsoft.Dexterity.Bridge.PushButton LocalButtons2 { get {
-            return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"];
+            return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Buttons[3]")]
         public Microsoft.Dexterity.Bridge.PushButton LocalButtons3 { get {
-            return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"];
+            return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_DeveloperID")]
         public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfDeveloperId { get {
-            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"];
+            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormID")]
         public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormId { get {
-            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"];
+            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"];
         } }
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormName")]
         public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormName { get {
-            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"];
+            return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Dialog"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"];
         } }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             {
                 // The script is looked up by form and procedure name each time it is needed rather
                 // than cached.
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["InitializeWindowRibbon"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["InitializeWindowRibbon"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["Open"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["Open"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["OpenDialog"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Procedures["OpenDialog"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Button_Mode"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Button_Mode"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -987,7 +987,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Buttons"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Buttons"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -1147,7 +1147,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Icon_Mode"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Icon_Mode"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -1286,7 +1286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Text"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Set_Text"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -1424,7 +1424,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Close"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Close"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
@@ -1555,7 +1555,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Bridge.root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Get_Form_Name"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Dialog"].Functions["Get_Form_Name"]; }
             }
 
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:IdentifiersShouldNotContainTypeNames")]
