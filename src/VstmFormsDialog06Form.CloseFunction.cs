@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Functions["Close"];
                 }
             }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<bool> OutClosed = false;
                 args[0] = this.PrimitiveToArgument(OutClosed);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // If the field is unanchored, the value must be copied back from args[0].
                 // Otherwise the method returns the initial false.
                 if ((OutClosed.IsAnchored == false))

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Functions["Get_Form_Name"];
                 }
             }
 
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 Microsoft.Dexterity.Bridge.Field<string> OutForm = (string)(null);
                 args[0] = this.PrimitiveToArgument(OutForm);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field needs the value copied back from args[0].
                 if ((OutForm.IsAnchored == false))
                 {

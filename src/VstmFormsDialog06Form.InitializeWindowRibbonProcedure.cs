@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Procedures["InitializeWindowRibbon"];
                 }
             }
 
@@ -142,8 +142,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[2] = this.PrimitiveToArgument(WindowId);
                 args[3] = this.PrimitiveToArgument(WindowType);
                 args[4] = this.PrimitiveToArgument(RibbonTag);
-                // Passing by reference lets the script write RibbonTag back into args[4].
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is already bound to storage the script updates directly. Only
                 // an unanchored field needs the value copied back by hand.
                 if ((RibbonTag.IsAnchored == false))

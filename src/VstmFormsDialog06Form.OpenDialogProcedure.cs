@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Procedures["OpenDialog"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Procedures["OpenDialog"];
                 }
             }
 
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[7] = this.PrimitiveToArgument(InDialogButton2);
                 args[8] = this.PrimitiveToArgument(InDialogButton3);
                 // No argument is read back after the call; all nine are inputs only.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

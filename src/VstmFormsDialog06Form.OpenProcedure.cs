@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Procedures["Open"];
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = this.PrimitiveToArgument(InDeveloperId);
                 args[1] = this.PrimitiveToArgument(InFormId);
                 args[2] = this.PrimitiveToArgument(InFormName);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
     }

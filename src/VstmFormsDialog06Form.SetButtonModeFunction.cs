@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Button_Mode"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Button_Mode"];
                 }
             }
 
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[2] = this.PrimitiveToArgument(InCaption1);
                 args[3] = this.PrimitiveToArgument(InCaption2);
                 args[4] = this.PrimitiveToArgument(InCaption3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies the flag back from args[0] only when the field is unanchored.
                 if ((OutSuccess.IsAnchored == false))
                 {

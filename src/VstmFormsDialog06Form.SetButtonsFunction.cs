@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Buttons"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Buttons"];
                 }
             }
 
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[1] = this.PrimitiveToArgument(InButton1);
                 args[2] = this.PrimitiveToArgument(InButton2);
                 args[3] = this.PrimitiveToArgument(InButton3);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies the flag back from args[0] only when the field is unanchored.
                 if ((OutSuccess.IsAnchored == false))
                 {

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Icon_Mode"];
+                    return root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Functions["Set_Icon_Mode"];
                 }
             }
 
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Microsoft.Dexterity.Bridge.Field<bool> OutSuccess = false;
                 args[0] = this.PrimitiveToArgument(OutSuccess);
                 args[1] = this.PrimitiveToArgument(InIconMode);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.PassByReferenceIfPossible);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copies the flag back from args[0] only when the field is unanchored.
                 if ((OutSuccess.IsAnchored == false))
                 {

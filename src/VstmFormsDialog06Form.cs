@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         /// which must match the OriginalName attribute on the class.
         /// </summary>
         protected VstmFormsDialog06Form() :
-                base(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"])
+                base(root.Dictionary.Forms["VSTM_Forms_Dialog_06"])
         {
         }
 
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// the ones used by the field lookups below.
             /// </summary>
             protected internal VstmFormsDialogWindow() :
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"])
+                    base(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"])
             {
             }
 
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["OK Button"]));
                 }
             }
 
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Cancel Button"]));
                 }
             }
 
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Error Icon"]));
                 }
             }
 
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["Text Field"]));
                 }
             }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[1]"]));
                 }
             }
 
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[2]"]));
                 }
             }
 
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["(L) Buttons[3]"]));
                 }
             }
 
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_DeveloperID"]));
                 }
             }
 
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormID"]));
                 }
             }
 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Dialog_06"].Windows["VSTM_Forms_Dialog"].Fields["CF_FormName"]));
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // Removes the form from the current dictionary's form collection so it is no
                 // longer held there.
-                Microsoft.Dexterity.Bridge.Dictionary.Current.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["VSTM_Forms_Dialog_06"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Dialog_06"]);
                 this.Disposed_ = true;
                 // Resetting the static instance lets Instance create a new proxy after disposal
                 // instead of returning a disposed one.
