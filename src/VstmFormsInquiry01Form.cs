@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // Takes the form out of the dictionary's form collection. After this the cached
                 // instance is no longer valid.
-                Microsoft.Dexterity.Applications.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"]);
                 this.Disposed_ = true;
                 // Clearing the static lets Instance create a new proxy the next time it is used
                 // instead of returning the disposed one.
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         private FormCommands commands = new FormCommands();
         
         protected VstmFormsInquiry01Form() : 
-                base(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"])
+                base(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"])
         {
         }
         
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             
             protected internal VstmFormsInquiryWindow() : 
-                    base(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"])
+                    base(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"])
             {
             }
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
                 }
             }
             
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
                 }
             }
             
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
                 }
             }
             
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
                 }
             }
             
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
                 }
             }
             
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
                 }
             }
             
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
                 }
             }
             
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
                 }
             }
             
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
                 }
             }
             
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
                 }
             }
             
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
                 }
             }
             
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
                 }
             }
             
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
                 }
             }
             
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
@@ -461,7 +461,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
@@ -524,7 +524,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
                 }
             }
             
@@ -542,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
                 }
             }
         }
@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["INITIALIZE"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["INITIALIZE"]);
                 }
             }
 
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["InitializeWindowRibbon"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["InitializeWindowRibbon"]);
                 }
             }
 
@@ -947,7 +947,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["Open"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["Open"]);
                 }
             }
 
@@ -1098,7 +1098,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["OpenInquiry"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Procedures["OpenInquiry"]);
                 }
             }
 
@@ -1321,7 +1321,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Close"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Close"]);
                 }
             }
 
@@ -1470,7 +1470,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Display_Existing_Record"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Display_Existing_Record"]);
                 }
             }
 
@@ -1625,7 +1625,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Get_Form_Name"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Get_Form_Name"]);
                 }
             }
 
@@ -1764,7 +1764,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["IsOpen"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["IsOpen"]);
                 }
             }
 
@@ -1902,7 +1902,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Applications.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Range_Set"]);
+                    return (root.Dictionary.Forms["VSTM_Forms_Inquiry_01"].Functions["Range_Set"]);
                 }
             }
 

@@ -828,8 +828,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    // Pre attachment runs the handler before the dictionary script's own code.
-                    AddEventHandler(value, AttachType.Pre);
+                    // Before attachment runs the handler before the dictionary script's own code.
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -843,8 +843,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    // Post attachment runs the handler after the original script has finished.
-                    AddEventHandler(value, AttachType.Post);
+                    // After attachment runs the handler after the original script has finished.
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -994,7 +994,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1208,7 +1208,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1220,7 +1220,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1367,7 +1367,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1379,7 +1379,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1612,7 +1612,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1624,7 +1624,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1769,7 +1769,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1781,7 +1781,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1938,7 +1938,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1950,7 +1950,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2090,7 +2090,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2102,7 +2102,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -2239,7 +2239,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Pre);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -2251,7 +2251,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.Post);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Removes the form entry from the bridge's form collection before the static cache
 				// is reset, so no later call reaches a removed form through the old instance.
-				DictionaryBridge.Dictionary.Forms.Remove(DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry_07"]);
 				this.Disposed_ = true;
 				// Clearing the static reference lets Instance rebuild the proxy on its next use
 				// instead of returning a disposed one.
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		/// the dictionary exactly, because every window, procedure, function and table below is
 		/// also looked up by that same string.
 		/// </summary>
-		protected VstmFormsInquiry07Form() : base(DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"])
+		protected VstmFormsInquiry07Form() : base(root.Dictionary.Forms["VSTM_Forms_Inquiry_07"])
 		{}
 
 		/// <summary>
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// Looks up both the form and the window by name. A rename in the dictionary breaks
             /// this at run time, not at compile time.
             /// </summary>
-            protected internal VstmFormsInquiryWindow() : base(DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"])
+            protected internal VstmFormsInquiryWindow() : base(root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"])
 			{}
             #region Fields
         	/// <summary>
@@ -141,39 +141,39 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         	/// </summary>
         	[OriginalName("CF_GenericID")]
         	public FieldWithEvents<string> CfGenericId
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_GenericID"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"];}}
         	
         	[OriginalName("CF_GenericName")]
         	public FieldWithEvents<string> CfGenericName
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_GenericName"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"];}}
         	
 			[OriginalName("OK Button")]
         	public PushButton OkButton
-        	{ get { return (PushButton)this.Fields["OK Button"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"];}}
         	
 			[OriginalName("Clear Button")]
         	public PushButton ClearButton
-        	{ get { return (PushButton)this.Fields["Clear Button"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"];}}
         	
         	[OriginalName("BrowseBox")]
         	public FieldWithEvents<string> BrowseBox
-        	{ get { return (FieldWithEvents<string>)this.Fields["BrowseBox"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"];}}
         	
 			[OriginalName("Top of File Button - Toolbar")]
         	public PushButton TopOfFileButtonToolbar
-        	{ get { return (PushButton)this.Fields["Top of File Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"];}}
         	
 			[OriginalName("Previous Button - Toolbar")]
         	public PushButton PreviousButtonToolbar
-        	{ get { return (PushButton)this.Fields["Previous Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"];}}
         	
 			[OriginalName("Next Button - Toolbar")]
         	public PushButton NextButtonToolbar
-        	{ get { return (PushButton)this.Fields["Next Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"];}}
         	
 			[OriginalName("End of File Button - Toolbar")]
         	public PushButton EndOfFileButtonToolbar
-        	{ get { return (PushButton)this.Fields["End of File Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"];}}
         	
         	/// <summary>
         	/// The list's value is a short, matching the short sort argument that the INITIALIZE
@@ -181,27 +181,27 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         	/// </summary>
         	[OriginalName("Sort By")]
         	public SingleSelectList<short> SortBy
-        	{ get { return (SingleSelectList<short>)this.Fields["Sort By"];}}
+        	{ get { return (SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"];}}
         	
 			[OriginalName("Note Present Button - Toolbar")]
         	public PushButton NotePresentButtonToolbar
-        	{ get { return (PushButton)this.Fields["Note Present Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"];}}
         	
 			[OriginalName("Note Absent Button - Toolbar")]
         	public PushButton NoteAbsentButtonToolbar
-        	{ get { return (PushButton)this.Fields["Note Absent Button - Toolbar"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"];}}
         	
 			[OriginalName("Lookup Button 1")]
         	public PushButton LookupButton1
-        	{ get { return (PushButton)this.Fields["Lookup Button 1"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"];}}
         	
 			[OriginalName("Note Present Button - Window Area")]
         	public PushButton NotePresentButtonWindowArea
-        	{ get { return (PushButton)this.Fields["Note Present Button - Window Area"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"];}}
         	
 			[OriginalName("Note Absent Button - Window Area")]
         	public PushButton NoteAbsentButtonWindowArea
-        	{ get { return (PushButton)this.Fields["Note Absent Button - Window Area"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"];}}
         	
         	/// <summary>
         	/// The note index is exposed as decimal, not as an integer type, so callers comparing
@@ -209,19 +209,19 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         	/// </summary>
         	[OriginalName("Note Index")]
         	public FieldWithEvents<decimal> NoteIndex
-        	{ get { return (FieldWithEvents<decimal>)this.Fields["Note Index"];}}
+        	{ get { return (FieldWithEvents<decimal>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"];}}
         	
         	[OriginalName("Display Existing Record")]
         	public FieldWithEvents<bool> DisplayExistingRecord
-        	{ get { return (FieldWithEvents<bool>)this.Fields["Display Existing Record"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"];}}
         	
         	[OriginalName("(L) Temp Control Number")]
         	public FieldWithEvents<string> LocalTempControlNumber
-        	{ get { return (FieldWithEvents<string>)this.Fields["(L) Temp Control Number"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"];}}
         	
         	[OriginalName("WindowHelp")]
         	public PushButton WindowHelp
-        	{ get { return (PushButton)this.Fields["WindowHelp"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"];}}
         	
         	/// <summary>
         	/// Returns a new note wrapper around the same composite field on every get. Keep one
@@ -229,51 +229,51 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         	/// </summary>
         	[OriginalName("WindowNote")]
         	public NoteObjectCompositeWithFullEvents WindowNote
-        	{ get { return new NoteObjectCompositeWithFullEvents((CompositeField)this.Fields["WindowNote"]);}}
+        	{ get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"]);}}
         	
         	[OriginalName("RecordNote")]
         	public NoteObjectCompositeWithFullEvents RecordNote
-        	{ get { return new NoteObjectCompositeWithFullEvents((CompositeField)this.Fields["RecordNote"]);}}
+        	{ get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"]);}}
         	
 			[OriginalName("WindowPrint")]
         	public PushButton WindowPrint
-        	{ get { return (PushButton)this.Fields["WindowPrint"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"];}}
         	
         	[OriginalName("(L) Print Return")]
         	public FieldWithEvents<short> LocalPrintReturn
-        	{ get { return (FieldWithEvents<short>)this.Fields["(L) Print Return"];}}
+        	{ get { return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"];}}
         	
         	[OriginalName("Print to Screen")]
         	public FieldWithEvents<bool> PrintToScreen
-        	{ get { return (FieldWithEvents<bool>)this.Fields["Print to Screen"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"];}}
         	
         	[OriginalName("Print to Printer")]
         	public FieldWithEvents<bool> PrintToPrinter
-        	{ get { return (FieldWithEvents<bool>)this.Fields["Print to Printer"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"];}}
         	
         	[OriginalName("File Export Name")]
         	public FieldWithEvents<string> FileExportName
-        	{ get { return (FieldWithEvents<string>)this.Fields["File Export Name"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"];}}
         	
         	[OriginalName("Export Type")]
         	public FieldWithEvents<short> ExportType
-        	{ get { return (FieldWithEvents<short>)this.Fields["Export Type"];}}
+        	{ get { return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"];}}
         	
         	[OriginalName("(L) Dummy Print Return")]
         	public PushButton LocalDummyPrintReturn
-        	{ get { return (PushButton)this.Fields["(L) Dummy Print Return"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"];}}
         	
         	[OriginalName("CF_DeveloperID")]
         	public FieldWithEvents<string> CfDeveloperId
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_DeveloperID"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"];}}
         	
         	[OriginalName("CF_FormID")]
         	public FieldWithEvents<string> CfFormId
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_FormID"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"];}}
         	
         	[OriginalName("CF_FormName")]
         	public FieldWithEvents<string> CfFormName
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_FormName"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"];}}
         	
         	/// <summary>
         	/// CF_FormOptions is an array field. Each element is exposed as its own property, using
@@ -282,51 +282,51 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         	/// </summary>
         	[OriginalName("CF_FormOptions[1]")]
         	public FieldWithEvents<bool> CfFormOptions1
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[1]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"];}}
         	
         	[OriginalName("CF_FormOptions[2]")]
         	public FieldWithEvents<bool> CfFormOptions2
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[2]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"];}}
         	
         	[OriginalName("CF_FormOptions[3]")]
         	public FieldWithEvents<bool> CfFormOptions3
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[3]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"];}}
         	
         	[OriginalName("CF_FormOptions[4]")]
         	public FieldWithEvents<bool> CfFormOptions4
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[4]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"];}}
         	
         	[OriginalName("CF_FormOptions[5]")]
         	public FieldWithEvents<bool> CfFormOptions5
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[5]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"];}}
         	
         	[OriginalName("CF_FormOptions[6]")]
         	public FieldWithEvents<bool> CfFormOptions6
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[6]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"];}}
         	
         	[OriginalName("CF_FormOptions[7]")]
         	public FieldWithEvents<bool> CfFormOptions7
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[7]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"];}}
         	
         	[OriginalName("CF_FormOptions[8]")]
         	public FieldWithEvents<bool> CfFormOptions8
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[8]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"];}}
         	
         	[OriginalName("CF_FormOptions[9]")]
         	public FieldWithEvents<bool> CfFormOptions9
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[9]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"];}}
         	
         	[OriginalName("CF_FormOptions[10]")]
         	public FieldWithEvents<bool> CfFormOptions10
-        	{ get { return (FieldWithEvents<bool>)this.Fields["CF_FormOptions[10]"];}}
+        	{ get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"];}}
         	
 			[OriginalName("Zoom Button")]
         	public PushButton ZoomButton
-        	{ get { return (PushButton)this.Fields["Zoom Button"];}}
+        	{ get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"];}}
         	
         	[OriginalName("CF_ReportName")]
         	public FieldWithEvents<string> CfReportName
-        	{ get { return (FieldWithEvents<string>)this.Fields["CF_ReportName"];}}
+        	{ get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"];}}
             #endregion
 		}
 
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// </summary>
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["INITIALIZE"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["INITIALIZE"]; }
 			}
 			private static InitializeProcedure instance;
 			[CLSCompliant(false)]
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["InitializeWindowRibbon"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["InitializeWindowRibbon"]; }
 			}
 			private static InitializeWindowRibbonProcedure instance;
 			[CLSCompliant(false)]
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["Open"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["Open"]; }
 			}
 			private static OpenProcedure instance;
 			[CLSCompliant(false)]
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["OpenInquiry"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Procedures["OpenInquiry"]; }
 			}
 			private static OpenInquiryProcedure instance;
 			[CLSCompliant(false)]
@@ -798,7 +798,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Close"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Close"]; }
 			}
 			private static CloseFunction instance;
 			[CLSCompliant(false)]
@@ -890,7 +890,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Display_Existing_Record"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Display_Existing_Record"]; }
 			}
 			private static DisplayExistingRecordFunction instance;
 			[CLSCompliant(false)]
@@ -979,7 +979,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Get_Form_Name"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Get_Form_Name"]; }
 			}
 			private static GetFormNameFunction instance;
 			[CLSCompliant(false)]
@@ -1059,7 +1059,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["IsOpen"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["IsOpen"]; }
 			}
 			private static IsOpenFunction instance;
 			[CLSCompliant(false)]
@@ -1141,7 +1141,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{}
 			protected override Script WrappedScript
 			{
-				get { return DictionaryBridge.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Range_Set"]; }
+				get { return root.Dictionary.Forms["VSTM_Forms_Inquiry_07"].Functions["Range_Set"]; }
 			}
 			private static RangeSetFunction instance;
 			[CLSCompliant(false)]

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
     using Microsoft.Dexterity.Bridge;
-    using Dict = global::Dictionary;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using MenusForVisualStudioToolsDictionary;
     
@@ -45,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             if ((this.Disposed_ == false)) {
                 // Removes the form from the dictionary's form collection by looking it up by name
                 // first. This lookup happens before the flag is set.
-                Dict.Forms.Remove(Dict.Forms["VSTM_Forms_Inquiry_09"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"]);
                 this.Disposed_ = true;
                 // Clearing the static instance lets the next read of Instance build a fresh
                 // wrapper. Only the form's own static is cleared; the procedure and function
@@ -66,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// dictionary when this is constructed.
             /// </summary>
             protected internal VstmFormsInquiryWindow() : 
-                    base(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"]) {
             }
             
             /// <summary>
@@ -77,63 +76,63 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_GenericID")]
             public FieldWithEvents<string> CfGenericId {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_GenericName")]
             public FieldWithEvents<string> CfGenericName {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Clear Button")]
             public PushButton ClearButton {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
                 }
             }
             
             [OriginalNameAttribute("BrowseBox")]
             public FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
                 }
             }
             
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -144,42 +143,42 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    return ((SingleSelectList<short>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Window Area")]
             public PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Window Area")]
             public PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -189,28 +188,28 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("Note Index")]
             public FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((FieldWithEvents<decimal>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
                 }
             }
             
@@ -220,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // Each read builds a new NoteObjectCompositeWithFullEvents around the field.
                     // Two reads therefore give different objects, and reference comparison between
                     // them never matches.
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
                 }
             }
             
@@ -228,49 +227,49 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public NoteObjectCompositeWithFullEvents RecordNote {
                 get {
                     // A new wrapper on every read, as with WindowNote.
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
                 }
             }
             
             [OriginalNameAttribute("WindowPrint")]
             public PushButton WindowPrint {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Print Return")]
             public FieldWithEvents<short> LocalPrintReturn {
                 get {
-                    return ((FieldWithEvents<short>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Screen")]
             public FieldWithEvents<bool> PrintToScreen {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Printer")]
             public FieldWithEvents<bool> PrintToPrinter {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
                 }
             }
             
             [OriginalNameAttribute("File Export Name")]
             public FieldWithEvents<string> FileExportName {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
                 }
             }
             
             [OriginalNameAttribute("Export Type")]
             public FieldWithEvents<short> ExportType {
                 get {
-                    return ((FieldWithEvents<short>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
                 }
             }
             
@@ -281,28 +280,28 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("(L) Dummy Print Return")]
             public PushButton LocalDummyPrintReturn {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("CF_DeveloperID")]
             public FieldWithEvents<string> CfDeveloperId {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<string> CfFormId {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<string> CfFormName {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
                 }
             }
             
@@ -314,84 +313,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_FormOptions[1]")]
             public FieldWithEvents<bool> CfFormOptions1 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[2]")]
             public FieldWithEvents<bool> CfFormOptions2 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[3]")]
             public FieldWithEvents<bool> CfFormOptions3 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[4]")]
             public FieldWithEvents<bool> CfFormOptions4 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[5]")]
             public FieldWithEvents<bool> CfFormOptions5 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[6]")]
             public FieldWithEvents<bool> CfFormOptions6 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[7]")]
             public FieldWithEvents<bool> CfFormOptions7 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[8]")]
             public FieldWithEvents<bool> CfFormOptions8 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[9]")]
             public FieldWithEvents<bool> CfFormOptions9 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[10]")]
             public FieldWithEvents<bool> CfFormOptions10 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("CF_ReportName")]
             public FieldWithEvents<string> CfReportName {
                 get {
-                    return ((FieldWithEvents<string>)(Dict.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
                 }
             }
         }
@@ -417,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event VstmFormsInquiry09Form.InitializeProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 // Removal passes no before or after, so one call serves both events.
                 remove {
@@ -430,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event VstmFormsInquiry09Form.InitializeProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -449,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -510,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = base.PrimitiveToArgument<short>(InSortBy);
                 args[1] = base.PrimitiveToArgument<string>(InGenericId);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -560,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.InitializeWindowRibbonProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -569,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.InitializeWindowRibbonProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -581,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -630,7 +629,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = base.PrimitiveToArgument<short>(WindowId);
                 args[3] = base.PrimitiveToArgument<short>(WindowType);
                 args[4] = base.PrimitiveToArgument<short>(RibbonTag);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The script's output is copied from args[4] only when RibbonTag is not anchored.
                 // An anchored field is left as it stands after the call.
                 if ((RibbonTag.IsAnchored == false)) {
@@ -731,7 +730,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -740,7 +739,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -752,7 +751,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Procedures["Open"];
                 }
             }
             
@@ -798,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = base.PrimitiveToArgument<string>(InDeveloperId);
                 args[1] = base.PrimitiveToArgument<string>(InFormId);
                 args[2] = base.PrimitiveToArgument<string>(InFormName);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -851,7 +850,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.OpenInquiryProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -860,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.OpenInquiryProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -872,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Procedures["OpenInquiry"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Procedures["OpenInquiry"];
                 }
             }
             
@@ -921,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = base.PrimitiveToArgument<string>(InFormName);
                 args[3] = base.PrimitiveToArgument<short>(InSortBy);
                 args[4] = base.PrimitiveToArgument<string>(InGenericId);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -1031,7 +1030,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.CloseFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1040,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.CloseFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1052,7 +1051,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Functions["Close"];
                 }
             }
             
@@ -1099,7 +1098,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // unless the field is anchored.
                 Field<bool> tmpOutClosed = false;
                 args[0] = base.PrimitiveToArgument<bool>(tmpOutClosed);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((tmpOutClosed.IsAnchored == false)) {
                     tmpOutClosed.Value = ((bool)(args[0].Value));
                 }
@@ -1149,7 +1148,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.DisplayExistingRecordFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1158,7 +1157,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.DisplayExistingRecordFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1170,7 +1169,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Functions["Display_Existing_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Functions["Display_Existing_Record"];
                 }
             }
             
@@ -1218,7 +1217,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Field<bool> tmpOutExisting = false;
                 args[0] = base.PrimitiveToArgument<bool>(tmpOutExisting);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((tmpOutExisting.IsAnchored == false)) {
                     tmpOutExisting.Value = ((bool)(args[0].Value));
                 }
@@ -1280,7 +1279,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.GetFormNameFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1289,7 +1288,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.GetFormNameFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1301,7 +1300,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -1345,7 +1344,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // Invoke returns null.
                 Field<string> tmpOutForm = ((string)(null));
                 args[0] = base.PrimitiveToArgument<string>(tmpOutForm);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((tmpOutForm.IsAnchored == false)) {
                     tmpOutForm.Value = ((string)(args[0].Value));
                 }
@@ -1391,7 +1390,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.IsOpenFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1400,7 +1399,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.IsOpenFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1412,7 +1411,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Functions["IsOpen"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Functions["IsOpen"];
                 }
             }
             
@@ -1455,7 +1454,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // Starts false; replaced by the script's output when unanchored.
                 Field<bool> tmpOutOpen = false;
                 args[0] = base.PrimitiveToArgument<bool>(tmpOutOpen);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((tmpOutOpen.IsAnchored == false)) {
                     tmpOutOpen.Value = ((bool)(args[0].Value));
                 }
@@ -1500,7 +1499,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.RangeSetFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.before);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1509,7 +1508,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiry09Form.RangeSetFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.after);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1521,7 +1520,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dict.Forms["VSTM_Forms_Inquiry_09"].Functions["Range_Set"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_09"].Functions["Range_Set"];
                 }
             }
             
@@ -1573,7 +1572,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[3] = base.PrimitiveToArgument<string>(InDeveloperId);
                 args[4] = base.PrimitiveToArgument<string>(InFormId);
                 args[5] = base.PrimitiveToArgument<short>(InSort);
-                this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((tmpOutSet.IsAnchored == false)) {
                     tmpOutSet.Value = ((bool)(args[0].Value));
                 }
@@ -1775,7 +1774,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// by name, which must exist in the dictionary.
         /// </summary>
         protected VstmFormsInquiry09Form() : 
-                base(Dict.Forms["VSTM_Forms_Inquiry_09"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Inquiry_09"]) {
         }
         
         /// <summary>

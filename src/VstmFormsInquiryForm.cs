@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             // The flag keeps a second Dispose on this object from removing the form twice.
             if ((this.Disposed_ == false)) {
                 // Remove the instance of this form from the collection of all forms.
-                Dictionary.Forms.Remove(Dictionary.Forms["VSTM_Forms_Inquiry"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry"]);
                 // Mark the wrapper singleton as being disposed.
                 this.Disposed_ = true;
                 // Indicate that the singleton has been disposed.
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// absent, construction fails.
         /// </summary>
         protected VstmFormsInquiryForm() : 
-                base(Dictionary.Forms["VSTM_Forms_Inquiry"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Inquiry"]) {
         }
         
         /// <summary>
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// The constructor binds to the window with the same name as the form.
             /// </summary>
             protected internal VstmFormsInquiryWindow() : 
-                    base(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"]) {
             }
             
             [OriginalNameAttribute("CF_GenericID")]
@@ -149,63 +149,63 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Each access resolves the field by name again and casts it. The cast throws
                     // if the field's type differs from String.
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_GenericName")]
             public FieldWithEvents<String> CfGenericName {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Clear Button")]
             public PushButton ClearButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
                 }
             }
             
             [OriginalNameAttribute("BrowseBox")]
             public FieldWithEvents<String> BrowseBox {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
                 }
             }
             
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -214,42 +214,42 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The list is typed as Int16. Sort values passed to the procedures are Int16
                     // for the same reason.
-                    return ((SingleSelectList<Int16>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Window Area")]
             public PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Window Area")]
             public PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -257,28 +257,28 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public FieldWithEvents<Decimal> NoteIndex {
                 get {
                     // The note index is exposed as Decimal, matching the field's numeric type.
-                    return ((FieldWithEvents<Decimal>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
+                    return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<Boolean> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<String> LocalTempControlNumber {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
                 }
             }
             
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // A new composite wrapper is created on every access, so compare the
                     // underlying fields rather than the wrapper instances.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"])));
                 }
             }
             
@@ -295,77 +295,77 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents RecordNote {
                 get {
                     // This is the same as WindowNote: a fresh wrapper is created on each read.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"])));
                 }
             }
             
             [OriginalNameAttribute("WindowPrint")]
             public PushButton WindowPrint {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Print Return")]
             public FieldWithEvents<Int16> LocalPrintReturn {
                 get {
-                    return ((FieldWithEvents<Int16>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Screen")]
             public FieldWithEvents<Boolean> PrintToScreen {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Printer")]
             public FieldWithEvents<Boolean> PrintToPrinter {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
                 }
             }
             
             [OriginalNameAttribute("File Export Name")]
             public FieldWithEvents<String> FileExportName {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
                 }
             }
             
             [OriginalNameAttribute("Export Type")]
             public FieldWithEvents<Int16> ExportType {
                 get {
-                    return ((FieldWithEvents<Int16>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Dummy Print Return")]
             public PushButton LocalDummyPrintReturn {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("CF_DeveloperID")]
             public FieldWithEvents<String> CfDeveloperId {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<String> CfFormId {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<String> CfFormName {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
                 }
             }
             
@@ -374,84 +374,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Array elements are exposed one property per index, 1 to 10. An index outside
                     // that range has no property.
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[2]")]
             public FieldWithEvents<Boolean> CfFormOptions2 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[3]")]
             public FieldWithEvents<Boolean> CfFormOptions3 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[4]")]
             public FieldWithEvents<Boolean> CfFormOptions4 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[5]")]
             public FieldWithEvents<Boolean> CfFormOptions5 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[6]")]
             public FieldWithEvents<Boolean> CfFormOptions6 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[7]")]
             public FieldWithEvents<Boolean> CfFormOptions7 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[8]")]
             public FieldWithEvents<Boolean> CfFormOptions8 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[9]")]
             public FieldWithEvents<Boolean> CfFormOptions9 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[10]")]
             public FieldWithEvents<Boolean> CfFormOptions10 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("CF_ReportName")]
             public FieldWithEvents<String> CfReportName {
                 get {
-                    return ((FieldWithEvents<String>)(Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["VSTM_Forms_Inquiry"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
                 }
             }
         }
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -631,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -838,7 +838,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["Open"];
                 }
             }
             
@@ -969,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["OpenInquiry"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Procedures["OpenInquiry"];
                 }
             }
             
@@ -1185,7 +1185,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Close"];
                 }
             }
             
@@ -1314,7 +1314,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -1438,7 +1438,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Range_Set"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Range_Set"];
                 }
             }
             
@@ -1629,7 +1629,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["IsOpen"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["IsOpen"];
                 }
             }
             
@@ -1749,7 +1749,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Display_Existing_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry"].Functions["Display_Existing_Record"];
                 }
             }
             

@@ -992,7 +992,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[1] = this.PrimitiveToArgument(InGenericId);
                 // Default invoke options run the script in the normal way, including any before
                 // and after handlers registered by other add-ins.
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -1138,7 +1138,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[2] = this.PrimitiveToArgument(WindowId);
                 args[3] = this.PrimitiveToArgument(WindowType);
                 args[4] = this.PrimitiveToArgument(RibbonTag);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The anchored check decides who owns the result. When the caller passed a field
                 // bound to a window or table, the script writes into that field directly and
                 // nothing is copied back. When the caller passed a standalone value, the updated
@@ -1345,7 +1345,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[0] = this.PrimitiveToArgument(InDeveloperId);
                 args[1] = this.PrimitiveToArgument(InFormId);
                 args[2] = this.PrimitiveToArgument(InFormName);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -1497,7 +1497,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[2] = this.PrimitiveToArgument(InFormName);
                 args[3] = this.PrimitiveToArgument(InSortBy);
                 args[4] = this.PrimitiveToArgument(InGenericId);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs
@@ -1723,7 +1723,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // the output.
                 Field<bool> Closed_field = false;
                 args[0] = this.PrimitiveToArgument(Closed_field);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Closed_field starts false and is always freshly built, so it is never anchored
                 // and the script's output is always copied back. If the script never sets its
                 // output, the call returns false.
@@ -1876,7 +1876,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // positions or reads is visible to the caller after the call.
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 args[2] = Table.ToArgument(VstmCfMaintenanceLine);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The existence flag is copied back the same way as in Close. It starts false, so
                 // a script that leaves it unset reports that no record exists.
                 if (!OutExisting_field.IsAnchored)
@@ -2044,7 +2044,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // the caller gets whatever the copy-back yields from that untouched argument.
                 Field<string> OutForm_field = (string)null;
                 args[0] = this.PrimitiveToArgument(OutForm_field);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The anchored check is false for this fresh field, so the returned name always
                 // comes from the script's argument slot.
                 if (!OutForm_field.IsAnchored)
@@ -2188,7 +2188,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // as closed.
                 Field<bool> Open_field = false;
                 args[0] = this.PrimitiveToArgument(Open_field);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (!Open_field.IsAnchored)
                 {
                     Open_field.Value = (bool)args[0].Value;
@@ -2339,7 +2339,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[3] = this.PrimitiveToArgument(InDeveloperId);
                 args[4] = this.PrimitiveToArgument(InFormId);
                 args[5] = this.PrimitiveToArgument(InSort);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The flag starts false, so the call reports success only if the script explicitly
                 // sets it.
                 if (!OutSet_field.IsAnchored)

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// outside code gets the shared object only through Instance.
         /// </summary>
         protected VstmFormsInquiryLines04Form() : 
-                base(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"]) {
         }
         
         /// <summary>
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 if (!Disposed_) {
                     // Removes this form's entry from the dictionary's form collection. Proxies
                     // built after this point look the form up again by name.
-                    Dictionary.Forms.Remove(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"]);
                     Disposed_ = true;
                     // Clears the shared instance, so the next read of Instance builds a fresh
                     // proxy instead of returning this disposed one.
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// form is registered in the dictionary.
             /// </summary>
             protected internal VstmFormsInquiryWindow() : 
-                    base(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"]) {
             }
             
             [OriginalNameAttribute("VSTM_Forms_Inquiry_Scroll")]
@@ -141,63 +141,63 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Each read returns the bridge's field object cast to the typed wrapper. The
                     // cast fails if the dictionary field has a different type.
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_GenericName")]
             public FieldWithEvents<string> CfGenericName {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_GenericName"]));
                 }
             }
             
             [OriginalNameAttribute("OK Button")]
             public PushButton OkButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["OK Button"]));
                 }
             }
             
             [OriginalNameAttribute("Clear Button")]
             public PushButton ClearButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Clear Button"]));
                 }
             }
             
             [OriginalNameAttribute("BrowseBox")]
             public FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["BrowseBox"]));
                 }
             }
             
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -208,70 +208,70 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Window Area")]
             public PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Window Area")]
             public PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Shrink Switch")]
             public SingleSelectList<short> ScrollingWindowShrinkSwitch {
                 get {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Shrink Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Shrink Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Shrink Button")]
             public PushButton ScrollingWindowShrinkButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Shrink Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Shrink Button"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Expand Switch")]
             public SingleSelectList<short> ScrollingWindowExpandSwitch {
                 get {
-                    return ((SingleSelectList<short>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Expand Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Expand Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Expand Button")]
             public PushButton ScrollingWindowExpandButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Expand Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Scrolling Window Expand Button"]));
                 }
             }
             
@@ -281,112 +281,112 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("Note Index")]
             public FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((FieldWithEvents<decimal>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Note Index"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("WindowNote")]
             public Dynamics.NoteObjectCompositeWithFullEvents WindowNote {
                 get {
-                    return new Dynamics.NoteObjectCompositeWithFullEvents((CompositeField)(object)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"]));
+                    return new Dynamics.NoteObjectCompositeWithFullEvents((CompositeField)(object)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowNote"]));
                 }
             }
             
             [OriginalNameAttribute("RecordNote")]
             public Dynamics.NoteObjectCompositeWithFullEvents RecordNote {
                 get {
-                    return new Dynamics.NoteObjectCompositeWithFullEvents((CompositeField)(object)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"]));
+                    return new Dynamics.NoteObjectCompositeWithFullEvents((CompositeField)(object)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["RecordNote"]));
                 }
             }
             
             [OriginalNameAttribute("WindowPrint")]
             public PushButton WindowPrint {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["WindowPrint"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Print Return")]
             public FieldWithEvents<short> LocalPrintReturn {
                 get {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Screen")]
             public FieldWithEvents<bool> PrintToScreen {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Screen"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Printer")]
             public FieldWithEvents<bool> PrintToPrinter {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Print to Printer"]));
                 }
             }
             
             [OriginalNameAttribute("File Export Name")]
             public FieldWithEvents<string> FileExportName {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["File Export Name"]));
                 }
             }
             
             [OriginalNameAttribute("Export Type")]
             public FieldWithEvents<short> ExportType {
                 get {
-                    return ((FieldWithEvents<short>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Export Type"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Dummy Print Return")]
             public PushButton LocalDummyPrintReturn {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("CF_DeveloperID")]
             public FieldWithEvents<string> CfDeveloperId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_DeveloperID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<string> CfFormId {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<string> CfFormName {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormName"]));
                 }
             }
             
@@ -397,84 +397,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_FormOptions[1]")]
             public FieldWithEvents<bool> CfFormOptions1 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[2]")]
             public FieldWithEvents<bool> CfFormOptions2 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[3]")]
             public FieldWithEvents<bool> CfFormOptions3 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[4]")]
             public FieldWithEvents<bool> CfFormOptions4 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[5]")]
             public FieldWithEvents<bool> CfFormOptions5 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[6]")]
             public FieldWithEvents<bool> CfFormOptions6 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[7]")]
             public FieldWithEvents<bool> CfFormOptions7 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[8]")]
             public FieldWithEvents<bool> CfFormOptions8 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[9]")]
             public FieldWithEvents<bool> CfFormOptions9 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[10]")]
             public FieldWithEvents<bool> CfFormOptions10 {
                 get {
-                    return ((FieldWithEvents<bool>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("CF_ReportName")]
             public FieldWithEvents<string> CfReportName {
                 get {
-                    return ((FieldWithEvents<string>)(Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].Fields["CF_ReportName"]));
                 }
             }
         }
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].ScrollingWindows["VSTM_Forms_Inquiry_Scroll"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Windows["VSTM_Forms_Inquiry"].ScrollingWindows["VSTM_Forms_Inquiry_Scroll"];
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add {
                     // Attached at the beginning, so this handler runs before the procedure's own
                     // script.
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // The same removal serves both events. The handler is removed whichever
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public event VstmFormsInquiryLines04Form.InitializeProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Attached at the end, so this handler runs after the procedure's own script.
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -802,7 +802,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.InitializeWindowRibbonProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.InitializeWindowRibbonProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -980,7 +980,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -989,7 +989,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1003,7 +1003,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["Open"];
                 }
             }
             
@@ -1104,7 +1104,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.OpenInquiryProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1113,7 +1113,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.OpenInquiryProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1127,7 +1127,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["OpenInquiry"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Procedures["OpenInquiry"];
                 }
             }
             
@@ -1286,7 +1286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.CloseFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1295,7 +1295,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.CloseFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1309,7 +1309,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Close"];
                 }
             }
             
@@ -1414,7 +1414,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.DisplayExistingRecordFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1423,7 +1423,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.DisplayExistingRecordFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1437,7 +1437,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Display_Existing_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Display_Existing_Record"];
                 }
             }
             
@@ -1560,7 +1560,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.GetFormNameFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1569,7 +1569,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.GetFormNameFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1583,7 +1583,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -1676,7 +1676,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.IsOpenFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1685,7 +1685,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.IsOpenFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1699,7 +1699,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["IsOpen"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["IsOpen"];
                 }
             }
             
@@ -1791,7 +1791,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.RangeSetFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.Beginning);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1800,7 +1800,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event VstmFormsInquiryLines04Form.RangeSetFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.End);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1814,7 +1814,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override Script WrappedScript {
                 get {
-                    return Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Range_Set"];
+                    return root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_04"].Functions["Range_Set"];
                 }
             }
             

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// 	<para>Initialize an instance of the VstmFormsInquiryWindow class.</para>
 			/// </summary>
 			protected internal VstmFormsInquiryWindow() : 
-					base(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"])
+					base(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"])
 			{
 			}
 
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The cast assumes the dictionary field has a string type; a field of another
 					// type would make this cast throw.
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_GenericID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_GenericID"]));
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_GenericName"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_GenericName"]));
 				}
 			}
 
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"OK Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"OK Button"]));
 				}
 			}
 
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Clear Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Clear Button"]));
 				}
 			}
 
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"BrowseBox"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"BrowseBox"]));
 				}
 			}
 
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Top of File Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Top of File Button - Toolbar"]));
 				}
 			}
 
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Previous Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Previous Button - Toolbar"]));
 				}
 			}
 
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Next Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Next Button - Toolbar"]));
 				}
 			}
 
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"End of File Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"End of File Button - Toolbar"]));
 				}
 			}
 
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// Exposed as a list of short values; the same short value is what the
 					// INITIALIZE and OpenInquiry procedures take as their sort argument.
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Sort By"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Sort By"]));
 				}
 			}
 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Present Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Present Button - Toolbar"]));
 				}
 			}
 
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Absent Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Absent Button - Toolbar"]));
 				}
 			}
 
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Lookup Button 1"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Lookup Button 1"]));
 				}
 			}
 
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Present Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Present Button - Window Area"]));
 				}
 			}
 
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Absent Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Absent Button - Window Area"]));
 				}
 			}
 
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Shrink Switch"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Shrink Switch"]));
 				}
 			}
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Shrink Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Shrink Button"]));
 				}
 			}
 
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Expand Switch"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Expand Switch"]));
 				}
 			}
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Expand Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Scrolling Window Expand Button"]));
 				}
 			}
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// Exposed as decimal although the summary lists only the values 1, 2 and 3;
 					// callers comparing it should compare against decimal values.
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Index"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Note Index"]));
 				}
 			}
 
@@ -335,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				get
 				{
 					// Typed as bool, so the value 1 named in the summary reads here as true.
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Display Existing Record"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Display Existing Record"]));
 				}
 			}
 
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Temp Control Number"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Temp Control Number"]));
 				}
 			}
 
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowHelp"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowHelp"]));
 				}
 			}
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// A new composite wrapper is made on every read, so event handlers should be
 					// attached to one kept reference rather than to a fresh read each time.
-					return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowNote"])));
+					return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowNote"])));
 				}
 			}
 
@@ -387,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// Like WindowNote, this builds a new wrapper per access around the same
 					// dictionary composite field.
-					return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"RecordNote"])));
+					return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"RecordNote"])));
 				}
 			}
 
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowPrint"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"WindowPrint"]));
 				}
 			}
 
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// A short holds the 16 value range described above; the 32 value message part
 					// is not carried by this field type.
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Print Return"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Print Return"]));
 				}
 			}
 
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Print to Screen"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Print to Screen"]));
 				}
 			}
 
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Print to Printer"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Print to Printer"]));
 				}
 			}
 
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"File Export Name"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"File Export Name"]));
 				}
 			}
 
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Export Type"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Export Type"]));
 				}
 			}
 
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// Typed as a push button despite its name, so it can be clicked from code
 					// while the visible Print button is hidden.
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Dummy Print Return"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"(L) Dummy Print Return"]));
 				}
 			}
 
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_DeveloperID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_DeveloperID"]));
 				}
 			}
 
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormID"]));
 				}
 			}
 
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormName"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormName"]));
 				}
 			}
 
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The ten option fields map to array elements 1 through 10 of one dictionary
 					// field; index 0 does not exist on the dictionary side.
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[1]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[1]"]));
 				}
 			}
 
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[2]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[2]"]));
 				}
 			}
 
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[3]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[3]"]));
 				}
 			}
 
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[4]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[4]"]));
 				}
 			}
 
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[5]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[5]"]));
 				}
 			}
 
@@ -589,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[6]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[6]"]));
 				}
 			}
 
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[7]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[7]"]));
 				}
 			}
 
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[8]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[8]"]));
 				}
 			}
 
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[9]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[9]"]));
 				}
 			}
 
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[10]"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_FormOptions[10]"]));
 				}
 			}
 
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Zoom Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"Zoom Button"]));
 				}
 			}
 
@@ -662,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_ReportName"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].Fields[@"CF_ReportName"]));
 				}
 			}
 

@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 					// Looked up afresh on every access instead of being cached, so adding and
 					// removing a handler both reach the same dictionary object only through this
 					// lookup.
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].ScrollingWindows[@"VSTM_Forms_Inquiry_Scroll"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Windows[@"VSTM_Forms_Inquiry"].ScrollingWindows[@"VSTM_Forms_Inquiry_Scroll"];
 				}
 			}
 

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"INITIALIZE"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"INITIALIZE"];
 				}
 			}
 
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Microsoft.Dexterity.Bridge.Argument[] argList = new Microsoft.Dexterity.Bridge.Argument[2];
 				argList[0] = this.PrimitiveToArgument<short>(InSortBy);
 				argList[1] = this.PrimitiveToArgument<string>(InGenericId);
-				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion Public Methods
 
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"InitializeWindowRibbon"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"InitializeWindowRibbon"];
 				}
 			}
 
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				argList[2] = this.PrimitiveToArgument<short>(WindowId);
 				argList[3] = this.PrimitiveToArgument<short>(WindowType);
 				argList[4] = this.PrimitiveToArgument<short>(RibbonTag);
-				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// An anchored field is already bound to a dictionary field and gets its value from
 				// there, so the value is only copied back by hand for an unanchored one.
 				if ((RibbonTag.IsAnchored == false))
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"Open"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"Open"];
 				}
 			}
 
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				argList[0] = this.PrimitiveToArgument<string>(InDeveloperId);
 				argList[1] = this.PrimitiveToArgument<string>(InFormId);
 				argList[2] = this.PrimitiveToArgument<string>(InFormName);
-				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion Public Methods
 
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"OpenInquiry"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Procedures[@"OpenInquiry"];
 				}
 			}
 
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				argList[2] = this.PrimitiveToArgument<string>(InFormName);
 				argList[3] = this.PrimitiveToArgument<short>(InSortBy);
 				argList[4] = this.PrimitiveToArgument<string>(InGenericId);
-				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			#endregion Public Methods
 

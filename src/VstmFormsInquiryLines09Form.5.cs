@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Close"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Close"];
 				}
 			}
 
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// unchanged.
 				Microsoft.Dexterity.Bridge.Field<bool> retVal = ((bool)(false));
 				argList[0] = this.PrimitiveToArgument<bool>(retVal);
-				this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, InvokeOptions.None);
 				// Only an unanchored field needs the value copied out of the argument slot by
 				// hand.
 				if ((retVal.IsAnchored == false))
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Display_Existing_Record"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Display_Existing_Record"];
 				}
 			}
 
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// in the caller's table buffers.
 				argList[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
 				argList[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceLine);
-				this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, InvokeOptions.None);
 				if ((retVal.IsAnchored == false))
 				{
 					retVal.Value = ((bool)(argList[0].Value));
@@ -569,7 +569,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Get_Form_Name"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Get_Form_Name"];
 				}
 			}
 
@@ -652,7 +652,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// returns null.
 				Microsoft.Dexterity.Bridge.Field<string> retVal = ((string)(null));
 				argList[0] = this.PrimitiveToArgument<string>(retVal);
-				this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, InvokeOptions.None);
 				if ((retVal.IsAnchored == false))
 				{
 					retVal.Value = ((string)(argList[0].Value));
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"IsOpen"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"IsOpen"];
 				}
 			}
 
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// Defaults to false, so a script that sets nothing reports the window as not open.
 				Microsoft.Dexterity.Bridge.Field<bool> retVal = ((bool)(false));
 				argList[0] = this.PrimitiveToArgument<bool>(retVal);
-				this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, InvokeOptions.None);
 				if ((retVal.IsAnchored == false))
 				{
 					retVal.Value = ((bool)(argList[0].Value));
@@ -1006,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Range_Set"];
+					return root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"].Functions[@"Range_Set"];
 				}
 			}
 
@@ -1096,7 +1096,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				argList[3] = this.PrimitiveToArgument<string>(InDeveloperId);
 				argList[4] = this.PrimitiveToArgument<string>(InFormId);
 				argList[5] = this.PrimitiveToArgument<short>(InSort);
-				this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+				this.WrappedScript.Invoke(argList, InvokeOptions.None);
 				if ((retVal.IsAnchored == false))
 				{
 					retVal.Value = ((bool)(argList[0].Value));

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		/// 	<para>Initialize an instance of the VstmFormsInquiryLines09Form class.</para>
 		/// </summary>
 		protected VstmFormsInquiryLines09Form() : 
-				base(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"])
+				base(root.Dictionary.Forms[@"VSTM_Forms_Inquiry_Lines_09"])
 		{
 		}
 
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Removes the form from the dictionary's form collection by name, so any later
 				// lookup of this form through the dictionary starts from a new entry.
-				Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_09"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Inquiry_Lines_09"]);
 				this.Disposed_ = true;
 				// Clearing the static field lets Instance create a new proxy; handlers attached to
 				// the old proxy are not carried over.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DataDictionary;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {
@@ -629,12 +628,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			/// <summary>
@@ -760,12 +759,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
@@ -880,12 +879,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
@@ -991,12 +990,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
@@ -1114,12 +1113,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
@@ -1225,12 +1224,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
@@ -1319,12 +1318,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
@@ -1413,12 +1412,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
@@ -1537,12 +1536,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 			protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)

@@ -697,7 +697,7 @@ private bool Disposed_
 			arguments[1] = PrimitiveToArgument(InGenericId);
 			// The call is synchronous. Handlers attached as before and after run around the script
 			// during this call.
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		#region InvokeEventArgs Class
@@ -850,7 +850,7 @@ private bool Disposed_
 			arguments[2] = PrimitiveToArgument(WindowId);
 			arguments[3] = PrimitiveToArgument(WindowType);
 			arguments[4] = PrimitiveToArgument(RibbonTag);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copies the script's result back only when the field is not anchored. An anchored
 			// field is not written back here.
 			if (!RibbonTag.IsAnchored)
@@ -1056,7 +1056,7 @@ private bool Disposed_
 			arguments[0] = PrimitiveToArgument(InDeveloperId);
 			arguments[1] = PrimitiveToArgument(InFormId);
 			arguments[2] = PrimitiveToArgument(InFormName);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		#region InvokeEventArgs Class
@@ -1215,7 +1215,7 @@ private bool Disposed_
 			arguments[2] = PrimitiveToArgument(InFormName);
 			arguments[3] = PrimitiveToArgument(InSortBy);
 			arguments[4] = PrimitiveToArgument(InGenericId);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		#region InvokeEventArgs Class
@@ -1441,7 +1441,7 @@ public class FormProcedures
 			// field is not anchored, Invoke returns false.
 			var procArgOutClosed = (Field<bool>)false;
 			arguments[0] = PrimitiveToArgument(procArgOutClosed);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Reads the script's output from slot 0 back into the local field before returning it.
 			if (!procArgOutClosed.IsAnchored)
 				procArgOutClosed.Value = (bool) arguments[0].Value;
@@ -1588,7 +1588,7 @@ public class FormProcedures
 			// The table is passed as a table argument rather than as a value, so the script works
 			// against that table object.
 			arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if (!procArgOutExisting.IsAnchored)
 				procArgOutExisting.Value = (bool) arguments[0].Value;
 			// Returns false if the script leaves the output unset.
@@ -1739,7 +1739,7 @@ public class FormProcedures
 			// on how the bridge converts that argument.
 			var procArgOutForm = (Field<string>)(string)null;
 			arguments[0] = PrimitiveToArgument(procArgOutForm);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if (!procArgOutForm.IsAnchored)
 				procArgOutForm.Value = (string) arguments[0].Value;
 			return (string)procArgOutForm;
@@ -1881,7 +1881,7 @@ public class FormProcedures
 			// open.
 			var procArgOutOpen = (Field<bool>)false;
 			arguments[0] = PrimitiveToArgument(procArgOutOpen);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if (!procArgOutOpen.IsAnchored)
 				procArgOutOpen.Value = (bool) arguments[0].Value;
 			return (bool)procArgOutOpen;
@@ -2027,7 +2027,7 @@ public class FormProcedures
 			arguments[3] = PrimitiveToArgument(InDeveloperId);
 			arguments[4] = PrimitiveToArgument(InFormId);
 			arguments[5] = PrimitiveToArgument(InSort);
-			WrappedScript.Invoke(arguments, InvokeOptions.Invoke);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Only slot 0 is copied back; the other arguments are inputs.
 			if (!procArgOutSet.IsAnchored)
 				procArgOutSet.Value = (bool) arguments[0].Value;

@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications
                     Argument[] args = new Argument[2];
                     args[0] = PrimitiveToArgument<short>(InSortBy);
                     args[1] = PrimitiveToArgument<string>(InGenericId);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications
                     args[2] = PrimitiveToArgument<short>(WindowId);
                     args[3] = PrimitiveToArgument<short>(WindowType);
                     args[4] = PrimitiveToArgument<short>(RibbonTag);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     if (!RibbonTag.IsAnchored)
                     {
                         RibbonTag.Value = (short)args[4].Value;
@@ -1016,7 +1016,7 @@ namespace Microsoft.Dexterity.Applications
                     args[0] = PrimitiveToArgument<string>(InDeveloperId);
                     args[1] = PrimitiveToArgument<string>(InFormId);
                     args[2] = PrimitiveToArgument<string>(InFormName);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1119,7 +1119,7 @@ namespace Microsoft.Dexterity.Applications
                     args[2] = PrimitiveToArgument<string>(InFormName);
                     args[3] = PrimitiveToArgument<short>(InSortBy);
                     args[4] = PrimitiveToArgument<string>(InGenericId);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                 }
 
                 public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1273,7 +1273,7 @@ namespace Microsoft.Dexterity.Applications
                     // gets false.
                     Field<bool> OutClosed = false;
                     args[0] = PrimitiveToArgument<bool>(OutClosed);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The script's value is copied back only when the field is not anchored.
                     // Otherwise the field's own value is returned.
                     if (!OutClosed.IsAnchored)
@@ -1380,7 +1380,7 @@ namespace Microsoft.Dexterity.Applications
                     args[0] = PrimitiveToArgument<bool>(OutExisting);
                     args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                     args[2] = Table.ToArgument(VstmCfMaintenanceLine);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     if (!OutExisting.IsAnchored)
                     {
                         OutExisting.Value = (bool)args[0].Value;
@@ -1490,7 +1490,7 @@ namespace Microsoft.Dexterity.Applications
                     // name.
                     Field<string> OutForm = (string)null;
                     args[0] = PrimitiveToArgument<string>(OutForm);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     if (!OutForm.IsAnchored)
                     {
                         OutForm.Value = (string)args[0].Value;
@@ -1587,7 +1587,7 @@ namespace Microsoft.Dexterity.Applications
                     // Defaults to false until the script reports otherwise.
                     Field<bool> OutOpen = false;
                     args[0] = PrimitiveToArgument<bool>(OutOpen);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     if (!OutOpen.IsAnchored)
                     {
                         OutOpen.Value = (bool)args[0].Value;
@@ -1691,7 +1691,7 @@ namespace Microsoft.Dexterity.Applications
                     args[3] = PrimitiveToArgument<string>(InDeveloperId);
                     args[4] = PrimitiveToArgument<string>(InFormId);
                     args[5] = PrimitiveToArgument<short>(InSort);
-                    WrappedScript.Invoke(args, InvokeOptions.Default);
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     if (!OutSet.IsAnchored)
                     {
                         OutSet.Value = (bool)args[0].Value;
