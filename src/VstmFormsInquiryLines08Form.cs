@@ -1870,7 +1870,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // The form-name output starts as null, not an empty string. If the script leaves
                 // it unset, the caller receives whatever the null-seeded field converts to.
-                Field<string> OutFormField = ((Field<string>)(null));
+                Field<string> OutFormField = ((Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument<string>(OutFormField);
                 WrappedScript.Invoke(args);
                 // The result is copied back from args[0] only when the field is unanchored, as in
