@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
