@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> returnVariable = ((Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument<bool>(returnVariable);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The result is copied back from slot 0 only when the field is not anchored.
                 // Without that copy, the seeded false would be returned.
                 if ((returnVariable.IsAnchored != true)) {

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // value may stay null.
                 Field<string> returnVariable = ((Field<string>)(((string)(null))));
                 args[0] = this.PrimitiveToArgument<string>(returnVariable);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnVariable.IsAnchored != true)) {
                     returnVariable.Value = ((string)(args[0].Value));
                 }

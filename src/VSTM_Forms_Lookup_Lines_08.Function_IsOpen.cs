@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // If the script does not set the return slot, the result stays false.
                 Field<bool> returnVariable = ((Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument<bool>(returnVariable);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnVariable.IsAnchored != true)) {
                     returnVariable.Value = ((bool)(args[0].Value));
                 }

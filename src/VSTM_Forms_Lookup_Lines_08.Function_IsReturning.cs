@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> returnVariable = ((Field<bool>)(false));
                 args[0] = this.PrimitiveToArgument<bool>(returnVariable);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnVariable.IsAnchored != true)) {
                     returnVariable.Value = ((bool)(args[0].Value));
                 }

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[3] = this.PrimitiveToArgument<string>(InDeveloperId);
                 args[4] = this.PrimitiveToArgument<string>(InFormId);
                 args[5] = this.PrimitiveToArgument<short>(InSort);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((returnVariable.IsAnchored != true)) {
                     returnVariable.Value = ((bool)(args[0].Value));
                 }

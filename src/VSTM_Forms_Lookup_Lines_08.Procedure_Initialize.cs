@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = this.PrimitiveToArgument<short>(InSortBy);
                 args[1] = this.PrimitiveToArgument<string>(InGenericId);
                 args[2] = this.PrimitiveToArgument<string>(InGenericName);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = this.PrimitiveToArgument<short>(WindowId);
                 args[3] = this.PrimitiveToArgument<short>(WindowType);
                 args[4] = this.PrimitiveToArgument<short>(RibbonTag);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is assumed to follow the script's changes itself, so its value
                 // is copied only when it is not anchored.
                 if ((RibbonTag.IsAnchored != true)) {

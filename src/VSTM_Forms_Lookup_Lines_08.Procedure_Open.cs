@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = this.PrimitiveToArgument<string>(InDeveloperId);
                 args[1] = this.PrimitiveToArgument<string>(InFormId);
                 args[2] = this.PrimitiveToArgument<string>(InFormName);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

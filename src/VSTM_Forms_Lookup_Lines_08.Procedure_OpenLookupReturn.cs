@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[8] = this.PrimitiveToArgument<string>(InWindow);
                 args[9] = this.PrimitiveToArgument<string>(InField);
                 args[10] = this.PrimitiveToArgument<bool>(InModified);
-                this.WrappedScript.Invoke(args, InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {
