@@ -809,7 +809,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add
                 {
                     // Handlers attached here run before the original script.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add
                 {
                     // Handlers attached here run after the original script has finished.
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1040,7 +1040,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1054,7 +1054,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public event InvokeEventHandler InvokeAfterOriginal {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add
                 {
                     // Handlers attached here run before the original script.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -1228,7 +1228,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 add
                 {
                     // Handlers attached here run after the original script.
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -1486,7 +1486,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1498,7 +1498,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1703,7 +1703,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1715,7 +1715,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1859,7 +1859,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1871,7 +1871,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2009,7 +2009,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2021,7 +2021,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2230,7 +2230,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2242,7 +2242,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2383,7 +2383,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -2395,7 +2395,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

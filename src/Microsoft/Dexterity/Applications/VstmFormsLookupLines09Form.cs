@@ -501,12 +501,12 @@ namespace MenusForVisualStudioToolsDictionary {
             /// handler joined.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -654,12 +654,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -756,12 +756,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -932,12 +932,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1065,12 +1065,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1159,12 +1159,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1250,12 +1250,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1397,12 +1397,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -1489,12 +1489,12 @@ namespace MenusForVisualStudioToolsDictionary {
             }
 
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add    { AddEventHandler(value, AttachType.BEFORE); }
+                add    { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
-                add    { AddEventHandler(value, AttachType.AFTER); }
+                add    { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
