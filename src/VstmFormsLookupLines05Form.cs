@@ -861,10 +861,10 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					// Before-original handlers attach with AttachType.Default and after-original
+					// Before-original handlers attach with AttachType.Before and after-original
 					// handlers attach with AttachType.After. Only the attach type tells the two
 					// events apart.
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -992,7 +992,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[2] = PrimitiveToArgument(InGenericName);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 			}
 
@@ -1122,7 +1122,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1243,7 +1243,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[4] = PrimitiveToArgument(RibbonTag);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!RibbonTag.IsAnchored)
 				{
@@ -1449,7 +1449,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1566,7 +1566,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[2] = PrimitiveToArgument(InFormName);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 			}
 
@@ -1691,7 +1691,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1826,7 +1826,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[10] = PrimitiveToArgument(InModified);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 			}
 
@@ -2169,7 +2169,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2283,7 +2283,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[0] = PrimitiveToArgument(OutClosed);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!OutClosed.IsAnchored)
 				{
@@ -2387,7 +2387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2502,7 +2502,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[0] = PrimitiveToArgument(OutForm);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!OutForm.IsAnchored)
 				{
@@ -2603,7 +2603,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2717,7 +2717,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[0] = PrimitiveToArgument(OutOpen);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!OutOpen.IsAnchored)
 				{
@@ -2818,7 +2818,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2945,7 +2945,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[5] = PrimitiveToArgument(InSort);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!OutSet.IsAnchored)
 				{
@@ -3148,7 +3148,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.Default);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -3262,7 +3262,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[0] = PrimitiveToArgument(IsReturning);
 
 				// Invoke the wrapped script
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Cleanup the arguments
 				if (!IsReturning.IsAnchored)
 				{
