@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		        {
 			        // Each access looks up the field by its dictionary name and casts it. If the
 			        // stored field has another type, the cast throws InvalidCastException.
-			        return (FieldWithEvents<string> )this.Fields["Search Text"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Search Text"];
 		        }
 		    }
 
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["Select Button"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Select Button"];
 		        }
 		    }
 
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["Cancel Button"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Cancel Button"];
 		        }
 		    }
 
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["New Button"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["New Button"];
 		        }
 		    }
 
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["Open Button"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Open Button"];
 		        }
 		    }
 
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (SingleSelectList<short> )this.Fields["Sort By"];
+			        return (SingleSelectList<short> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Sort By"];
 		        }
 		    }
 
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["Note Present Button - Toolbar"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Note Present Button - Toolbar"];
 		        }
 		    }
 
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["Note Absent Button - Toolbar"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Note Absent Button - Toolbar"];
 		        }
 		    }
 
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (SingleSelectList<short> )this.Fields["(L) View Button"];
+			        return (SingleSelectList<short> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) View Button"];
 		        }
 		    }
 
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["WindowHelp"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["WindowHelp"];
 		        }
 		    }
 
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["(L) Column Button 1"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 1"];
 		        }
 		    }
 
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["(L) Column Button 2"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 2"];
 		        }
 		    }
 
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["(L) Status String"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Status String"];
 		        }
 		    }
 
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (SingleSelectList<short> )this.Fields["(L) Scrolling Window Shrink Expand Switch"];
+			        return (SingleSelectList<short> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"];
 		        }
 		    }
 
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (PushButton )this.Fields["PB_Refresh_Scrolling_Window"];
+			        return (PushButton )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["PB_Refresh_Scrolling_Window"];
 		        }
 		    }
 
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		        {
 					// Unlike the other fields, this one returns a new composite wrapper on every
 					// access, so two reads give two distinct objects over the same field.
-					return new dd::NoteObjectCompositeWithFullEvents((CompositeField)this.Fields["WindowNote"]);
+					return new dd::NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["WindowNote"]);
 		        }
 		    }
 
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["CF_DeveloperID"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["CF_DeveloperID"];
 		        }
 		    }
 
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["CF_FormID"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormID"];
 		        }
 		    }
 
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["CF_FormName"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormName"];
 		        }
 		    }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["CF_GenericID"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericID"];
 		        }
 		    }
 
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["CF_GenericName"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericName"];
 		        }
 		    }
 
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<short> )this.Fields["(L) Return Dict"];
+			        return (FieldWithEvents<short> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Dict"];
 		        }
 		    }
 
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["(L) Return Form"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Form"];
 		        }
 		    }
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["(L) Return Window"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Window"];
 		        }
 		    }
 
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<string> )this.Fields["(L) Return Field"];
+			        return (FieldWithEvents<string> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Field"];
 		        }
 		    }
 
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<bool> )this.Fields["(L) Return Modified"];
+			        return (FieldWithEvents<bool> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Modified"];
 		        }
 		    }
 
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		    {
 		        get
 		        {
-			        return (FieldWithEvents<bool> )this.Fields["Returning"];
+			        return (FieldWithEvents<bool> )root.Dictionary.Forms["VSTM_Forms_Lookup_09"].Windows["VSTM_Forms_Lookup"].Fields["Returning"];
 		        }
 		    }
 

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 // Removing the form from the dictionary's form collection releases the bridge's
                 // hold on it; instance is cleared afterwards so the next Instance call builds a
                 // fresh wrapper.
-                Dictionary.Forms.Remove(Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         // The constructor is protected because this object may only be instantiated by its own Instance property or by derived classes.  
         // This is in order to impose the singleton design pattern.
         protected VstmFormsLookupLines01Form() : 
-                base(Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"])
+                base(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"])
         {
         }
         
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             private VstmFormsLookupScrollScrollingWindow _VstmFormsLookupScroll;
             
             protected internal VstmFormsLookupWindow() : 
-                    base(Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"])
+                    base(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"])
             {
             }
 
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Each field getter looks the field up by name on every call, so a renamed
                     // dictionary field fails only when it is first accessed.
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Search Text"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Search Text"];
                 }
             }
 
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Select Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Select Button"];
                 }
             }
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Cancel Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Cancel Button"];
                 }
             }
 
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["New Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["New Button"];
                 }
             }
 
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Open Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Open Button"];
                 }
             }
 
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (SingleSelectList<System.Int16>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Sort By"];
+                    return (SingleSelectList<System.Int16>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Sort By"];
                 }
             }
 
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Note Present Button - Toolbar"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Note Present Button - Toolbar"];
                 }
             }
 
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Note Absent Button - Toolbar"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Note Absent Button - Toolbar"];
                 }
             }
 
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (SingleSelectList<System.Int16>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) View Button"];
+                    return (SingleSelectList<System.Int16>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) View Button"];
                 }
             }
 
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["WindowHelp"];
                 }
             }
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 1"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 1"];
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 2"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 2"];
                 }
             }
 
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Status String"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Status String"];
                 }
             }
 
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (SingleSelectList<System.Int16>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"];
+                    return (SingleSelectList<System.Int16>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"];
                 }
             }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["PB_Refresh_Scrolling_Window"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["PB_Refresh_Scrolling_Window"];
                 }
             }
 
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // A new composite wrapper is built on every access, so two reads give two
                     // separate objects around the same field.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["WindowNote"]);
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["WindowNote"]);
                 }
             }
 
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_DeveloperID"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_DeveloperID"];
                 }
             }
 
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormID"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormID"];
                 }
             }
 
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormName"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormName"];
                 }
             }
 
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericID"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericID"];
                 }
             }
 
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericName"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericName"];
                 }
             }
 
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Int16>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Dict"];
+                    return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Dict"];
                 }
             }
 
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Modified"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Modified"];
                 }
             }
 
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Form"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Form"];
                 }
             }
 
@@ -482,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Window"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Window"];
                 }
             }
 
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Field"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Field"];
                 }
             }
 
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.Boolean>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Returning"];
+                    return (FieldWithEvents<System.Boolean>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].Fields["Returning"];
                 }
             }
 
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"];
+                    return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"];
                 }
             }
             
@@ -753,7 +753,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                     // These scroll fields share names with the window-level fields CfGenericId and
                     // CfGenericName but are resolved inside the scrolling window, so they are
                     // separate fields.
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericID"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericID"];
                 }
             }
 
@@ -765,7 +765,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<System.String>)Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericName"];
+                    return (FieldWithEvents<System.String>)root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericName"];
                 }
             }
 
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["INITIALIZE"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["INITIALIZE"]; }
             }
             
             #region Events
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["InitializeWindowRibbon"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["InitializeWindowRibbon"]; }
             }
             
             #region Events
@@ -1142,7 +1142,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["Open"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["Open"]; }
             }
             
             #region Events
@@ -1285,7 +1285,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["OpenLookupReturn"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Procedures["OpenLookupReturn"]; }
             }
             
             #region Events
@@ -1576,7 +1576,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Close"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Close"]; }
             }
             
             #region Events
@@ -1708,7 +1708,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Get_Form_Name"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Get_Form_Name"]; }
             }
             
             #region Events
@@ -1840,7 +1840,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["IsOpen"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["IsOpen"]; }
             }
             
             #region Events
@@ -1970,7 +1970,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Range_Set"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["Range_Set"]; }
             }
             
             #region Events
@@ -2165,7 +2165,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             
             protected override Script WrappedScript
             {
-                get { return Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["IsReturning"]; }
+                get { return root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_01"].Functions["IsReturning"]; }
             }
             
             #region Events

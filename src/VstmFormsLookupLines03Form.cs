@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The cast must match the field's type in the dictionary. A field of another
                     // type makes this cast throw.
-                    return ((FieldWithEvents<string>)(this["Search Text"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Search Text"]));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Select Button"]));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Cancel Button"]));
                 }
             }
             
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["New Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["New Button"]));
                 }
             }
             
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["Open Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Open Button"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Sort By is a list field whose value is a short. It is the same type as the
                     // InSortBy parameter passed to INITIALIZE and OpenLookupReturn.
-                    return ((SingleSelectList<short>)(this["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Sort By"]));
                 }
             }
             
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this["(L) View Button"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) View Button"]));
                 }
             }
             
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["WindowHelp"]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["(L) Column Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 1"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["(L) Column Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Column Button 2"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["(L) Status String"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Status String"]));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(this["(L) Scrolling Window Shrink Expand Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"]));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((PushButton)(this["PB_Refresh_Scrolling_Window"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["PB_Refresh_Scrolling_Window"]));
                 }
             }
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // A new wrapper is built on every read, so handlers attached through one
                     // returned object are not held by this property.
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(this["WindowNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["WindowNote"])));
                 }
             }
 
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                     // The CF_ fields on the window are separate from the CF_GenericID and
                     // CF_GenericName fields on the scrolling window. They are reached through the
                     // window, not through the scroll.
-                    return ((FieldWithEvents<string>)(this["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["CF_DeveloperID"]));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormID"]));
                 }
             }
             
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["CF_FormName"]));
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericID"]));
                 }
             }
             
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["CF_GenericName"]));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // This holds a short, which matches the InDict parameter type of
                     // OpenLookupReturn.
-                    return ((FieldWithEvents<short>)(this["(L) Return Dict"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Dict"]));
                 }
             }
             
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this["(L) Return Modified"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Modified"]));
                 }
             }
             
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["(L) Return Form"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Form"]));
                 }
             }
             
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["(L) Return Window"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Window"]));
                 }
             }
             
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this["(L) Return Field"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["(L) Return Field"]));
                 }
             }
             
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // This is a window field and is distinct from the IsReturning form function,
                     // which is invoked as a script.
-                    return ((FieldWithEvents<bool>)(this["Returning"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].Fields["Returning"]));
                 }
             }
             #endregion
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The cast must match the field's type on the scrolling window, not the
                     // same-named field on the parent window.
-                    return ((FieldWithEvents<string>)(this.scroll["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericID"]));
                 }
             }
             
@@ -682,7 +682,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.scroll["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Lookup_Lines_03"].Windows["VSTM_Forms_Lookup"].ScrollingWindows["VSTM_Forms_Lookup_Scroll"].Fields["CF_GenericName"]));
                 }
             }
             #endregion
