@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The script is looked up in Functions under its exact name.
-                return this.root.Dictionary.Functions["Callback"];
+                return root.Dictionary.Functions["Callback"];
             }
         }
         [System.CLSCompliant(false)]

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The script is looked up in Functions under its exact name.
-                return this.root.Dictionary.Functions["Check"];
+                return root.Dictionary.Functions["Check"];
             }
         }
         [System.CLSCompliant(false)]

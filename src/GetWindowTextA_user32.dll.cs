@@ -87,9 +87,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            // Pre runs the handler before the procedure, when the output slots have not been
+	            // Before runs the handler before the procedure, when the output slots have not been
 	            // filled yet.
-	            this.AddEventHandler(value, AttachType.Pre);
+	            this.AddEventHandler(value, AttachType.Before);
 	         }
 	         remove
 	         {
@@ -104,8 +104,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 	      {
 	         add
 	         {
-	            // Post runs after the procedure, when outParam1 and inoutParam3 hold its results.
-	            this.AddEventHandler(value, AttachType.Post);
+	            // After runs after the procedure, when outParam1 and inoutParam3 hold its results.
+	            this.AddEventHandler(value, AttachType.After);
 	         }
 	         remove
 	         {

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             get
             {
-                return this.root.Dictionary.Functions["Disable"];
+                return root.Dictionary.Functions["Disable"];
             }
         }
         
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // The function is resolved by name on each access, so the dictionary name must
                 // stay "Disabled".
-                return this.root.Dictionary.Functions["Disabled"];
+                return root.Dictionary.Functions["Disabled"];
             }
         }
         
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             get
             {
                 // The function is resolved by name on each access.
-                return this.root.Dictionary.Functions["GetCaption"];
+                return root.Dictionary.Functions["GetCaption"];
             }
         }
         
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // The dictionary name is "GetFormResID", with a capital D, which differs from the
                 // class name.
-                return this.root.Dictionary.Functions["GetFormResID"];
+                return root.Dictionary.Functions["GetFormResID"];
             }
         }
         
@@ -785,7 +785,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -800,7 +800,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -817,7 +817,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             get
             {
                 // The function is resolved by name on each access.
-                return this.root.Dictionary.Functions["GetIDs"];
+                return root.Dictionary.Functions["GetIDs"];
             }
         }
         
@@ -1041,7 +1041,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -1056,7 +1056,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -1073,7 +1073,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             get
             {
                 // The function is resolved by name on each access.
-                return this.root.Dictionary.Functions["GetTag"];
+                return root.Dictionary.Functions["GetTag"];
             }
         }
         

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             // The array has three slots. Slot 0 receives the output, and slots 1 and 2 carry the
             // developer and form inputs in that order.
             Argument[] args = new Argument[3];
-            Field< string> OutCombined = ((Field<string>)(null));
+            Field< string> OutCombined = ((Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument<string>(OutCombined);
             args[1] = PrimitiveToArgument<string>(InDeveloperId);
             args[2] = PrimitiveToArgument<string>(InFormId);

@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Looked up by name on each access, so the name must match the dictionary function
 				// exactly.
-				return this.root.Dictionary.Functions["SetProtectedMode"];
+				return root.Dictionary.Functions["SetProtectedMode"];
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			Field< bool > outSet = false;
 			invokeArgs[ 0 ] = PrimitiveToArgument( outSet );
 			invokeArgs[ 1 ] = PrimitiveToArgument( InMode );
-			WrappedScript.Invoke( invokeArgs, InvokeOptions.NoOptimization );
+			WrappedScript.Invoke( invokeArgs, InvokeOptions.None );
 			// An anchored field already tracks the argument, so only an unanchored one needs the
 			// value copied back from slot 0.
 			if ( outSet.IsAnchored == false )

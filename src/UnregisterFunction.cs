@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Looked up by name on each access, so the name must match the dictionary function
 				// exactly.
-				return this.root.Dictionary.Functions["Unregister"];
+				return root.Dictionary.Functions["Unregister"];
 			}
 		}
 		
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			invokeArgs[ 0 ] = PrimitiveToArgument( outErr );
 			invokeArgs[ 1 ] = PrimitiveToArgument( InParentTag );
 			invokeArgs[ 2 ] = PrimitiveToArgument( InTag );
-			WrappedScript.Invoke( invokeArgs, InvokeOptions.NoOptimization );
+			WrappedScript.Invoke( invokeArgs, InvokeOptions.None );
 			// An anchored field already tracks the argument, so only an unanchored one needs the
 			// value copied back from slot 0.
 			if ( outErr.IsAnchored == false )

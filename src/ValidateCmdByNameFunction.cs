@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Looked up by name on each access, so the name must match the dictionary function
 				// exactly.
-				return this.root.Dictionary.Functions["ValidateCmdByName"];
+				return root.Dictionary.Functions["ValidateCmdByName"];
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			invokeArgs[ 1 ] = PrimitiveToArgument( InDict );
 			invokeArgs[ 2 ] = PrimitiveToArgument( InForm );
 			invokeArgs[ 3 ] = PrimitiveToArgument( InCmd );
-			WrappedScript.Invoke( invokeArgs, InvokeOptions.NoOptimization );
+			WrappedScript.Invoke( invokeArgs, InvokeOptions.None );
 			// An anchored field already tracks the argument, so only an unanchored one needs the
 			// value copied back from slot 0.
 			if ( outErr.IsAnchored == false )
