@@ -1,0 +1,62 @@
+using Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary;
+using Microsoft.Dexterity.Bridge;
+using Xunit;
+
+namespace Application.MenusForVisualStudioTools.Tests
+{
+    public class GlobalScriptTests
+    {
+        [Fact]
+        public void FunctionHandsInputsToBeforeHandlerAndReturnsResultSetAfter()
+        {
+            CheckSecurityByNameFunction function = CheckSecurityByNameFunction._Instance;
+            short dict = 0; string form = null; bool verbose = false;
+            CheckSecurityByNameFunction.InvokeEventHandler before = (sender, e) =>
+            {
+                dict = e.inParam1; form = e.inParam2; verbose = e.inParam3;
+            };
+            CheckSecurityByNameFunction.InvokeEventHandler after = (sender, e) => e.result = 42;
+            function.InvokeBeforeOriginal += before;
+            function.InvokeAfterOriginal += after;
+            try
+            {
+                short access = function.Invoke(5986, "VSTM_Forms", true);
+
+                Assert.Equal(42, access);
+                Assert.Equal(5986, dict);
+                Assert.Equal("VSTM_Forms", form);
+                Assert.True(verbose);
+            }
+            finally
+            {
+                function.InvokeBeforeOriginal -= before;
+                function.InvokeAfterOriginal -= after;
+            }
+        }
+
+        [Fact]
+        public void ProcedureOutArgumentSetByHandlerReachesCaller()
+        {
+            GetWindowTextAUser32DllProcedure procedure = GetWindowTextAUser32DllProcedure._Instance;
+            GetWindowTextAUser32DllProcedure.InvokeEventHandler handler = (sender, e) =>
+            {
+                e.outParam1 = 11;
+                e.inoutParam3 = "Caption";
+            };
+            procedure.InvokeAfterOriginal += handler;
+            try
+            {
+                Field<int> length = 0;
+                Field<string> text = "";
+                procedure.Invoke(ref length, 1234, ref text, 255);
+
+                Assert.Equal(11, length.Value);
+                Assert.Equal("Caption", text.Value);
+            }
+            finally
+            {
+                procedure.InvokeAfterOriginal -= handler;
+            }
+        }
+    }
+}
