@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 				// Seeded with null so that an unset out-parameter gives a null string back to the
 				// caller.
-				Field<string> _OutResource = null;
+				Field<string> _OutResource = (string)null;
 				args[0] = PrimitiveToArgument(_OutResource);
 				args[1] = PrimitiveToArgument(InForm);
 				args[2] = PrimitiveToArgument(InWindow);

@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 Argument[] args = new Argument[2];
                 // Starts as null, so the caller gets null if the script never sets its result.
-                Field<string> RetVal = (Field<string>)(null);
+                Field<string> RetVal = (Field<string>)((string)(null));
                 args[0] = PrimitiveToArgument(RetVal);
                 // The composite supplies its own argument form instead of going through
                 // PrimitiveToArgument, because it is a structured value rather than a single
@@ -582,7 +582,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public string Invoke(VstmResourceCompositeReadOnly Me)
             {
                 Argument[] args = new Argument[2];
-                Field<string> RetVal = (Field<string>)(null);
+                Field<string> RetVal = (Field<string>)((string)(null));
                 args[0] = PrimitiveToArgument(RetVal);
                 args[1] = Me.ToArgument();
                 WrappedScript.Invoke(args, InvokeOptions.None);
