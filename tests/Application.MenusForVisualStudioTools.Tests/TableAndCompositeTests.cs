@@ -5,9 +5,8 @@ namespace Application.MenusForVisualStudioTools.Tests
 {
     public class TableAndCompositeTests
     {
-        // The stand-in knows a table only once a form's FormTables group (parts P1-P7) or the entry
-        // class names it; VSTM_CF_MaintenanceHdr is named by many forms' FormTables.
-        [Fact(Skip = "no table is named in the build until a form's FormTables or the entry class comes in")]
+        // VSTM_CF_MaintenanceHdr: a table the forms' FormTables name, so the stand-in knows it.
+        [Fact]
         public void GlobalTableFieldIsReadBackAndCloneHasItsOwnBuffer()
         {
             VstmCfMaintenanceHdrTable table = VstmCfMaintenanceHdrTable._Instance;
