@@ -215,6 +215,12 @@ namespace Microsoft.Dexterity.Bridge
         public object Value { get; set; }
         public string Handle { get; set; }
         public int ProductId { get; set; }
+
+        /// <summary>An optional parameter left out (null) passes the default of its type.</summary>
+        internal static Argument Of<T>(FieldReadOnly<T> value)
+        {
+            return new Argument { Value = value == null ? default(T) : value.Value };
+        }
     }
 
     /// <summary>

@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Bridge
 
         protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> value)
         {
-            return new Argument { Value = value.Value };
+            return Argument.Of(value);
         }
     }
 
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Bridge
 
         protected Argument PrimitiveToArgument<T>(FieldReadOnly<T> value)
         {
-            return new Argument { Value = value.Value };
+            return Argument.Of(value);
         }
     }
 
