@@ -613,12 +613,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             // The stored struct is updated first, so the synchronize call at the end pushes the
             // complete current record, not just this one member.
             this._CompositeStruct.DictId = value;
-            // The detached setters write keys "DictId", "FormName" and "WindowName", while the
-            // constructor and ToArgument use "DictID", "Form Name" and "Window Name"; only
-            // "FieldName" is the same in both places. A value set here is therefore not read back
-            // by the ComponentValueCollection constructor under the same key.
             if ((object)this._ComponentCollection != null)
-                this._ComponentCollection["DictId"] = (object)value;
+                this._ComponentCollection["DictID"] = (object)value;
             this.synchronize(this._CompositeStruct);
         }
 
@@ -626,7 +622,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             this._CompositeStruct.FormName = value;
             if ((object)this._ComponentCollection != null)
-                this._ComponentCollection["FormName"] = (object)value;
+                this._ComponentCollection["Form Name"] = (object)value;
             this.synchronize(this._CompositeStruct);
         }
 
@@ -634,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         {
             this._CompositeStruct.WindowName = value;
             if ((object)this._ComponentCollection != null)
-                this._ComponentCollection["WindowName"] = (object)value;
+                this._ComponentCollection["Window Name"] = (object)value;
             this.synchronize(this._CompositeStruct);
         }
 

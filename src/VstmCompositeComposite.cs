@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             if ((_ComponentCollection != null)) {
                 // The key must match the component name read back in FromResult, or the stored
                 // value and the read value drift apart.
-                _ComponentCollection["SequenceNumber"] = value;
+                _ComponentCollection["Sequence Number"] = value;
             }
             // Pushes the whole structure to the owner after every component change, so a parent
             // composite or array element stays in step.
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdId(short value, object synchKey) {
             _CompositeStruct.CmdId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdId"] = value;
+                _ComponentCollection["CmdID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdParentDictId(short value, object synchKey) {
             _CompositeStruct.CmdParentDictId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdParentDictId"] = value;
+                _ComponentCollection["CmdParentDictID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdParentFormId(short value, object synchKey) {
             _CompositeStruct.CmdParentFormId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdParentFormId"] = value;
+                _ComponentCollection["CmdParentFormID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdParentCmdId(short value, object synchKey) {
             _CompositeStruct.CmdParentCmdId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdParentCmdId"] = value;
+                _ComponentCollection["CmdParentCmdID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdDictId(short value, object synchKey) {
             _CompositeStruct.CmdDictId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdDictId"] = value;
+                _ComponentCollection["CmdDictID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdFormId(short value, object synchKey) {
             _CompositeStruct.CmdFormId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdFormId"] = value;
+                _ComponentCollection["CmdFormID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         internal void synchronize_CmdCmdId(short value, object synchKey) {
             _CompositeStruct.CmdCmdId = value;
             if ((_ComponentCollection != null)) {
-                _ComponentCollection["CmdCmdId"] = value;
+                _ComponentCollection["CmdCmdID"] = value;
             }
             synchronize(_CompositeStruct);
         }
@@ -581,8 +581,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             _CompositeStruct.CmdKey = ((int)(result["CmdKey"]));
             _CompositeStruct.CmdTooltip = ((string)(result["CmdTooltip"]));
             _CompositeStruct.CmdCaption = ((string)(result["CmdCaption"]));
-            // Keys here use the dictionary names, such as "CmdCmdID", not the property-style keys
-            // written by the callbacks, such as "CmdCmdId".
+            // Keys here use the dictionary names, such as "CmdCmdID", as the callbacks write them.
             _CompositeStruct.CmdCmdId = ((short)(result["CmdCmdID"]));
             _CompositeStruct.CmdFormId = ((short)(result["CmdFormID"]));
             _CompositeStruct.CmdDictId = ((short)(result["CmdDictID"]));
@@ -590,8 +589,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             _CompositeStruct.CmdParentFormId = ((short)(result["CmdParentFormID"]));
             _CompositeStruct.CmdParentDictId = ((short)(result["CmdParentDictID"]));
             _CompositeStruct.CmdId = ((short)(result["CmdID"]));
-            // "Sequence Number" keeps its space, matching the anchored lookup rather than the
-            // callback key.
+            // "Sequence Number" keeps its space, matching the anchored lookup and the callback key.
             _CompositeStruct.SequenceNumber = ((int)(result["Sequence Number"]));
             // Only one owner push happens after all components are set, unlike the Value setter,
             // which pushes once per component.
