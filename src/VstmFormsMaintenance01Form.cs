@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InitializeProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 // Removal passes only the delegate. The attach type is not needed to detach.
                 remove {
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event InitializeProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event InitializeWindowRibbonProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event InitializeWindowRibbonProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -734,7 +734,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -742,7 +742,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event OpenMaintProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -838,7 +838,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event OpenMaintProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1006,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event CloseFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event CloseFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1109,7 +1109,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event DisplayExistingRecordFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event DisplayExistingRecordFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1216,7 +1216,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event GetFormNameFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1224,7 +1224,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event GetFormNameFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1311,7 +1311,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event HandleChangesFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1319,7 +1319,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event HandleChangesFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1412,7 +1412,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event IsOpenFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1420,7 +1420,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event IsOpenFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1504,7 +1504,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event RangeSetFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1512,7 +1512,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event RangeSetFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1639,7 +1639,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event SaveRecordFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1647,7 +1647,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event SaveRecordFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1739,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event ClearActvityFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1747,7 +1747,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event ClearActvityFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1846,7 +1846,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event SetResourceStateFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1854,7 +1854,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             public event SetResourceStateFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

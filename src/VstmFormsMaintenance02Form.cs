@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Unregisters the form proxy from the runtime's form collection, so the next
 				// lookup by this name builds a fresh proxy instead of reusing this one.
-				global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Maintenance_02"]);
 				Disposed_ = true;
 				// Clearing the cached singleton makes the next read of Instance construct a new
 				// proxy, so no caller gets the removed one back.
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		/// The class constructor is declared protected to avoid it being called outside this class hierarchy.
 		/// </summary>
 		protected VstmFormsMaintenance02Form() :
-				base(global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"])
+				base(root.Dictionary.Forms["VSTM_Forms_Maintenance_02"])
 		{
 		}
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// The class constructor is declared protected to avoid it being called outside this class hierarchy.
 			/// </summary>
 			protected internal VstmFormsMaintenanceWindow() :
-					base(global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"])
+					base(root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"])
 			{
 			}
 
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 					// Each field getter resolves form, window and field by name on every read;
 					// nothing is cached, so a renamed resource fails at the moment of access
 					// rather than at construction.
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"];
 				}
 			}
 			
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"];
 				}
 			}
 			
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"];
 				}
 			}
 			
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"];
 				}
 			}
 			
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"];
 				}
 			}
 			
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"];
 				}
 			}
 			
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"];
 				}
 			}
 			
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"];
 				}
 			}
 			
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"];
 				}
 			}
 			
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"];
 				}
 			}
 			
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The list value is a short. This is the same type that the INITIALIZE and
 					// OpenMaint procedures take as their sort argument.
-					return (global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"];
+					return (global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"];
 				}
 			}
 			
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"];
 				}
 			}
 			
@@ -341,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"];
 				}
 			}
 			
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"];
 				}
 			}
 			
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"];
 				}
 			}
 			
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"];
 				}
 			}
 			
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"];
 				}
 			}
 			
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"];
 				}
 			}
 			
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"];
 				}
 			}
 			
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"];
 				}
 			}
 			
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"];
 				}
 			}
 			
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"];
 				}
 			}
 			
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// Returns a new wrapper around the composite field on every read, so two reads
 					// never yield the same object reference even though both wrap the same field.
-					return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((global::Microsoft.Dexterity.Bridge.CompositeField)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]);
+					return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((global::Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]);
 				}
 			}
 			
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// As with WindowNote, every read builds a new wrapper. Keep one reference if
 					// the same wrapper object is needed across calls.
-					return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((global::Microsoft.Dexterity.Bridge.CompositeField)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]);
+					return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((global::Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]);
 				}
 			}
 			
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"];
 				}
 			}
 			
@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"];
 				}
 			}
 			
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"];
 				}
 			}
 			
@@ -525,7 +525,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"];
 				}
 			}
 			
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"];
 				}
 			}
 			
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"];
 				}
 			}
 			
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"];
 				}
 			}
 			
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"];
 				}
 			}
 			
@@ -585,7 +585,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"];
 				}
 			}
 			
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"];
 				}
 			}
 			
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"];
 				}
 			}
 			
@@ -621,7 +621,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"];
 				}
 			}
 			
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"];
 				}
 			}
 			
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"];
 				}
 			}
 			
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"];
 				}
 			}
 			
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"];
 				}
 			}
 			
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"];
 				}
 			}
 			
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"];
 				}
 			}
 			
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"];
 				}
 			}
 			
@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"];
 				}
 			}
 			
@@ -729,7 +729,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.PushButton)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"];
+					return (global::Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"];
 				}
 			}
 			
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"];
 				}
 			}
 			
@@ -774,7 +774,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					// The script is looked up by name on every access instead of being cached, so
 					// it always reflects the runtime's current dictionary entry.
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["INITIALIZE"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["INITIALIZE"];
 				}
 			}
 
@@ -854,7 +854,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[2];
 				args[0] = base.PrimitiveToArgument(InSortBy);
 				args[1] = base.PrimitiveToArgument(InGenericId);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["InitializeWindowRibbon"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["InitializeWindowRibbon"];
 				}
 			}
 
@@ -1029,7 +1029,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[2] = base.PrimitiveToArgument(WindowId);
 				args[3] = base.PrimitiveToArgument(WindowType);
 				args[4] = base.PrimitiveToArgument(RibbonTag);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// The out value is copied back only for an unanchored field. An anchored field is
 				// bound to a live source and is left to that binding.
 				if (!RibbonTag.IsAnchored)
@@ -1206,7 +1206,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["Open"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["Open"];
 				}
 			}
 
@@ -1276,7 +1276,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[0] = base.PrimitiveToArgument(InDeveloperId);
 				args[1] = base.PrimitiveToArgument(InFormId);
 				args[2] = base.PrimitiveToArgument(InFormName);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1383,7 +1383,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["OpenMaint"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Procedures["OpenMaint"];
 				}
 			}
 
@@ -1458,7 +1458,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[2] = base.PrimitiveToArgument(InFormName);
 				args[3] = base.PrimitiveToArgument(InSortBy);
 				args[4] = base.PrimitiveToArgument(InGenericId);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			
 			public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -1659,7 +1659,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["ClearActvity"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["ClearActvity"];
 				}
 			}
 
@@ -1733,7 +1733,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Field<short> OutStatus = (short)0;
 				args[0] = base.PrimitiveToArgument(OutStatus);
 				args[1] = base.PrimitiveToArgument(InGenericId);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// Same copy-back rule as for out parameters: the returned status is taken from
 				// slot 0 only when the field is not anchored.
 				if (!OutStatus.IsAnchored)
@@ -1844,7 +1844,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Close"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Close"];
 				}
 			}
 
@@ -1914,7 +1914,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// untouched.
 				Field<bool> OutClosed = false;
 				args[0] = base.PrimitiveToArgument(OutClosed);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutClosed.IsAnchored)
 				{
 					// Direct unbox: the runtime must hand back a boxed bool in the return slot.
@@ -2006,7 +2006,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Display_Existing_Record"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Display_Existing_Record"];
 				}
 			}
 
@@ -2078,7 +2078,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// The table goes in as a table reference rather than a primitive, so the script
 				// works on the buffer of the passed table object, not on a copy of field values.
 				args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutExisting.IsAnchored)
 				{
 					OutExisting.Value = (bool)args[0].Value;
@@ -2189,7 +2189,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Get_Form_Name"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Get_Form_Name"];
 				}
 			}
 
@@ -2259,7 +2259,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// assigns nothing.
 				Field<string> OutForm = (string)null;
 				args[0] = base.PrimitiveToArgument(OutForm);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutForm.IsAnchored)
 				{
 					OutForm.Value = (string)args[0].Value;
@@ -2352,7 +2352,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Handle_Changes"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Handle_Changes"];
 				}
 			}
 
@@ -2424,7 +2424,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// Same table-by-reference passing as Display_Existing_Record: the script acts on
 				// the given table's buffer.
 				args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutHandled.IsAnchored)
 				{
 					OutHandled.Value = (bool)args[0].Value;
@@ -2528,7 +2528,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["IsOpen"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["IsOpen"];
 				}
 			}
 
@@ -2597,7 +2597,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// Defaults to false, so an unset result reads as not open.
 				Field<bool> OutOpen = false;
 				args[0] = base.PrimitiveToArgument(OutOpen);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutOpen.IsAnchored)
 				{
 					OutOpen.Value = (bool)args[0].Value;
@@ -2688,7 +2688,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Range_Set"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Range_Set"];
 				}
 			}
 
@@ -2770,7 +2770,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				args[3] = base.PrimitiveToArgument(InDeveloperId);
 				args[4] = base.PrimitiveToArgument(InFormId);
 				args[5] = base.PrimitiveToArgument(InSort);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutSet.IsAnchored)
 				{
 					OutSet.Value = (bool)args[0].Value;
@@ -2929,7 +2929,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Save_Record"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["Save_Record"];
 				}
 			}
 
@@ -3001,7 +3001,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				// The record is saved from the passed table's buffer, so the caller fills that
 				// buffer before invoking.
 				args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutSaved.IsAnchored)
 				{
 					OutSaved.Value = (bool)args[0].Value;
@@ -3105,7 +3105,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				get
 				{
-					return global::Microsoft.Dexterity.Bridge.Runtime.Instance.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["SetResourceState"];
+					return root.Dictionary.Forms["VSTM_Forms_Maintenance_02"].Functions["SetResourceState"];
 				}
 			}
 
@@ -3176,7 +3176,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Field<short> OutStatus = (short)0;
 				args[0] = base.PrimitiveToArgument(OutStatus);
 				args[1] = base.PrimitiveToArgument(InGenericId);
-				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!OutStatus.IsAnchored)
 				{
 					OutStatus.Value = (short)args[0].Value;

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // Removing the form from the dictionary's form collection detaches this proxy from
                 // the running form. Clearing the static field afterwards means the next read of
                 // Instance builds a new proxy instead of handing back this disposed one.
-                global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// cref="Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form" /> form.
         /// </summary>
         protected VstmFormsMaintenance05Form() : 
-                base(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"]) {
         }
         
         /// <summary>
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// cref="Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.VstmFormsMaintenanceWindow" />.
             /// </summary>
             protected internal VstmFormsMaintenanceWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"]) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_GenericID")]
@@ -188,70 +188,70 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // Every field getter looks the field up by its dictionary name on each read,
                     // with nothing cached. A renamed or missing field fails only when its property
                     // is first read, not at construction.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_GenericName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfGenericName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -260,84 +260,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The list value is a short index into the list, not the text shown in the
                     // list.
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Index")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Handle Changes")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Temp Control Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
                 }
             }
             
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // Unlike the other getters, this one wraps the composite field in a new note
                     // object on every read. Two reads give two different wrapper objects, so
                     // compare their contents, not the references.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"])));
                 }
             }
             
@@ -356,77 +356,77 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Like WindowNote, this returns a fresh wrapper on every read, so handlers
                     // added through one wrapper are not reachable through another.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"])));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowPrint")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowPrint {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Print Return")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalPrintReturn {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print to Screen")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PrintToScreen {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print to Printer")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PrintToPrinter {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Export Type")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ExportType {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("File Export Name")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> FileExportName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dummy Print Return")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalDummyPrintReturn {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_DeveloperID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfDeveloperId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
                 }
             }
             
@@ -437,84 +437,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[1]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[2]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[3]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[4]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[5]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[6]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions6 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[7]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions7 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[8]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions8 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[9]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions9 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[10]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions10 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_ReportName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfReportName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
                 }
             }
             
@@ -534,9 +534,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    // Pre attaches the handler so it runs before the script body, which is where
+                    // Before attaches the handler so it runs before the script body, which is where
                     // it can change the incoming arguments.
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal takes only the delegate, not the attach type, so the same method
@@ -552,9 +552,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    // Post attaches the handler so it runs after the script body, which lets it
+                    // After attaches the handler so it runs after the script body, which lets it
                     // read or adjust values the script has already set.
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // The script is resolved by name on every access, so a Procedures entry that
                     // does not exist shows up only when the script is first invoked or attached
                     // to.
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -752,7 +752,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -766,7 +766,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -787,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this procedure class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -1042,7 +1042,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1056,7 +1056,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1076,7 +1076,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this procedure class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["Open"];
                 }
             }
             
@@ -1251,7 +1251,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1265,7 +1265,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1285,7 +1285,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this procedure class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["OpenMaint"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Procedures["OpenMaint"];
                 }
             }
             
@@ -1548,7 +1548,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1562,7 +1562,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1582,7 +1582,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["ClearActvity"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["ClearActvity"];
                 }
             }
             
@@ -1761,7 +1761,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1775,7 +1775,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1795,7 +1795,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Close"];
                 }
             }
             
@@ -1950,7 +1950,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1964,7 +1964,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1985,7 +1985,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Display_Existing_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Display_Existing_Record"];
                 }
             }
             
@@ -2161,7 +2161,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2175,7 +2175,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2195,7 +2195,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -2348,7 +2348,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2362,7 +2362,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2382,7 +2382,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Handle_Changes"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Handle_Changes"];
                 }
             }
             
@@ -2552,7 +2552,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2566,7 +2566,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2586,7 +2586,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["IsOpen"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["IsOpen"];
                 }
             }
             
@@ -2736,7 +2736,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2750,7 +2750,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2770,7 +2770,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Range_Set"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Range_Set"];
                 }
             }
             
@@ -3012,7 +3012,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3026,7 +3026,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3046,7 +3046,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Save_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["Save_Record"];
                 }
             }
             
@@ -3215,7 +3215,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3229,7 +3229,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Post);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -3249,7 +3249,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// this function class.</value>
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return VstmFormsMaintenance05Form.root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["SetResourceState"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_05"].Functions["SetResourceState"];
                 }
             }
             

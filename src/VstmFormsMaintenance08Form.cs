@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The cast to the string field type throws if the dictionary field is of
                     // another kind.
-                    return (FieldWithEvents<string>) base.Fields["CF_GenericID"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"];
                 }
             }
             /// <summary>
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["CF_GenericName"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"];
                 }
             }
             /// <summary>
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Save Button"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"];
                 }
             }
             /// <summary>
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Clear Button"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"];
                 }
             }
             /// <summary>
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Delete Button"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"];
                 }
             }
             /// <summary>
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["BrowseBox"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"];
                 }
             }
             /// <summary>
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Top of File Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Previous Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Next Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["End of File Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // The selected item is exposed as a short, matching the InSortBy and InSort
                     // parameters that the procedures and functions below take.
-                    return (SingleSelectList<short>) base.Fields["Sort By"];
+                    return (SingleSelectList<short>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"];
                 }
             }
             /// <summary>
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Note Present Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Note Absent Button - Toolbar"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"];
                 }
             }
             /// <summary>
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Lookup Button 1"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"];
                 }
             }
             /// <summary>
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Note Present Button - Window Area"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"];
                 }
             }
             /// <summary>
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Note Absent Button - Window Area"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"];
                 }
             }
             /// <summary>
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 get
                 {
                     // Note Index is read as a decimal, so callers get a decimal, not an integer.
-                    return (FieldWithEvents<decimal>) base.Fields["Note Index"];
+                    return (FieldWithEvents<decimal>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"];
                 }
             }
             /// <summary>
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["Save Record"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"];
                 }
             }
             /// <summary>
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["Display Existing Record"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"];
                 }
             }
             /// <summary>
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["Handle Changes"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"];
                 }
             }
             /// <summary>
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["(L) Temp Control Number"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"];
                 }
             }
             /// <summary>
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["WindowHelp"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"];
                 }
             }
             /// <summary>
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                     // A new composite wrapper is built on every read, so two reads give two
                     // distinct objects over the same field; do not compare them by reference or
                     // keep state on them.
-                    return new NoteObjectCompositeWithFullEvents((CompositeField) base.Fields["WindowNote"]);
+                    return new NoteObjectCompositeWithFullEvents((CompositeField) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]);
                 }
             }
             /// <summary>
@@ -433,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 get
                 {
                     // Same as WindowNote: each read wraps the composite field anew.
-                    return new NoteObjectCompositeWithFullEvents((CompositeField) base.Fields["RecordNote"]);
+                    return new NoteObjectCompositeWithFullEvents((CompositeField) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]);
                 }
             }
             /// <summary>
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["WindowPrint"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"];
                 }
             }
             /// <summary>
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>) base.Fields["(L) Print Return"];
+                    return (FieldWithEvents<short>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"];
                 }
             }
             /// <summary>
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["Print to Screen"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"];
                 }
             }
             /// <summary>
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["Print to Printer"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"];
                 }
             }
             /// <summary>
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>) base.Fields["Export Type"];
+                    return (FieldWithEvents<short>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"];
                 }
             }
             /// <summary>
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["File Export Name"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"];
                 }
             }
             /// <summary>
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["(L) Dummy Print Return"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"];
                 }
             }
             /// <summary>
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["CF_DeveloperID"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"];
                 }
             }
             /// <summary>
@@ -532,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["CF_FormID"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"];
                 }
             }
             /// <summary>
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["CF_FormName"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"];
                 }
             }
             /// <summary>
@@ -557,7 +557,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                     // The option array elements are reached one by one by name with the index in
                     // brackets, starting at 1; there are ten of them, and an index outside that
                     // range has no property here.
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[1]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"];
                 }
             }
             /// <summary>
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[2]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"];
                 }
             }
             /// <summary>
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[3]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"];
                 }
             }
             /// <summary>
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[4]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"];
                 }
             }
             /// <summary>
@@ -601,7 +601,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[5]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"];
                 }
             }
             /// <summary>
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[6]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"];
                 }
             }
             /// <summary>
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[7]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"];
                 }
             }
             /// <summary>
@@ -634,7 +634,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[8]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"];
                 }
             }
             /// <summary>
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[9]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"];
                 }
             }
             /// <summary>
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>) base.Fields["CF_FormOptions[10]"];
+                    return (FieldWithEvents<bool>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"];
                 }
             }
             /// <summary>
@@ -667,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton) base.Fields["Zoom Button"];
+                    return (PushButton) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"];
                 }
             }
             /// <summary>
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>) base.Fields["CF_ReportName"];
+                    return (FieldWithEvents<string>) root.Dictionary.Forms["VSTM_Forms_Maintenance_08"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"];
                 }
             }
         }

@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 // Removal goes through the same base call as InvokeAfterOriginal and passes no
                 // attach type.
                 remove
@@ -520,7 +520,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments = new Argument[2];
                 invokeArguments[0] = PrimitiveToArgument(InSortBy);
                 invokeArguments[1] = PrimitiveToArgument(InGenericId);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -648,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments[2] = PrimitiveToArgument(WindowId);
                 invokeArguments[3] = PrimitiveToArgument(WindowType);
                 invokeArguments[4] = PrimitiveToArgument(RibbonTag);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 // Only an unanchored field gets the script's value copied into it; an anchored one
                 // is left as is. The cast assumes the returned argument value is a boxed Int16.
                 if (!RibbonTag.IsAnchored) { RibbonTag.Value = (System.Int16)invokeArguments[4].Value; }
@@ -845,7 +845,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -854,7 +854,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments[0] = PrimitiveToArgument(InDeveloperId);
                 invokeArguments[1] = PrimitiveToArgument(InFormId);
                 invokeArguments[2] = PrimitiveToArgument(InFormName);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -984,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -993,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1013,7 +1013,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments[2] = PrimitiveToArgument(InFormName);
                 invokeArguments[3] = PrimitiveToArgument(InSortBy);
                 invokeArguments[4] = PrimitiveToArgument(InGenericId);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
             }
 
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -1188,7 +1188,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1197,7 +1197,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1216,7 +1216,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Field<System.Int16> OutStatus = (System.Int16)0;
                 invokeArguments[0] = PrimitiveToArgument(OutStatus);
                 invokeArguments[1] = PrimitiveToArgument(InGenericId);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 // Reads the status back from slot 0 after the call. An anchored field is returned
                 // as it stands.
                 if (!OutStatus.IsAnchored) { OutStatus.Value = (System.Int16)invokeArguments[0].Value; }
@@ -1332,7 +1332,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1341,7 +1341,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1357,7 +1357,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments = new Argument[1];
                 Field<System.Boolean> OutClosed = false;
                 invokeArguments[0] = PrimitiveToArgument(OutClosed);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 // The cast assumes the script left a boxed Boolean in slot 0.
                 if (!OutClosed.IsAnchored) { OutClosed.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutClosed;
@@ -1454,7 +1454,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1463,7 +1463,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1481,7 +1481,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Field<System.Boolean> OutExisting = false;
                 invokeArguments[0] = PrimitiveToArgument(OutExisting);
                 invokeArguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutExisting.IsAnchored) { OutExisting.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutExisting;
             }
@@ -1593,7 +1593,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1602,7 +1602,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1619,7 +1619,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments = new Argument[1];
                 Field<System.String> OutForm = (System.String)null;
                 invokeArguments[0] = PrimitiveToArgument(OutForm);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 // Casting a null argument value to String yields null and does not throw.
                 if (!OutForm.IsAnchored) { OutForm.Value = (System.String)invokeArguments[0].Value; }
                 return OutForm;
@@ -1719,7 +1719,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1728,7 +1728,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1746,7 +1746,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Field<System.Boolean> OutHandled = false;
                 invokeArguments[0] = PrimitiveToArgument(OutHandled);
                 invokeArguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutHandled.IsAnchored) { OutHandled.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutHandled;
             }
@@ -1854,7 +1854,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1863,7 +1863,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1876,7 +1876,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments = new Argument[1];
                 Field<System.Boolean> OutOpen = false;
                 invokeArguments[0] = PrimitiveToArgument(OutOpen);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutOpen.IsAnchored) { OutOpen.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutOpen;
             }
@@ -1972,7 +1972,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -1981,7 +1981,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -2003,7 +2003,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 invokeArguments[3] = PrimitiveToArgument(InDeveloperId);
                 invokeArguments[4] = PrimitiveToArgument(InFormId);
                 invokeArguments[5] = PrimitiveToArgument(InSort);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutSet.IsAnchored) { OutSet.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutSet;
             }
@@ -2154,7 +2154,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -2163,7 +2163,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -2181,7 +2181,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Field<System.Boolean> OutSaved = false;
                 invokeArguments[0] = PrimitiveToArgument(OutSaved);
                 invokeArguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutSaved.IsAnchored) { OutSaved.Value = (System.Boolean)invokeArguments[0].Value; }
                 return OutSaved;
             }
@@ -2287,7 +2287,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -2296,7 +2296,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove
                 {
                     base.RemoveEventHandler(value);
@@ -2314,7 +2314,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Field<System.Int16> OutStatus = (System.Int16)0;
                 invokeArguments[0] = PrimitiveToArgument(OutStatus);
                 invokeArguments[1] = PrimitiveToArgument(InGenericId);
-                WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+                WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
                 if (!OutStatus.IsAnchored) { OutStatus.Value = (System.Int16)invokeArguments[0].Value; }
                 return OutStatus;
             }

@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Argument = Microsoft.Dexterity.Bridge.Argument;
-using root = Microsoft.Dexterity.Applications.GeneratedDictionaryStatics.MenusForVisualStudioTools;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
