@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Unregister_Form"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Unregister_Form"];
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Info_Maint"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Info_Maint"];
                 }
             }
 
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Name"];
                 }
             }
 
@@ -837,7 +837,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Report_Names"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Report_Names"];
                 }
             }
 
@@ -1039,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Check_Maint_Table"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Check_Maint_Table"];
                 }
             }
 

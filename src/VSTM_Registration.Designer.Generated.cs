@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Site Account Number")]
             public FieldWithEvents<int> SiteAccountNumber
             {
-               get {  return (FieldWithEvents<int>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Site Account Number"]; }
+               get {  return (FieldWithEvents<int>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Site Account Number"]; }
             }
 
             /// <summary>
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterIncludeInMailList")]
             public FieldWithEvents<bool> RegisterIncludeInMailList
             {
-               get {  return (FieldWithEvents<bool>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterIncludeInMailList"]; }
+               get {  return (FieldWithEvents<bool>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterIncludeInMailList"]; }
             }
 
             /// <summary>
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("EMail List")]
             public FieldWithEvents<string> EMailList
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"EMail List"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"EMail List"]; }
             }
 
             /// <summary>
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterPrivacy")]
             public FieldWithEvents<bool> RegisterPrivacy
             {
-               get {  return (FieldWithEvents<bool>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterPrivacy"]; }
+               get {  return (FieldWithEvents<bool>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterPrivacy"]; }
             }
 
             /// <summary>
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("OK Button")]
             public PushButton OkButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"OK Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"OK Button"]; }
             }
 
             /// <summary>
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Cancel Button")]
             public PushButton CancelButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Cancel Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Cancel Button"]; }
             }
 
             /// <summary>
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Zoom Button")]
             public PushButton ZoomButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Zoom Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Zoom Button"]; }
             }
 
             /// <summary>
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Location ID")]
             public FieldWithEvents<string> LocationId
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Location ID"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Location ID"]; }
             }
 
             /// <summary>
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) Default Button")]
             public PushButton LocalDefaultButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"(L) Default Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"(L) Default Button"]; }
             }
 
             /// <summary>
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Lookup Button 1")]
             public PushButton LookupButton1
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Lookup Button 1"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Lookup Button 1"]; }
             }
 
             /// <summary>
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Save Record")]
             public FieldWithEvents<bool> SaveRecord
             {
-               get {  return (FieldWithEvents<bool>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Save Record"]; }
+               get {  return (FieldWithEvents<bool>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Save Record"]; }
             }
 
             /// <summary>
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) WIN_PRE")]
             public FieldWithEvents<short> LocalWinPre
             {
-               get {  return (FieldWithEvents<short>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"(L) WIN_PRE"]; }
+               get {  return (FieldWithEvents<short>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"(L) WIN_PRE"]; }
             }
 
             /// <summary>
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterCustomerID")]
             public FieldWithEvents<string> RegisterCustomerId
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterCustomerID"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterCustomerID"]; }
             }
 
             /// <summary>
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) WIN_PRE2")]
             public FieldWithEvents<short> LocalWinPrE2
             {
-               get {  return (FieldWithEvents<short>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"(L) WIN_PRE2"]; }
+               get {  return (FieldWithEvents<short>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"(L) WIN_PRE2"]; }
             }
 
             /// <summary>
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) EMail")]
             public FieldWithEvents<string> LocalEMail
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"(L) EMail"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"(L) EMail"]; }
             }
 
             /// <summary>
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterAffiliateID")]
             public FieldWithEvents<string> RegisterAffiliateId
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterAffiliateID"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"RegisterAffiliateID"]; }
             }
 
             /// <summary>
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Zoom Button 2")]
             public PushButton ZoomButton2
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Zoom Button 2"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Zoom Button 2"]; }
             }
 
             /// <summary>
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Sub Site Mode")]
             public FieldWithEvents<bool> SubSiteMode
             {
-               get {  return (FieldWithEvents<bool>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Sub Site Mode"]; }
+               get {  return (FieldWithEvents<bool>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Sub Site Mode"]; }
             }
 
             /// <summary>
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Expansion Button")]
             public PushButton ExpansionButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"Expansion Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"Expansion Button"]; }
             }
 
             /// <summary>
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Contact"].Fields[@"WindowHelp"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Contact"].Fields[@"WindowHelp"]; }
             }
         }
 
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         public class VstmRegistrationProductWindow : WindowProxy
         {
             protected internal VstmRegistrationProductWindow(): base(
-                    ((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"]
+                    root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"]
             )
             {
             }
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductName")]
             public FieldWithEvents<string> RegisterProductName
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductName"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductName"]; }
             }
 
             /// <summary>
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) Activation Mode")]
             public FieldWithEvents<short> LocalActivationMode
             {
-               get {  return (FieldWithEvents<short>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"(L) Activation Mode"]; }
+               get {  return (FieldWithEvents<short>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"(L) Activation Mode"]; }
             }
 
             /// <summary>
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductKey")]
             public FieldWithEvents<string> RegisterProductKey
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductKey"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductKey"]; }
             }
 
             /// <summary>
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) Computer ID")]
             public FieldWithEvents<string> LocalComputerId
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"(L) Computer ID"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"(L) Computer ID"]; }
             }
 
             /// <summary>
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) Computer Name")]
             public FieldWithEvents<string> LocalComputerName
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"(L) Computer Name"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"(L) Computer Name"]; }
             }
 
             /// <summary>
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterComputerKey")]
             public FieldWithEvents<string> RegisterComputerKey
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterComputerKey"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterComputerKey"]; }
             }
 
             /// <summary>
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductStatusStr")]
             public FieldWithEvents<string> RegisterProductStatusStr
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductStatusStr"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductStatusStr"]; }
             }
 
             /// <summary>
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("OK Button")]
             public PushButton OkButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"OK Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"OK Button"]; }
             }
 
             /// <summary>
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("Cancel Button")]
             public PushButton CancelButton
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"Cancel Button"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"Cancel Button"]; }
             }
 
             /// <summary>
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductStatus")]
             public FieldWithEvents<int> RegisterProductStatus
             {
-               get {  return (FieldWithEvents<int>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductStatus"]; }
+               get {  return (FieldWithEvents<int>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductStatus"]; }
             }
 
             /// <summary>
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductMode")]
             public FieldWithEvents<short> RegisterProductMode
             {
-               get {  return (FieldWithEvents<short>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductMode"]; }
+               get {  return (FieldWithEvents<short>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductMode"]; }
             }
 
             /// <summary>
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductVersion")]
             public FieldWithEvents<string> RegisterProductVersion
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductVersion"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductVersion"]; }
             }
 
             /// <summary>
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductExpiry")]
             public FieldWithEvents<DateTime> RegisterProductExpiry
             {
-               get {  return (FieldWithEvents<DateTime>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductExpiry"]; }
+               get {  return (FieldWithEvents<DateTime>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductExpiry"]; }
             }
 
             /// <summary>
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterComputerID")]
             public FieldWithEvents<string> RegisterComputerId
             {
-               get {  return (FieldWithEvents<string>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterComputerID"]; }
+               get {  return (FieldWithEvents<string>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterComputerID"]; }
             }
 
             /// <summary>
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("RegisterProductError")]
             public FieldWithEvents<int> RegisterProductError
             {
-               get {  return (FieldWithEvents<int>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductError"]; }
+               get {  return (FieldWithEvents<int>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"RegisterProductError"]; }
             }
 
             /// <summary>
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp
             {
-               get {  return (PushButton)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Product"].Fields[@"WindowHelp"]; }
+               get {  return (PushButton)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Product"].Fields[@"WindowHelp"]; }
             }
         }
 
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         public partial class VstmRegistrationProxyWindow : WindowProxy
         {
             protected internal VstmRegistrationProxyWindow(): base(
-                    ((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Proxy"]
+                    root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Proxy"]
             )
             {
             }
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("(L) CB_ProxyUser")]
             public FieldWithEvents<bool> LocalCbProxyUser
             {
-               get {  return (FieldWithEvents<bool>)((Application.VstmRegistrationForm)root.Dictionary.Forms[@"VSTM_Registration"]).Windows[@"VSTM_Registration_Proxy"].Fields[@"(L) CB_ProxyUser"]; }
+               get {  return (FieldWithEvents<bool>)root.Dictionary.Forms[@"VSTM_Registration"].Windows[@"VSTM_Registration_Proxy"].Fields[@"(L) CB_ProxyUser"]; }
             }
         }
     }

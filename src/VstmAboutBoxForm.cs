@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Each access looks the field up by its dictionary name; a renamed field fails
                     // at this cast or lookup, not at compile time.
-                    return (PushButton)Window.Fields["OK Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["OK Button"];
                 }
             }
 
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Zoom Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["Zoom Button"];
                 }
             }
 
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Window.Fields["(L) Dummy String"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) Dummy String"];
                 }
             }
 
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Zoom Button 2"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["Zoom Button 2"];
                 }
             }
 
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["(L) Uninstall Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) Uninstall Button"];
                 }
             }
 
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Zoom Buttons[1]"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["Zoom Buttons[1]"];
                 }
             }
 
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["(L) Registration Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) Registration Button"];
                 }
             }
 
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) WIN_PRE"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) WIN_PRE"];
                 }
             }
 
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) WIN_PRE2"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) WIN_PRE2"];
                 }
             }
 
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Window.Fields["(L) Subscription String"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) Subscription String"];
                 }
             }
 
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)Window.Fields["(L) Addin String"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["(L) Addin String"];
                 }
             }
 
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Info Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["Info Button"];
                 }
             }
 
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Zoom Buttons[5]"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["VSTM_About_Box"].Fields["Zoom Buttons[5]"];
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)Window.Fields["(L) Module Registered[3]"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Module Registered[3]"];
                 }
             }
 
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["OK Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["OK Button"];
                 }
             }
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)Window.Fields["(L) Module Registered[1]"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Module Registered[1]"];
                 }
             }
 
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)Window.Fields["(L) Module Registered[2]"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Module Registered[2]"];
                 }
             }
 
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (PushButton)Window.Fields["Zoom Button"];
+                    return (PushButton)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["Zoom Button"];
                 }
             }
 
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Menus Items[1]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Menus Items[1]"];
                 }
             }
 
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Menus Items[2]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Menus Items[2]"];
                 }
             }
 
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Area Pages[1]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Area Pages[1]"];
                 }
             }
 
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Area Pages[2]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Area Pages[2]"];
                 }
             }
 
@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[1]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[1]"];
                 }
             }
 
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[2]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[2]"];
                 }
             }
 
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[3]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[3]"];
                 }
             }
 
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[4]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[4]"];
                 }
             }
 
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[5]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[5]"];
                 }
             }
 
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[6]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[6]"];
                 }
             }
 
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[7]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[7]"];
                 }
             }
 
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Used[8]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Used[8]"];
                 }
             }
 
@@ -456,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[1]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[1]"];
                 }
             }
 
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[2]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[2]"];
                 }
             }
 
@@ -476,7 +476,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[3]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[3]"];
                 }
             }
 
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[4]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[4]"];
                 }
             }
 
@@ -496,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[5]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[5]"];
                 }
             }
 
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[6]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[6]"];
                 }
             }
 
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[7]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[7]"];
                 }
             }
 
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)Window.Fields["(L) Forms Max[8]"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_About_Box"].Windows["Modules"].Fields["(L) Forms Max[8]"];
                 }
             }
         }

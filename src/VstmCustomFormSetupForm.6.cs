@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return base.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Developer_Deleted"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Developer_Deleted"];
                 }
             }
 
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return base.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Info"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Info"];
                 }
             }
 
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return base.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Names"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Get_Form_Names"];
                 }
             }
 
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 add
                 {
                     // Handlers attached here run before the script registers the form.
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 {
                     // Handlers attached here run after registration and see the form number it
                     // produced.
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -830,7 +830,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 get
                 {
-                    return base.root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Register_Form"];
+                    return root.Dictionary.Forms["VSTM_CustomFormSetup"].Functions["Register_Form"];
                 }
             }
 

@@ -1,4 +1,3 @@
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary

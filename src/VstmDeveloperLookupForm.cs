@@ -264,14 +264,14 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             Dictionary<string, string> userProperties;
             string documentation;
             public event InvokeEventHandler InvokeBeforeOriginal {
-                // Pre handlers run before the original script and see the arguments it will
+                // Before handlers run before the original script and see the arguments it will
                 // receive.
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                // Post handlers run after the original script has finished.
-                add { AddEventHandler(value, AttachType.Post); }
+                // After handlers run after the original script has finished.
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -375,11 +375,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             Dictionary<string, string> userProperties;
             string documentation;
             public event InvokeEventHandler InvokeBeforeOriginal {
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal {
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -316,12 +316,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -417,12 +417,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -600,12 +600,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[2];
 				Field<bool> OutExistingTempVar = false;
 				args[0] = PrimitiveToArgument<bool>(OutExistingTempVar);
-				args[1] = VstmDeveloperMstr.ToArgument();
+				args[1] = Table.ToArgument(VstmDeveloperMstr);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!OutExistingTempVar.IsAnchored)
 				{
@@ -717,12 +717,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[2];
 				Field<bool> OutHandledTempVar = false;
 				args[0] = PrimitiveToArgument<bool>(OutHandledTempVar);
-				args[1] = VstmDeveloperMstr.ToArgument();
+				args[1] = Table.ToArgument(VstmDeveloperMstr);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!OutHandledTempVar.IsAnchored)
 				{
@@ -834,12 +834,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -862,7 +862,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[2];
 				Field<bool> OutSavedTempVar = false;
 				args[0] = PrimitiveToArgument<bool>(OutSavedTempVar);
-				args[1] = VstmDeveloperMstr.ToArgument();
+				args[1] = Table.ToArgument(VstmDeveloperMstr);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!OutSavedTempVar.IsAnchored)
 				{
@@ -951,12 +951,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -1068,12 +1068,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -1185,12 +1185,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -1214,7 +1214,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[3];
 				Field<bool> OutExistsTempVar = false;
 				args[0] = PrimitiveToArgument<bool>(OutExistsTempVar);
-				args[1] = VstmDeveloperMstr.ToArgument();
+				args[1] = Table.ToArgument(VstmDeveloperMstr);
 				args[2] = PrimitiveToArgument<string>(InDeveloperId);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!OutExistsTempVar.IsAnchored)
@@ -1311,12 +1311,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -1437,12 +1437,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 

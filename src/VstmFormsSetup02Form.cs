@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.MetaData;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     

@@ -164,28 +164,26 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalName("OK Button")]
             public PushButton OkButton
             {
-                // The cast passes through Primitive because the field collection's indexer yields
-                // a different static type. A name that is missing or mistyped fails here, at
-                // access time.
-                get { return (PushButton)(Primitive)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["OK Button"]; }
+                // A name that is missing or mistyped fails here, at access time.
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["OK Button"]; }
             }
 
             [OriginalName("Cancel Button")]
             public PushButton CancelButton
             {
-                get { return (PushButton)(Primitive)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Cancel Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Cancel Button"]; }
             }
 
             [OriginalName("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar
             {
-                get { return (PushButton)(Primitive)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Note Present Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Note Present Button - Toolbar"]; }
             }
 
             [OriginalName("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar
             {
-                get { return (PushButton)(Primitive)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Note Absent Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Setup_05"].Windows["VSTM_Forms_Setup"].Fields["Note Absent Button - Toolbar"]; }
             }
 
             [OriginalName("WindowNote")]

@@ -1089,7 +1089,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Argument[] args = new Argument[5];
                 Field<bool> result_field = ((bool)(false));
                 args[0] = PrimitiveToArgument<bool>(result_field);
-                args[1] = VstmCfSetup.ToArgument();
+                args[1] = Table.ToArgument(VstmCfSetup);
                 args[2] = PrimitiveToArgument<short>(InCompany);
                 args[3] = PrimitiveToArgument<string>(InDeveloperId);
                 args[4] = PrimitiveToArgument<string>(InFormId);

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             if (!managedResources) return;
             if (!this.Disposed_)
             {
-                Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_GPPT_API"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         public FormTables Tables { get { return this.tables; } }
         public FormCommands Commands { get { return this.commands; } }
 
-        protected VstmGpptApiForm() : base(Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"]) { }
+        protected VstmGpptApiForm() : base(root.Dictionary.Forms["VSTM_GPPT_API"]) { }
 
         internal static VstmGpptApiForm Instance
         {
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
         [OriginalNameAttribute("Dummy")]
         public class DummyWindow : WindowProxy
         {
-            protected internal DummyWindow() : base(Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Windows["Dummy"])
+            protected internal DummyWindow() : base(root.Dictionary.Forms["VSTM_GPPT_API"].Windows["Dummy"])
             {
             }
         }
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Handler"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Handler"]; }
             }
 
             [CLSCompliant(false)]
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_VSIT_API_Version"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_VSIT_API_Version"]; }
             }
 
             [CLSCompliant(false)]
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms"]; }
             }
 
             [CLSCompliant(false)]
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Helpers"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Helpers"]; }
             }
 
             [CLSCompliant(false)]
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Registration"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Procedures["Get_Helper_Function_Custom_Forms_Registration"]; }
             }
 
             [CLSCompliant(false)]
@@ -907,7 +907,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             protected override Script WrappedScript
             {
-                get { return Microsoft.Dexterity.Applications.MenusForVisualStudioTools.Dictionary.Forms["VSTM_GPPT_API"].Functions["GetFirstWord"]; }
+                get { return root.Dictionary.Forms["VSTM_GPPT_API"].Functions["GetFirstWord"]; }
             }
 
             [CLSCompliant(false)]
