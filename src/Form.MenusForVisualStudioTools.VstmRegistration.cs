@@ -4,12 +4,10 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 {
 	/// <summary>Dictionary form: VSTM_Registration</summary>
-	[OriginalName("VSTM_Registration")]
 	public partial class VstmRegistrationForm : FormProxy, IDisposable
 	{
 		/// <summary>Scrolling window wrapper: VSTM_Registration_Scroll</summary>
-		[OriginalName("VSTM_Registration_Scroll")]
-		public class VstmRegistrationScrollScrollingWindow
+		public partial class VstmRegistrationScrollScrollingWindow
 		{
 			/// <summary>
 			/// These attribute strings record the dictionary names and must stay in step with the
@@ -159,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 		/// <summary>Window wrapper: VSTM_Registration_Contact</summary>
 		[OriginalName("VSTM_Registration_Contact")]
-		public class VstmRegistrationContactWindow : WindowProxy
+		public partial class VstmRegistrationContactWindow : WindowProxy
 		{
 			/// <summary>
 			/// The base window is looked up once, when the proxy is built, so the form and the

@@ -10,9 +10,63 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
     using System.Windows.Forms;
     
     
+    [OriginalName("NORVENOR_Mastermind")]
     public partial class NorvenorMastermindForm : FormProxy, IDisposable {
         
+        private static NorvenorMastermindForm instance = null;
+        
+        private bool disposed = false;
+        
+        protected NorvenorMastermindForm() : 
+                base(root.Dictionary.Forms["NORVENOR_Mastermind"]) {
+        }
+        
+        internal static NorvenorMastermindForm Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorMastermindForm();
+                }
+                return instance;
+            }
+        }
+        
+        public void Dispose() {
+            this.Dispose(true);
+        }
+        
+        protected virtual void Dispose(bool managedResources) {
+            if (!managedResources) {
+                return;
+            }
+            if (!this.disposed) {
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["NORVENOR_Mastermind"]);
+                this.disposed = true;
+                instance = null;
+            }
+        }
+        
         public partial class RandomFunction : FunctionBase {
+            
+            private static RandomFunction instance = null;
+            
+            private RandomFunction() {
+            }
+            
+            protected override Script WrappedScript {
+                get {
+                    return root.Dictionary.Forms["NORVENOR_Mastermind"].Functions["random"];
+                }
+            }
+            
+            [System.CLSCompliant(false)]
+            public static RandomFunction _Instance {
+                get {
+                    if ((instance == null)) {
+                        instance = new RandomFunction();
+                    }
+                    return instance;
+                }
+            }
             
             /// <summary>
             /// The handler must be an InvokeEventHandler; the base class only passes handlers that

@@ -5,7 +5,6 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// <summary>
         /// Provides access to the VSTM_CustomFormSetup window.
         /// </summary>
-        [OriginalName("VSTM_CustomFormSetup")]
         public partial class VstmCustomFormSetupWindow : WindowProxy {
 
             // Fields

@@ -64,6 +64,27 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         private FormTables tables = new FormTables();
         private FormCommands commands = new FormCommands();
 
+        /// <summary>The procedures of the <c>VSTM_Registration</c> form that this assembly wraps; none.</summary>
+        public class FormProcedures {
+            protected internal FormProcedures() {
+            } //FormProcedures
+        } //FormProcedures
+        /// <summary>The functions of the <c>VSTM_Registration</c> form that this assembly wraps; none.</summary>
+        public class FormFunctions {
+            protected internal FormFunctions() {
+            } //FormFunctions
+        } //FormFunctions
+        /// <summary>The tables of the <c>VSTM_Registration</c> form that this assembly wraps; none.</summary>
+        public class FormTables {
+            protected internal FormTables() {
+            } //FormTables
+        } //FormTables
+        /// <summary>The commands of the <c>VSTM_Registration</c> form that this assembly wraps; none.</summary>
+        public class FormCommands {
+            protected internal FormCommands() {
+            } //FormCommands
+        } //FormCommands
+
         /// <summary>Creates a new proxy object that is associated with the form <c>VSTM_Registration</c>.</summary>
         protected VstmRegistrationForm()
             : base(root.Dictionary.Forms["VSTM_Registration"]) {
