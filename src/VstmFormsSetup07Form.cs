@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> OutForm = (Field<string>)null;
+                Field<string> OutForm = (Field<string>)(string)null;
                 args[0] = this.PrimitiveToArgument(OutForm);
 
                 WrappedScript.Invoke(args);

@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications {
                 public string Invoke() {
                     Argument[] args = new Argument[1];
                     // The result starts as null, so a script that never sets the name yields null.
-                    Field<string> _out = ((Field<string>)(null));
+                    Field<string> _out = ((Field<string>)((string)(null)));
                     args[0] = this.PrimitiveToArgument<string>(_out);
                     
                     this.WrappedScript.Invoke(args);
