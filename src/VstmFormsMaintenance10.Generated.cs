@@ -735,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				// Removal does not name the attach type. The same delegate is removed whichever
 				// event it was added through.
@@ -745,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -824,7 +824,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Argument[] _arguments = new Argument[2];
 				_arguments[0] = PrimitiveToArgument(InSortBy);
 				_arguments[1] = PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 		}
 
@@ -886,7 +886,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -894,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -956,7 +956,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[2] = PrimitiveToArgument(WindowId);
 				_arguments[3] = PrimitiveToArgument(WindowType);
 				_arguments[4] = PrimitiveToArgument(RibbonTag);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// An anchored RibbonTag is updated by the script in place. Only an unanchored one
 				// is refreshed from argument slot 4.
 				if (!RibbonTag.IsAnchored) {
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1022,7 +1022,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1080,7 +1080,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[0] = PrimitiveToArgument(InDeveloperId);
 				_arguments[1] = PrimitiveToArgument(InFormId);
 				_arguments[2] = PrimitiveToArgument(InFormName);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 		}
 
@@ -1128,7 +1128,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1136,7 +1136,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1200,7 +1200,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[2] = PrimitiveToArgument(InFormName);
 				_arguments[3] = PrimitiveToArgument(InSortBy);
 				_arguments[4] = PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 		}
 		/// <summary>
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1282,7 +1282,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1347,7 +1347,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> _OutStatus = (short)0;
 				_arguments[0] = PrimitiveToArgument(_OutStatus);
 				_arguments[1] = PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutStatus.IsAnchored) {
 					_OutStatus.Value = (short)_arguments[0].Value;
 				}
@@ -1379,7 +1379,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1387,7 +1387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1444,7 +1444,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Argument[] _arguments = new Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> _OutClosed = false;
 				_arguments[0] = PrimitiveToArgument(_OutClosed);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutClosed.IsAnchored) {
 					_OutClosed.Value = (bool)_arguments[0].Value;
 				}
@@ -1518,7 +1518,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1526,7 +1526,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1589,7 +1589,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
 				_arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceLine);
 				_arguments[3] = PrimitiveToArgument(OutRestart);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				// A field anchored to a window field is written by the script directly. Only an
 				// unanchored field needs its value copied back from the argument slot after the
 				// call.
@@ -1642,7 +1642,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1650,7 +1650,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1709,7 +1709,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				// would be ambiguous.
 				Microsoft.Dexterity.Bridge.Field<String> _OutForm = (String)null;
 				_arguments[0] = PrimitiveToArgument(_OutForm);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutForm.IsAnchored) {
 					_OutForm.Value = (String)_arguments[0].Value;
 				}
@@ -1755,7 +1755,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1763,7 +1763,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1822,7 +1822,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[0] = PrimitiveToArgument(_OutHandled);
 				_arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
 				_arguments[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceLine);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutHandled.IsAnchored) {
 					_OutHandled.Value = (bool)_arguments[0].Value;
 				}
@@ -1853,7 +1853,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1861,7 +1861,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1917,7 +1917,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Argument[] _arguments = new Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> _OutOpen = false;
 				_arguments[0] = PrimitiveToArgument(_OutOpen);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutOpen.IsAnchored) {
 					_OutOpen.Value = (bool)_arguments[0].Value;
 				}
@@ -1984,7 +1984,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -1992,7 +1992,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -2055,7 +2055,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				_arguments[3] = PrimitiveToArgument(InDeveloperId);
 				_arguments[4] = PrimitiveToArgument(InFormId);
 				_arguments[5] = PrimitiveToArgument(InSort);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutSet.IsAnchored) {
 					_OutSet.Value = (bool)_arguments[0].Value;
 				}
@@ -2093,7 +2093,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -2101,7 +2101,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -2159,7 +2159,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> _OutSaved = false;
 				_arguments[0] = PrimitiveToArgument(_OutSaved);
 				_arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfMaintenanceHdr);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutSaved.IsAnchored) {
 					_OutSaved.Value = (bool)_arguments[0].Value;
 				}
@@ -2197,7 +2197,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -2205,7 +2205,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -2263,7 +2263,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> _OutStatus = (short)0;
 				_arguments[0] = PrimitiveToArgument(_OutStatus);
 				_arguments[1] = PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+				this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!_OutStatus.IsAnchored) {
 					_OutStatus.Value = (short)_arguments[0].Value;
 				}

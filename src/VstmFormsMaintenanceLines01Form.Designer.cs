@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[2];
                 args[0] = PrimitiveToArgument<short>(InSortBy);
                 args[1] = PrimitiveToArgument<string>(InGenericId);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             protected override Script WrappedScript {
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = PrimitiveToArgument<short>(WindowId);
                 args[3] = PrimitiveToArgument<short>(WindowType);
                 args[4] = PrimitiveToArgument<short>(RibbonTag);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((RibbonTag.IsAnchored == false)) {
                     RibbonTag.Value = ((short)(args[4].Value));
                 }
@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -406,7 +406,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = PrimitiveToArgument<string>(InDeveloperId);
                 args[1] = PrimitiveToArgument<string>(InFormId);
                 args[2] = PrimitiveToArgument<string>(InFormName);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             protected override Script WrappedScript {
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[2] = PrimitiveToArgument<string>(InFormName);
                 args[3] = PrimitiveToArgument<short>(InSortBy);
                 args[4] = PrimitiveToArgument<string>(InGenericId);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             protected override Script WrappedScript {
@@ -649,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -658,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -713,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> ClosedLocal = false;
                 args[0] = PrimitiveToArgument<bool>(ClosedLocal);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((ClosedLocal.IsAnchored == false)) {
                     ClosedLocal.Value = ((bool)(args[0].Value));
                 }
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -779,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 args[2] = Table.ToArgument(VstmCfMaintenanceLine);
                 args[3] = PrimitiveToArgument<bool>(OutRestart);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutRestart.IsAnchored == false)) {
                     OutRestart.Value = ((bool)(args[3].Value));
                 }
@@ -940,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -949,7 +949,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<string> FormLocal = (String)(null);
                 args[0] = PrimitiveToArgument<string>(FormLocal);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((FormLocal.IsAnchored == false)) {
                     FormLocal.Value = ((string)(args[0].Value));
                 }
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1070,7 +1070,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1147,7 +1147,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[0] = PrimitiveToArgument<bool>(HandledLocal);
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 args[2] = Table.ToArgument(VstmCfMaintenanceLine);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((HandledLocal.IsAnchored == false)) {
                     HandledLocal.Value = ((bool)(args[0].Value));
                 }
@@ -1204,7 +1204,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1268,7 +1268,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] args = new Argument[1];
                 Field<bool> OpenLocal = false;
                 args[0] = PrimitiveToArgument<bool>(OpenLocal);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OpenLocal.IsAnchored == false)) {
                     OpenLocal.Value = ((bool)(args[0].Value));
                 }
@@ -1325,7 +1325,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1334,7 +1334,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1444,7 +1444,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 args[3] = PrimitiveToArgument<string>(InDeveloperId);
                 args[4] = PrimitiveToArgument<string>(InFormId);
                 args[5] = PrimitiveToArgument<short>(InSort);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((SetLocal.IsAnchored == false)) {
                     SetLocal.Value = ((bool)(args[0].Value));
                 }
@@ -1501,7 +1501,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1510,7 +1510,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1576,7 +1576,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Field<bool> SavedLocal = false;
                 args[0] = PrimitiveToArgument<bool>(SavedLocal);
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((SavedLocal.IsAnchored == false)) {
                     SavedLocal.Value = ((bool)(args[0].Value));
                 }
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1642,7 +1642,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1708,7 +1708,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Field<short> OutStatus = 0;
                 args[0] = PrimitiveToArgument<short>(OutStatus);
                 args[1] = PrimitiveToArgument<string>(InGenericId);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutStatus.IsAnchored == false)) {
                     OutStatus.Value = ((short)(args[0].Value));
                 }
@@ -1765,7 +1765,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, AttachType.BeforeOriginal);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1774,7 +1774,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, AttachType.AfterOriginal);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1840,7 +1840,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Field<short> OutStatus = 0;
                 args[0] = PrimitiveToArgument<short>(OutStatus);
                 args[1] = PrimitiveToArgument<string>(InGenericId);
-                WrappedScript.Invoke(args, InvokeOptions.Standard);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutStatus.IsAnchored == false)) {
                     OutStatus.Value = ((short)(args[0].Value));
                 }

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DynamicsGP;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
@@ -145,35 +144,35 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalNameAttribute("CF_GenericID")]
             public FieldWithEvents<String> CfGenericId
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_GenericID"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]; }
             }
             
 
             [OriginalNameAttribute("CF_GenericName")]
             public FieldWithEvents<String> CfGenericName
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_GenericName"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]; }
             }
             
 
             [OriginalNameAttribute("Save Button")]
             public PushButton SaveButton
             {
-                get { return (PushButton)this.window.Fields["Save Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]; }
             }
             
 
             [OriginalNameAttribute("Clear Button")]
             public PushButton ClearButton
             {
-                get { return (PushButton)this.window.Fields["Clear Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]; }
             }
             
 
             [OriginalNameAttribute("Delete Button")]
             public PushButton DeleteButton
             {
-                get { return (PushButton)this.window.Fields["Delete Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]; }
             }
             
 
@@ -199,147 +198,147 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalNameAttribute("BrowseBox")]
             public FieldWithEvents<String> BrowseBox
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["BrowseBox"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]; }
             }
             
 
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["Top of File Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["Previous Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["Next Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["End of File Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<Int16> SortBy
             {
-                get { return (SingleSelectList<Int16>)this.window.Fields["Sort By"]; }
+                get { return (SingleSelectList<Int16>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]; }
             }
             
 
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["Note Present Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar
             {
-                get { return (PushButton)this.window.Fields["Note Absent Button - Toolbar"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]; }
             }
             
 
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1
             {
-                get { return (PushButton)this.window.Fields["Lookup Button 1"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]; }
             }
             
 
             [OriginalNameAttribute("Note Present Button - Window Area")]
             public PushButton NotePresentButtonWindowArea
             {
-                get { return (PushButton)this.window.Fields["Note Present Button - Window Area"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]; }
             }
             
 
             [OriginalNameAttribute("Note Absent Button - Window Area")]
             public PushButton NoteAbsentButtonWindowArea
             {
-                get { return (PushButton)this.window.Fields["Note Absent Button - Window Area"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]; }
             }
             
 
             [OriginalNameAttribute("Scrolling Window Shrink Switch")]
             public SingleSelectList<Int16> ScrollingWindowShrinkSwitch
             {
-                get { return (SingleSelectList<Int16>)this.window.Fields["Scrolling Window Shrink Switch"]; }
+                get { return (SingleSelectList<Int16>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]; }
             }
             
 
             [OriginalNameAttribute("Scrolling Window Shrink Button")]
             public PushButton ScrollingWindowShrinkButton
             {
-                get { return (PushButton)this.window.Fields["Scrolling Window Shrink Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]; }
             }
             
 
             [OriginalNameAttribute("Scrolling Window Expand Switch")]
             public SingleSelectList<Int16> ScrollingWindowExpandSwitch
             {
-                get { return (SingleSelectList<Int16>)this.window.Fields["Scrolling Window Expand Switch"]; }
+                get { return (SingleSelectList<Int16>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]; }
             }
             
 
             [OriginalNameAttribute("Scrolling Window Expand Button")]
             public PushButton ScrollingWindowExpandButton
             {
-                get { return (PushButton)this.window.Fields["Scrolling Window Expand Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]; }
             }
             
 
             [OriginalNameAttribute("Note Index")]
             public FieldWithEvents<Decimal> NoteIndex
             {
-                get { return (FieldWithEvents<Decimal>)this.window.Fields["Note Index"]; }
+                get { return (FieldWithEvents<Decimal>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]; }
             }
             
 
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<Boolean> SaveRecord
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["Save Record"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]; }
             }
             
 
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<Boolean> DisplayExistingRecord
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["Display Existing Record"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]; }
             }
             
 
             [OriginalNameAttribute("Handle Changes")]
             public FieldWithEvents<Boolean> HandleChanges
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["Handle Changes"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]; }
             }
             
 
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<String> LocalTempControlNumber
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["(L) Temp Control Number"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]; }
             }
             
 
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp
             {
-                get { return (PushButton)this.window.Fields["WindowHelp"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]; }
             }
             
 
@@ -350,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalNameAttribute("WindowNote")]
             public NoteObjectCompositeWithFullEvents WindowNote
             {
-                get { return new NoteObjectCompositeWithFullEvents((CompositeField)this.window.Fields["WindowNote"]); }
+                get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]); }
             }
             
 
@@ -360,77 +359,77 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalNameAttribute("RecordNote")]
             public NoteObjectCompositeWithFullEvents RecordNote
             {
-                get { return new NoteObjectCompositeWithFullEvents((CompositeField)this.window.Fields["RecordNote"]); }
+                get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]); }
             }
             
 
             [OriginalNameAttribute("WindowPrint")]
             public PushButton WindowPrint
             {
-                get { return (PushButton)this.window.Fields["WindowPrint"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]; }
             }
             
 
             [OriginalNameAttribute("(L) Print Return")]
             public FieldWithEvents<Int16> LocalPrintReturn
             {
-                get { return (FieldWithEvents<Int16>)this.window.Fields["(L) Print Return"]; }
+                get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]; }
             }
             
 
             [OriginalNameAttribute("Print to Screen")]
             public FieldWithEvents<Boolean> PrintToScreen
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["Print to Screen"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]; }
             }
             
 
             [OriginalNameAttribute("Print to Printer")]
             public FieldWithEvents<Boolean> PrintToPrinter
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["Print to Printer"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]; }
             }
             
 
             [OriginalNameAttribute("Export Type")]
             public FieldWithEvents<Int16> ExportType
             {
-                get { return (FieldWithEvents<Int16>)this.window.Fields["Export Type"]; }
+                get { return (FieldWithEvents<Int16>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]; }
             }
             
 
             [OriginalNameAttribute("File Export Name")]
             public FieldWithEvents<String> FileExportName
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["File Export Name"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]; }
             }
             
 
             [OriginalNameAttribute("(L) Dummy Print Return")]
             public PushButton LocalDummyPrintReturn
             {
-                get { return (PushButton)this.window.Fields["(L) Dummy Print Return"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<String> CfFormId
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_FormID"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<String> CfFormName
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_FormName"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]; }
             }
             
 
             [OriginalNameAttribute("CF_DeveloperID")]
             public FieldWithEvents<String> CfDeveloperId
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_DeveloperID"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]; }
             }
             
 
@@ -441,105 +440,105 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             [OriginalNameAttribute("CF_FormOptions[1]")]
             public FieldWithEvents<Boolean> CfFormOptions1
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[1]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[2]")]
             public FieldWithEvents<Boolean> CfFormOptions2
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[2]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[3]")]
             public FieldWithEvents<Boolean> CfFormOptions3
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[3]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[4]")]
             public FieldWithEvents<Boolean> CfFormOptions4
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[4]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[5]")]
             public FieldWithEvents<Boolean> CfFormOptions5
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[5]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[6]")]
             public FieldWithEvents<Boolean> CfFormOptions6
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[6]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[7]")]
             public FieldWithEvents<Boolean> CfFormOptions7
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[7]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[8]")]
             public FieldWithEvents<Boolean> CfFormOptions8
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[8]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[9]")]
             public FieldWithEvents<Boolean> CfFormOptions9
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[9]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]; }
             }
             
 
             [OriginalNameAttribute("CF_FormOptions[10]")]
             public FieldWithEvents<Boolean> CfFormOptions10
             {
-                get { return (FieldWithEvents<Boolean>)this.window.Fields["CF_FormOptions[10]"]; }
+                get { return (FieldWithEvents<Boolean>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]; }
             }
             
 
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton
             {
-                get { return (PushButton)this.window.Fields["Zoom Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]; }
             }
             
 
             [OriginalNameAttribute("CF_ReportName")]
             public FieldWithEvents<String> CfReportName
             {
-                get { return (FieldWithEvents<String>)this.window.Fields["CF_ReportName"]; }
+                get { return (FieldWithEvents<String>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]; }
             }
             
 
             [OriginalNameAttribute("Sequence Number")]
             public FieldWithEvents<Int32> SequenceNumber
             {
-                get { return (FieldWithEvents<Int32>)this.window.Fields["Sequence Number"]; }
+                get { return (FieldWithEvents<Int32>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]; }
             }
             
 
             [OriginalNameAttribute("Delete Row Button")]
             public PushButton DeleteRowButton
             {
-                get { return (PushButton)this.window.Fields["Delete Row Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]; }
             }
             
 
             [OriginalNameAttribute("Insert Row Button")]
             public PushButton InsertRowButton
             {
-                get { return (PushButton)this.window.Fields["Insert Row Button"]; }
+                get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_03"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]; }
             }
             
         }

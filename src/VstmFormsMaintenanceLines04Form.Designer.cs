@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_GenericID")]
 			public FieldWithEvents<string> CfGenericId {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]);
 				}
 			}
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_GenericName")]
 			public FieldWithEvents<string> CfGenericName {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]);
 				}
 			}
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Save Button")]
 			public PushButton SaveButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]);
 				}
 			}
 
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Clear Button")]
 			public PushButton ClearButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]);
 				}
 			}
 
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Delete Button")]
 			public PushButton DeleteButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]);
 				}
 			}
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("BrowseBox")]
 			public FieldWithEvents<string> BrowseBox {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]);
 				}
 			}
 			/// <summary>
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Top of File Button - Toolbar")]
 			public PushButton TopOfFileButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]);
 				}
 			}
 			/// <summary>
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Previous Button - Toolbar")]
 			public PushButton PreviousButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]);
 				}
 			}
 			/// <summary>
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Next Button - Toolbar")]
 			public PushButton NextButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]);
 				}
 			}
 			/// <summary>
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("End of File Button - Toolbar")]
 			public PushButton EndOfFileButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]);
 				}
 			}
 
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Sort By")]
 			public SingleSelectList<short> SortBy {
 				get {
-					return (SingleSelectList<short>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
+					return (SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]);
 				}
 			}
 			/// <summary>
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Note Present Button - Toolbar")]
 			public PushButton NotePresentButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]);
 				}
 			}
 			/// <summary>
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Note Absent Button - Toolbar")]
 			public PushButton NoteAbsentButtonToolbar {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]);
 				}
 			}
 
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Lookup Button 1")]
 			public PushButton LookupButton1 {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]);
 				}
 			}
 			/// <summary>
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Note Present Button - Window Area")]
 			public PushButton NotePresentButtonWindowArea {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]);
 				}
 			}
 			/// <summary>
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Note Absent Button - Window Area")]
 			public PushButton NoteAbsentButtonWindowArea {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]);
 				}
 			}
 
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Scrolling Window Shrink Switch")]
 			public SingleSelectList<short> ScrollingWindowShrinkSwitch {
 				get {
-					return (SingleSelectList<short>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]));
+					return (SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]);
 				}
 			}
 
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Scrolling Window Shrink Button")]
 			public PushButton ScrollingWindowShrinkButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]);
 				}
 			}
 
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Scrolling Window Expand Switch")]
 			public SingleSelectList<short> ScrollingWindowExpandSwitch {
 				get {
-					return (SingleSelectList<short>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]));
+					return (SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]);
 				}
 			}
 
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Scrolling Window Expand Button")]
 			public PushButton ScrollingWindowExpandButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]);
 				}
 			}
 
@@ -432,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Note Index")]
 			public FieldWithEvents<decimal> NoteIndex {
 				get {
-					return (FieldWithEvents<decimal>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
+					return (FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]);
 				}
 			}
 
@@ -442,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Save Record")]
 			public FieldWithEvents<bool> SaveRecord {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]);
 				}
 			}
 
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Display Existing Record")]
 			public FieldWithEvents<bool> DisplayExistingRecord {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]);
 				}
 			}
 
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Handle Changes")]
 			public FieldWithEvents<bool> HandleChanges {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]);
 				}
 			}
 
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("(L) Temp Control Number")]
 			public FieldWithEvents<string> LocalTempControlNumber {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]);
 				}
 			}
 			/// <summary>
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("WindowHelp")]
 			public PushButton WindowHelp {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]);
 				}
 			}
 			/// <summary>
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("WindowPrint")]
 			public PushButton WindowPrint {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]);
 				}
 			}
 
@@ -560,7 +560,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("(L) Print Return")]
 			public FieldWithEvents<short> LocalPrintReturn {
 				get {
-					return (FieldWithEvents<short>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
+					return (FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]);
 				}
 			}
 
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Print to Screen")]
 			public FieldWithEvents<bool> PrintToScreen {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]);
 				}
 			}
 
@@ -580,7 +580,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Print to Printer")]
 			public FieldWithEvents<bool> PrintToPrinter {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]);
 				}
 			}
 
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Export Type")]
 			public FieldWithEvents<short> ExportType {
 				get {
-					return (FieldWithEvents<short>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
+					return (FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]);
 				}
 			}
 
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("File Export Name")]
 			public FieldWithEvents<string> FileExportName {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]);
 				}
 			}
 
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("(L) Dummy Print Return")]
 			public PushButton LocalDummyPrintReturn {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]);
 				}
 			}
 
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormID")]
 			public FieldWithEvents<string> CfFormId {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]);
 				}
 			}
 
@@ -630,7 +630,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormName")]
 			public FieldWithEvents<string> CfFormName {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]);
 				}
 			}
 
@@ -640,7 +640,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_DeveloperID")]
 			public FieldWithEvents<string> CfDeveloperId {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]);
 				}
 			}
 
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[1]")]
 			public FieldWithEvents<bool> CfFormOptions1 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]);
 				}
 			}
 
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[2]")]
 			public FieldWithEvents<bool> CfFormOptions2 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]);
 				}
 			}
 
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[3]")]
 			public FieldWithEvents<bool> CfFormOptions3 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]);
 				}
 			}
 
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[4]")]
 			public FieldWithEvents<bool> CfFormOptions4 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]);
 				}
 			}
 
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[5]")]
 			public FieldWithEvents<bool> CfFormOptions5 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]);
 				}
 			}
 
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[6]")]
 			public FieldWithEvents<bool> CfFormOptions6 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]);
 				}
 			}
 
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[7]")]
 			public FieldWithEvents<bool> CfFormOptions7 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]);
 				}
 			}
 
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[8]")]
 			public FieldWithEvents<bool> CfFormOptions8 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]);
 				}
 			}
 
@@ -730,7 +730,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[9]")]
 			public FieldWithEvents<bool> CfFormOptions9 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]);
 				}
 			}
 
@@ -740,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_FormOptions[10]")]
 			public FieldWithEvents<bool> CfFormOptions10 {
 				get {
-					return (FieldWithEvents<bool>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
+					return (FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]);
 				}
 			}
 
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Zoom Button")]
 			public PushButton ZoomButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]);
 				}
 			}
 
@@ -760,7 +760,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_ReportName")]
 			public FieldWithEvents<string> CfReportName {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]);
 				}
 			}
 
@@ -770,7 +770,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Sequence Number")]
 			public FieldWithEvents<int> SequenceNumber {
 				get {
-					return (FieldWithEvents<int>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]));
+					return (FieldWithEvents<int>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]);
 				}
 			}
 
@@ -780,7 +780,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Delete Row Button")]
 			public PushButton DeleteRowButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]);
 				}
 			}
 
@@ -790,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Insert Row Button")]
 			public PushButton InsertRowButton {
 				get {
-					return (PushButton)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]));
+					return (PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]);
 				}
 			}
 		}
@@ -1001,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_GenericID")]
 			public FieldWithEvents<string> CfGenericId {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]);
 				}
 			}
 
@@ -1012,7 +1012,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("Sequence Number")]
 			public FieldWithEvents<int> SequenceNumber {
 				get {
-					return (FieldWithEvents<int>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]));
+					return (FieldWithEvents<int>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]);
 				}
 			}
 
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			[OriginalNameAttribute("CF_LineDescription")]
 			public FieldWithEvents<string> CfLineDescription {
 				get {
-					return (FieldWithEvents<string>)((FieldProxy)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]));
+					return (FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_04"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]);
 				}
 			}
 		}
@@ -1133,7 +1133,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
 				arguments[0] = base.PrimitiveToArgument(InSortBy);
 				arguments[1] = base.PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1284,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[2] = base.PrimitiveToArgument(WindowId);
 				arguments[3] = base.PrimitiveToArgument(WindowType);
 				arguments[4] = base.PrimitiveToArgument(RibbonTag);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((RibbonTag.IsAnchored == false)) {
 					RibbonTag.Value = ((short)(arguments[4].Value));
 				}
@@ -1486,7 +1486,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[0] = base.PrimitiveToArgument(InDeveloperId);
 				arguments[1] = base.PrimitiveToArgument(InFormId);
 				arguments[2] = base.PrimitiveToArgument(InFormName);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1648,7 +1648,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[2] = base.PrimitiveToArgument(InFormName);
 				arguments[3] = base.PrimitiveToArgument(InSortBy);
 				arguments[4] = base.PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1886,7 +1886,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutStatus = ((short)(0));
 				arguments[0] = base.PrimitiveToArgument(OutStatus);
 				arguments[1] = base.PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutStatus.IsAnchored == false)) {
 					OutStatus.Value = ((short)(arguments[0].Value));
 				}
@@ -2042,7 +2042,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> OutClosed = false;
 				arguments[0] = base.PrimitiveToArgument(OutClosed);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutClosed.IsAnchored == false)) {
 					OutClosed.Value = ((bool)(arguments[0].Value));
 				}
@@ -2190,7 +2190,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
 				arguments[2] = Table.ToArgument(VstmCfMaintenanceLine);
 				arguments[3] = base.PrimitiveToArgument(OutRestart);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutRestart.IsAnchored == false)) {
 					OutRestart.Value = ((bool)(arguments[3].Value));
 				}
@@ -2387,7 +2387,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<string> OutForm = null;
 				arguments[0] = base.PrimitiveToArgument(OutForm);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutForm.IsAnchored == false)) {
 					OutForm.Value = ((string)(arguments[0].Value));
 				}
@@ -2534,7 +2534,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[0] = base.PrimitiveToArgument(OutHandled);
 				arguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
 				arguments[2] = Table.ToArgument(VstmCfMaintenanceLine);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutHandled.IsAnchored == false)) {
 					OutHandled.Value = ((bool)(arguments[0].Value));
 				}
@@ -2701,7 +2701,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				Microsoft.Dexterity.Bridge.Field<bool> OutOpen = false;
 				arguments[0] = base.PrimitiveToArgument(OutOpen);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutOpen.IsAnchored == false)) {
 					OutOpen.Value = ((bool)(arguments[0].Value));
 				}
@@ -2851,7 +2851,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				arguments[3] = base.PrimitiveToArgument(InDeveloperId);
 				arguments[4] = base.PrimitiveToArgument(InFormId);
 				arguments[5] = base.PrimitiveToArgument(InSort);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutSet.IsAnchored == false)) {
 					OutSet.Value = ((bool)(arguments[0].Value));
 				}
@@ -3052,7 +3052,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<bool> OutSaved = false;
 				arguments[0] = base.PrimitiveToArgument(OutSaved);
 				arguments[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutSaved.IsAnchored == false)) {
 					OutSaved.Value = ((bool)(arguments[0].Value));
 				}
@@ -3209,7 +3209,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 				Microsoft.Dexterity.Bridge.Field<short> OutStatus = ((short)(0));
 				arguments[0] = base.PrimitiveToArgument(OutStatus);
 				arguments[1] = base.PrimitiveToArgument(InGenericId);
-				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Copy);
+				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutStatus.IsAnchored == false)) {
 					OutStatus.Value = ((short)(arguments[0].Value));
 				}

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 // Removes this form's proxy from the dictionary's form collection, so it is
                 // released only once. Any field, window or script proxy fetched earlier still
                 // points at the removed entry.
-                global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"]);
                 this.Disposed_ = true;
                 // Clearing the static lets the next read of Instance build a fresh proxy, instead
                 // of handing back the one just torn down.
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
         /// bound to the dictionary form at construction.
         /// </summary>
         protected VstmFormsMaintenanceLines05Form() : 
-                base(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"]) {
+                base(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"]) {
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// property.
             /// </summary>
             protected internal VstmFormsMaintenanceWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"]) {
+                    base(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"]) {
             }
             /// <summary>
             /// Gets the VSTM_Forms_Maintenance_Scroll scrolling window.
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // cache it. The cast fails at run time if the dictionary field's type differs
                     // from the one named here. The window-level CF_GenericID is a separate field
                     // from the scrolling window's CF_GenericID, even though the name is the same.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
                 }
             }
             
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_GenericName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfGenericName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
                 }
             }
             
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
                 }
             }
             
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
                 }
             }
             
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
                 }
             }
             
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
                     // Option-list values are 1-based shorts, as the dictionary stores them.
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
                 }
             }
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scrolling Window Shrink Switch")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollingWindowShrinkSwitch {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]));
                 }
             }
             
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scrolling Window Shrink Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ScrollingWindowShrinkButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]));
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scrolling Window Expand Switch")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollingWindowExpandSwitch {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scrolling Window Expand Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ScrollingWindowExpandButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]));
                 }
             }
             
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Note Index is a decimal here. Converting it to an integer type can lose
                     // digits.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
                 }
             }
             
@@ -394,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
                 }
             }
             
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Handle Changes")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
                 }
             }
             
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Temp Control Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
                 }
             }
             
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
                 }
             }
             
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                     // Each read wraps the composite field in a new object, so two reads give two
                     // distinct wrapper objects. Event handlers attached through one wrapper stay
                     // attached to the underlying field, not to the wrapper.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"])));
                 }
             }
             
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Like WindowNote, this builds a new wrapper around the same composite field
                     // on every read.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"])));
                 }
             }
             
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowPrint")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowPrint {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
                 }
             }
             
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Print Return")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalPrintReturn {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
                 }
             }
             
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print to Screen")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PrintToScreen {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
                 }
             }
             
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print to Printer")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PrintToPrinter {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
                 }
             }
             
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Export Type")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ExportType {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
                 }
             }
             
@@ -509,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("File Export Name")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> FileExportName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
                 }
             }
             
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The name suggests a value field, but the type is a push button. Reading it
                     // as a value field needs a different cast.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
@@ -531,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
                 }
             }
             
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfFormName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
                 }
             }
             
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_DeveloperID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfDeveloperId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
                 }
             }
             
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // The ten CF_FormOptions properties map to array elements [1] through [10] of
                     // one dictionary field. CfFormOptions1 is element [1], not [0].
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[2]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[3]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[4]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[5]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[6]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions6 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[7]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions7 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[8]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions8 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
@@ -643,7 +643,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[9]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions9 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_FormOptions[10]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CfFormOptions10 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
                 }
             }
             
@@ -673,7 +673,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CF_ReportName")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CfReportName {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
                 }
             }
             
@@ -685,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // This is the header window's Sequence Number. The scrolling window has its
                     // own field of the same name with a per-line value.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]));
                 }
             }
             
@@ -695,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Row Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton DeleteRowButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]));
                 }
             }
             
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Insert Row Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton InsertRowButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]));
                 }
             }
         }
@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"];
                 }
             }
             
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Read from the scrolling window, so the value belongs to the line currently
                     // being processed, not to the header.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]));
                 }
             }
             
@@ -912,7 +912,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]));
                 }
             }
             
@@ -924,7 +924,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Read in a line-fill handler, this field gives the line being filled. Outside
                     // a line event, it gives whichever line is current.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]));
                 }
             }
         }
@@ -978,7 +978,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 get {
                     // Resolved on every invoke and every event setup, by form name and then by
                     // script name.
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["INITIALIZE"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["INITIALIZE"];
                 }
             }
             
@@ -1108,7 +1108,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["InitializeWindowRibbon"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["InitializeWindowRibbon"];
                 }
             }
             
@@ -1286,7 +1286,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["Open"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["Open"];
                 }
             }
             
@@ -1414,7 +1414,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["OpenMaint"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Procedures["OpenMaint"];
                 }
             }
             
@@ -1612,7 +1612,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["ClearActvity"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["ClearActvity"];
                 }
             }
             
@@ -1751,7 +1751,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Close"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Close"];
                 }
             }
             
@@ -1869,7 +1869,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Display_Existing_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Display_Existing_Record"];
                 }
             }
             
@@ -2049,7 +2049,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Get_Form_Name"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Get_Form_Name"];
                 }
             }
             
@@ -2166,7 +2166,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Handle_Changes"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Handle_Changes"];
                 }
             }
             
@@ -2302,7 +2302,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["IsOpen"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["IsOpen"];
                 }
             }
             
@@ -2418,7 +2418,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Range_Set"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Range_Set"];
                 }
             }
             
@@ -2588,7 +2588,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Save_Record"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["Save_Record"];
                 }
             }
             
@@ -2714,7 +2714,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary.root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["SetResourceState"];
+                    return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_05"].Functions["SetResourceState"];
                 }
             }
             

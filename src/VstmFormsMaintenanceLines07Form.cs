@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// Removing the form before clearing the instance means a later Instance access
 				// re-creates the proxy against a fresh lookup, not the removed one.
-				DexRuntime.Dictionary.Forms.Remove(DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"]);
 				Disposed_ = true;
 				instance  = null;
 			}
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// </summary>
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["INITIALIZE"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["INITIALIZE"]; }
 			}
 			
 			/// <summary>
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["InitializeWindowRibbon"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["InitializeWindowRibbon"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["Open"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["Open"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -493,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["OpenMaint"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Procedures["OpenMaint"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -684,7 +684,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["ClearActvity"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["ClearActvity"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Close"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Close"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -909,7 +909,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Display_Existing_Record"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Display_Existing_Record"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1056,7 +1056,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Get_Form_Name"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Get_Form_Name"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1158,7 +1158,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Handle_Changes"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Handle_Changes"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1275,7 +1275,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["IsOpen"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["IsOpen"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1376,7 +1376,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Range_Set"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Range_Set"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1520,7 +1520,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Save_Record"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["Save_Record"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1627,7 +1627,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			
 			protected override DexRuntime.Script WrappedScript
 			{
-				get	{ return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["SetResourceState"]; }
+				get	{ return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Functions["SetResourceState"]; }
 			}
 			
 			[CLSCompliant(false)]
@@ -1755,7 +1755,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 		/// The constructor is protected so the single proxy comes from Instance; it binds to the
 		/// form object looked up by its dictionary name at construction time.
 		/// </summary>
-		protected VstmFormsMaintenanceLines07Form() : base(DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"])
+		protected VstmFormsMaintenanceLines07Form() : base(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"])
 		{
 		}
 		#region Accessors
@@ -1841,7 +1841,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			private VstmFormsMaintenanceScrollScrollingWindow _VstmFormsMaintenanceScroll;
 			
 			protected internal VstmFormsMaintenanceWindow() : 
-				base(DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"]){}
+				base(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"]){}
 			
 			#region ScrollableWindows
 			
@@ -1866,157 +1866,157 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			[OriginalName("CF_GenericID")]
 			public FieldWithEvents<string> CfGenericId
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]; }
 			}
 			
 			[OriginalName("CF_GenericName")]
 			public FieldWithEvents<string> CfGenericName
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]; }
 			}
 			
 			[OriginalName("Save Button")]
 			public PushButton SaveButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]; }
 			}
 			
 			[OriginalName("Clear Button")]
 			public PushButton ClearButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]; }
 			}
 			
 			[OriginalName("Delete Button")]
 			public PushButton DeleteButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]; }
 			}
 			
 			[OriginalName("BrowseBox")]
 			public FieldWithEvents<string> BrowseBox
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]; }
 			}
 			
 			[OriginalName("Top of File Button - Toolbar")]
 			public PushButton TopOfFileButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]; }
 			}
 			
 			[OriginalName("Previous Button - Toolbar")]
 			public PushButton PreviousButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]; }
 			}
 			
 			[OriginalName("Next Button - Toolbar")]
 			public PushButton NextButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]; }
 			}
 			
 			[OriginalName("End of File Button - Toolbar")]
 			public PushButton EndOfFileButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]; }
 			}
 			
 			[OriginalName("Sort By")]
 			public SingleSelectList<short> SortBy
 			{
-				get { return (SingleSelectList<short>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]; }
+				get { return (SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]; }
 			}
 			
 			[OriginalName("Note Present Button - Toolbar")]
 			public PushButton NotePresentButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]; }
 			}
 			
 			[OriginalName("Note Absent Button - Toolbar")]
 			public PushButton NoteAbsentButtonToolbar
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]; }
 			}
 			
 			[OriginalName("Lookup Button 1")]
 			public PushButton LookupButton1
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]; }
 			}
 			
 			[OriginalName("Note Present Button - Window Area")]
 			public PushButton NotePresentButtonWindowArea
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]; }
 			}
 			
 			[OriginalName("Note Absent Button - Window Area")]
 			public PushButton NoteAbsentButtonWindowArea
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]; }
 			}
 			
 			[OriginalName("Scrolling Window Shrink Switch")]
 			public SingleSelectList<short> ScrollingWindowShrinkSwitch
 			{
-				get { return (SingleSelectList<short>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]; }
+				get { return (SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]; }
 			}
 			
 			[OriginalName("Scrolling Window Shrink Button")]
 			public PushButton ScrollingWindowShrinkButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]; }
 			}
 			
 			[OriginalName("Scrolling Window Expand Switch")]
 			public SingleSelectList<short> ScrollingWindowExpandSwitch
 			{
-				get { return (SingleSelectList<short>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]; }
+				get { return (SingleSelectList<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]; }
 			}
 			
 			[OriginalName("Scrolling Window Expand Button")]
 			public PushButton ScrollingWindowExpandButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]; }
 			}
 			
 			[OriginalName("Note Index")]
 			public FieldWithEvents<decimal> NoteIndex
 			{
-				get { return (FieldWithEvents<decimal>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]; }
+				get { return (FieldWithEvents<decimal>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]; }
 			}
 			
 			[OriginalName("Save Record")]
 			public FieldWithEvents<bool> SaveRecord
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]; }
 			}
 			
 			[OriginalName("Display Existing Record")]
 			public FieldWithEvents<bool> DisplayExistingRecord
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]; }
 			}
 			
 			[OriginalName("Handle Changes")]
 			public FieldWithEvents<bool> HandleChanges
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]; }
 			}
 			
 			[OriginalName("(L) Temp Control Number")]
 			public FieldWithEvents<string> LocalTempControlNumber
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]; }
 			}
 			
 			[OriginalName("WindowHelp")]
 			public PushButton WindowHelp
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]; }
 			}
 			
 			[OriginalName("WindowNote")]
@@ -2024,73 +2024,73 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				// A new note wrapper is built on every access, so handlers should be attached to a
 				// single retained instance.
-				get { return new Dyn.NoteObjectCompositeWithFullEvents((CompositeField)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]); }
+				get { return new Dyn.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"]); }
 			}
 			
 			[OriginalName("RecordNote")]
 			public Dyn.NoteObjectCompositeWithFullEvents RecordNote
 			{
-				get { return new Dyn.NoteObjectCompositeWithFullEvents((CompositeField)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]); }
+				get { return new Dyn.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"]); }
 			}
 			
 			[OriginalName("WindowPrint")]
 			public PushButton WindowPrint
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]; }
 			}
 			
 			[OriginalName("(L) Print Return")]
 			public FieldWithEvents<short> LocalPrintReturn
 			{
-				get { return (FieldWithEvents<short>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]; }
+				get { return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]; }
 			}
 			
 			[OriginalName("Print to Screen")]
 			public FieldWithEvents<bool> PrintToScreen
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]; }
 			}
 			
 			[OriginalName("Print to Printer")]
 			public FieldWithEvents<bool> PrintToPrinter
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]; }
 			}
 			
 			[OriginalName("Export Type")]
 			public FieldWithEvents<short> ExportType
 			{
-				get { return (FieldWithEvents<short>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]; }
+				get { return (FieldWithEvents<short>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]; }
 			}
 			
 			[OriginalName("File Export Name")]
 			public FieldWithEvents<string> FileExportName
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]; }
 			}
 			
 			[OriginalName("(L) Dummy Print Return")]
 			public PushButton LocalDummyPrintReturn
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]; }
 			}
 			
 			[OriginalName("CF_FormID")]
 			public FieldWithEvents<string> CfFormId
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]; }
 			}
 			
 			[OriginalName("CF_FormName")]
 			public FieldWithEvents<string> CfFormName
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]; }
 			}
 			
 			[OriginalName("CF_DeveloperID")]
 			public FieldWithEvents<string> CfDeveloperId
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]; }
 			}
 			
 			/// <summary>
@@ -2100,91 +2100,91 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			[OriginalName("CF_FormOptions[1]")]
 			public FieldWithEvents<bool> CfFormOptions1
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[2]")]
 			public FieldWithEvents<bool> CfFormOptions2
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[3]")]
 			public FieldWithEvents<bool> CfFormOptions3
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[4]")]
 			public FieldWithEvents<bool> CfFormOptions4
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[5]")]
 			public FieldWithEvents<bool> CfFormOptions5
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[6]")]
 			public FieldWithEvents<bool> CfFormOptions6
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[7]")]
 			public FieldWithEvents<bool> CfFormOptions7
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[8]")]
 			public FieldWithEvents<bool> CfFormOptions8
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[9]")]
 			public FieldWithEvents<bool> CfFormOptions9
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]; }
 			}
 			
 			[OriginalName("CF_FormOptions[10]")]
 			public FieldWithEvents<bool> CfFormOptions10
 			{
-				get { return (FieldWithEvents<bool>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]; }
+				get { return (FieldWithEvents<bool>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]; }
 			}
 			
 			[OriginalName("Zoom Button")]
 			public PushButton ZoomButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]; }
 			}
 			
 			[OriginalName("CF_ReportName")]
 			public FieldWithEvents<string> CfReportName
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]; }
 			}
 			
 			[OriginalName("Sequence Number")]
 			public FieldWithEvents<int> SequenceNumber
 			{
-				get { return (FieldWithEvents<int>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]; }
+				get { return (FieldWithEvents<int>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]; }
 			}
 			
 			[OriginalName("Delete Row Button")]
 			public PushButton DeleteRowButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]; }
 			}
 			
 			[OriginalName("Insert Row Button")]
 			public PushButton InsertRowButton
 			{
-				get { return (PushButton)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]; }
+				get { return (PushButton)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]; }
 			}
 			#endregion // Fields
 		}
@@ -2206,7 +2206,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				get
 				{
 					
-						return DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"];
+						return root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"];
 				}
 			}
 			
@@ -2308,19 +2308,19 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			[OriginalName("CF_GenericID")]
 			public FieldWithEvents<string> CfGenericId
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_GenericID"]; }
 			}
 			
 			[OriginalName("Sequence Number")]
 			public FieldWithEvents<int> SequenceNumber
 			{
-				get { return (FieldWithEvents<int>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]; }
+				get { return (FieldWithEvents<int>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["Sequence Number"]; }
 			}
 			
 			[OriginalName("CF_LineDescription")]
 			public FieldWithEvents<string> CfLineDescription
 			{
-				get { return (FieldWithEvents<string>)DexRuntime.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]; }
+				get { return (FieldWithEvents<string>)root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines_07"].Windows["VSTM_Forms_Maintenance"].ScrollingWindows["VSTM_Forms_Maintenance_Scroll"].Fields["CF_LineDescription"]; }
 			}
 			#endregion // Fields
 		}

@@ -152,182 +152,182 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_GenericID")]
             public FieldWithEvents<string> CfGenericId {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_GenericID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_GenericName")]
             public FieldWithEvents<string> CfGenericName {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_GenericName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_GenericName"]));
                 }
             }
             
             [OriginalNameAttribute("Save Button")]
             public PushButton SaveButton {
                 get {
-                    return ((PushButton)(base.Fields["Save Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Save Button"]));
                 }
             }
             
             [OriginalNameAttribute("Clear Button")]
             public PushButton ClearButton {
                 get {
-                    return ((PushButton)(base.Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Clear Button"]));
                 }
             }
             
             [OriginalNameAttribute("Delete Button")]
             public PushButton DeleteButton {
                 get {
-                    return ((PushButton)(base.Fields["Delete Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Button"]));
                 }
             }
             
             [OriginalNameAttribute("BrowseBox")]
             public FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["BrowseBox"]));
                 }
             }
             
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    return ((SingleSelectList<short>)(base.Fields["Sort By"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(base.Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(base.Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Window Area")]
             public PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((PushButton)(base.Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Window Area")]
             public PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((PushButton)(base.Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Shrink Switch")]
             public SingleSelectList<short> ScrollingWindowShrinkSwitch {
                 get {
-                    return ((SingleSelectList<short>)(base.Fields["Scrolling Window Shrink Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Shrink Button")]
             public PushButton ScrollingWindowShrinkButton {
                 get {
-                    return ((PushButton)(base.Fields["Scrolling Window Shrink Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Shrink Button"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Expand Switch")]
             public SingleSelectList<short> ScrollingWindowExpandSwitch {
                 get {
-                    return ((SingleSelectList<short>)(base.Fields["Scrolling Window Expand Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Scrolling Window Expand Button")]
             public PushButton ScrollingWindowExpandButton {
                 get {
-                    return ((PushButton)(base.Fields["Scrolling Window Expand Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Scrolling Window Expand Button"]));
                 }
             }
             
             [OriginalNameAttribute("Note Index")]
             public FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((FieldWithEvents<decimal>)(base.Fields["Note Index"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Note Index"]));
                 }
             }
             
             [OriginalNameAttribute("Save Record")]
             public FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Save Record"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Display Existing Record"]));
                 }
             }
             
             [OriginalNameAttribute("Handle Changes")]
             public FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["Handle Changes"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Handle Changes"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Temp Control Number")]
             public FieldWithEvents<string> LocalTempControlNumber {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["(L) Temp Control Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Temp Control Number"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(base.Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["WindowHelp"]));
                 }
             }
             
@@ -338,84 +338,84 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("WindowNote")]
             public NoteObjectCompositeWithFullEvents WindowNote {
                 get {
-                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(base.Fields["WindowNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["WindowNote"])));
                 }
             }
             
             [OriginalNameAttribute("RecordNote")]
             public NoteObjectCompositeWithFullEvents RecordNote {
                 get {
-                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(base.Fields["RecordNote"])));
+                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["RecordNote"])));
                 }
             }
             
             [OriginalNameAttribute("WindowPrint")]
             public PushButton WindowPrint {
                 get {
-                    return ((PushButton)(base.Fields["WindowPrint"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["WindowPrint"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Print Return")]
             public FieldWithEvents<short> LocalPrintReturn {
                 get {
-                    return ((FieldWithEvents<short>)(base.Fields["(L) Print Return"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Screen")]
             public FieldWithEvents<bool> PrintToScreen {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["Print to Screen"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Screen"]));
                 }
             }
             
             [OriginalNameAttribute("Print to Printer")]
             public FieldWithEvents<bool> PrintToPrinter {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["Print to Printer"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Print to Printer"]));
                 }
             }
             
             [OriginalNameAttribute("Export Type")]
             public FieldWithEvents<short> ExportType {
                 get {
-                    return ((FieldWithEvents<short>)(base.Fields["Export Type"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Export Type"]));
                 }
             }
             
             [OriginalNameAttribute("File Export Name")]
             public FieldWithEvents<string> FileExportName {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["File Export Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["File Export Name"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Dummy Print Return")]
             public PushButton LocalDummyPrintReturn {
                 get {
-                    return ((PushButton)(base.Fields["(L) Dummy Print Return"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["(L) Dummy Print Return"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormID")]
             public FieldWithEvents<string> CfFormId {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_FormID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormID"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormName")]
             public FieldWithEvents<string> CfFormName {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_FormName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormName"]));
                 }
             }
             
             [OriginalNameAttribute("CF_DeveloperID")]
             public FieldWithEvents<string> CfDeveloperId {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_DeveloperID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_DeveloperID"]));
                 }
             }
             
@@ -426,105 +426,105 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             [OriginalNameAttribute("CF_FormOptions[1]")]
             public FieldWithEvents<bool> CfFormOptions1 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[1]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[1]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[2]")]
             public FieldWithEvents<bool> CfFormOptions2 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[2]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[2]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[3]")]
             public FieldWithEvents<bool> CfFormOptions3 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[3]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[3]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[4]")]
             public FieldWithEvents<bool> CfFormOptions4 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[4]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[4]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[5]")]
             public FieldWithEvents<bool> CfFormOptions5 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[5]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[5]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[6]")]
             public FieldWithEvents<bool> CfFormOptions6 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[6]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[6]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[7]")]
             public FieldWithEvents<bool> CfFormOptions7 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[7]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[7]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[8]")]
             public FieldWithEvents<bool> CfFormOptions8 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[8]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[8]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[9]")]
             public FieldWithEvents<bool> CfFormOptions9 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[9]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[9]"]));
                 }
             }
             
             [OriginalNameAttribute("CF_FormOptions[10]")]
             public FieldWithEvents<bool> CfFormOptions10 {
                 get {
-                    return ((FieldWithEvents<bool>)(base.Fields["CF_FormOptions[10]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_FormOptions[10]"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(base.Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("CF_ReportName")]
             public FieldWithEvents<string> CfReportName {
                 get {
-                    return ((FieldWithEvents<string>)(base.Fields["CF_ReportName"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["CF_ReportName"]));
                 }
             }
             
             [OriginalNameAttribute("Sequence Number")]
             public FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((FieldWithEvents<int>)(base.Fields["Sequence Number"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Sequence Number"]));
                 }
             }
             
             [OriginalNameAttribute("Delete Row Button")]
             public PushButton DeleteRowButton {
                 get {
-                    return ((PushButton)(base.Fields["Delete Row Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Delete Row Button"]));
                 }
             }
             
             [OriginalNameAttribute("Insert Row Button")]
             public PushButton InsertRowButton {
                 get {
-                    return ((PushButton)(base.Fields["Insert Row Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["VSTM_Forms_Maintenance_Lines"].Windows["VSTM_Forms_Maintenance"].Fields["Insert Row Button"]));
                 }
             }
         }
@@ -869,7 +869,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 // Removal does not take an attach type, so one removal call covers a handler
                 // attached either before or after the original.
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1002,7 +1002,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1011,7 +1011,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1168,7 +1168,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1177,7 +1177,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1285,7 +1285,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1294,7 +1294,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1423,7 +1423,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1432,7 +1432,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1606,7 +1606,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1615,7 +1615,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1737,7 +1737,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1746,7 +1746,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1858,7 +1858,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1867,7 +1867,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1965,7 +1965,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -1974,7 +1974,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2074,7 +2074,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2083,7 +2083,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2237,7 +2237,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2246,7 +2246,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2340,7 +2340,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2349,7 +2349,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2461,7 +2461,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -2470,7 +2470,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
