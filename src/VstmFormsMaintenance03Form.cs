@@ -1110,7 +1110,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				Argument[] args = new Argument[1];
 				// The return starts as null. If the script leaves it unset, the value read back
 				// from slot 0 is whatever the bridge placed there.
-				Field<string> OutForm = (Field<string>)null;
+				Field<string> OutForm = (Field<string>)(string)null;
 				args[0] = PrimitiveToArgument<string>(OutForm);
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!OutForm.IsAnchored) { ((FieldReadWrite<string>)OutForm).Value = (string)args[0].Value; }

@@ -2281,7 +2281,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 // The string return slot starts null. If the script sets nothing, the caller may
                 // get null rather than an empty string.
-                global::Microsoft.Dexterity.Bridge.Field<string> tmp0 = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> tmp0 = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = base.PrimitiveToArgument(tmp0);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (tmp0.IsAnchored == false) {

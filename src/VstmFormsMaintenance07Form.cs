@@ -2055,7 +2055,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public string Invoke()
             {
                 Argument[] _arguments = new Argument[1];
-                Field<string> OutForm = null;
+                Field<string> OutForm = (string)null;
                 _arguments[0] = PrimitiveToArgument((FieldReadOnly<string>)OutForm);
                 WrappedScript.Invoke(_arguments, 0);
 

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] _;
                 _ = new Argument[1];
                 Field<string> _0;
-                _0 = ((Field<string>)(null));
+                _0 = ((Field<string>)((string)(null)));
                 _[0] = this.PrimitiveToArgument(_0);
                 this.WrappedScript.Invoke(_, InvokeOptions.None);
                 if (!(_0.IsAnchored)) {

@@ -2385,7 +2385,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
 			/// </summary>
 			public string Invoke() {
 				Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
-				Microsoft.Dexterity.Bridge.Field<string> OutForm = null;
+				Microsoft.Dexterity.Bridge.Field<string> OutForm = (string)null;
 				arguments[0] = base.PrimitiveToArgument(OutForm);
 				this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if ((OutForm.IsAnchored == false)) {

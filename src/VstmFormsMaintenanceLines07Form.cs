@@ -1106,7 +1106,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			{
 				DexRuntime.Argument[] args = new DexRuntime.Argument[1];
 				// The result starts as null and stays null unless the script returns a value.
-				DexRuntime.Field<string> _result = null;
+				DexRuntime.Field<string> _result = (string)null;
 				args[0] = PrimitiveToArgument(_result);
 				
 				WrappedScript.Invoke(args, InvokeOptions.None);

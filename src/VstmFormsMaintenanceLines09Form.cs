@@ -1471,7 +1471,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
                 Argument[] procedureArgs = new Argument[1];
                 // The result is seeded with null. If the script leaves the slot unchanged, the
                 // returned string may be null.
-                Field<string> OutForm = ((Field<string>)(null));
+                Field<string> OutForm = ((Field<string>)((string)(null)));
                 procedureArgs[0] = PrimitiveToArgument<string>(OutForm);
                 this.WrappedScript.Invoke(procedureArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutForm.IsAnchored == false)) {
