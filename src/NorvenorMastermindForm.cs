@@ -45,6 +45,30 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
         }
         
+        private FormFunctions functions = new FormFunctions();
+        
+        private FormTables tables = new FormTables();
+        
+        private FormCommands commands = new FormCommands();
+        
+        public FormFunctions Functions {
+            get {
+                return this.functions;
+            }
+        }
+        
+        public FormTables Tables {
+            get {
+                return this.tables;
+            }
+        }
+        
+        public FormCommands Commands {
+            get {
+                return this.commands;
+            }
+        }
+        
         public partial class RandomFunction : FunctionBase {
             
             private static RandomFunction instance = null;
