@@ -4,12 +4,14 @@ using Xunit;
 
 namespace Application.MenusForVisualStudioTools.Tests
 {
+    using Entry = Microsoft.Dexterity.Applications.MenusForVisualStudioTools;
+
     public class GlobalScriptTests
     {
         [Fact]
         public void FunctionHandsInputsToBeforeHandlerAndReturnsResultSetAfter()
         {
-            CheckSecurityByNameFunction function = CheckSecurityByNameFunction._Instance;
+            CheckSecurityByNameFunction function = Entry.Functions.CheckSecurityByName;
             short dict = 0; string form = null; bool verbose = false;
             CheckSecurityByNameFunction.InvokeEventHandler before = (sender, e) =>
             {
@@ -37,7 +39,7 @@ namespace Application.MenusForVisualStudioTools.Tests
         [Fact]
         public void ProcedureOutArgumentSetByHandlerReachesCaller()
         {
-            GetWindowTextAUser32DllProcedure procedure = GetWindowTextAUser32DllProcedure._Instance;
+            GetWindowTextAUser32DllProcedure procedure = Entry.Procedures.GetWindowTextAUser32Dll;
             GetWindowTextAUser32DllProcedure.InvokeEventHandler handler = (sender, e) =>
             {
                 e.outParam1 = 11;
