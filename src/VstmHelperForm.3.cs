@@ -978,44 +978,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public class InvokeEventArgs : FunctionEventArgs {
                 
-                private short _InDictId;
-                
-                private string _InForm;
-                
-                private string _InWindow;
-                
-                private string _InField;
-                
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    this._InDictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
-                    this._InForm = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
-                    this._InWindow = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
-                    this._InField = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));
-                }
-                
-                public virtual short inParam1 {
-                    get {
-                        return this._InDictId;
-                    }
-                }
-                
-                public virtual string inParam2 {
-                    get {
-                        return this._InForm;
-                    }
-                }
-                
-                public virtual string inParam3 {
-                    get {
-                        return this._InWindow;
-                    }
-                }
-                
-                public virtual string inParam4 {
-                    get {
-                        return this._InField;
-                    }
                 }
             }
             
@@ -1053,44 +1017,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             public class InvokeEventArgs : FunctionEventArgs {
                 
-                private short _InDictId;
-                
-                private string _InForm;
-                
-                private string _InWindow;
-                
-                private string _InField;
-                
                 internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                         base(args, returnValue) {
-                    this._InDictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
-                    this._InForm = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
-                    this._InWindow = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
-                    this._InField = ((string)(System.Convert.ChangeType(args[3].Value, typeof(string))));
-                }
-                
-                public virtual short inParam1 {
-                    get {
-                        return this._InDictId;
-                    }
-                }
-                
-                public virtual string inParam2 {
-                    get {
-                        return this._InForm;
-                    }
-                }
-                
-                public virtual string inParam3 {
-                    get {
-                        return this._InWindow;
-                    }
-                }
-                
-                public virtual string inParam4 {
-                    get {
-                        return this._InField;
-                    }
                 }
             }
             

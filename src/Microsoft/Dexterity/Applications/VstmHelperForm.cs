@@ -33,37 +33,9 @@ namespace Microsoft.Dexterity.Applications {
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
-				// Used by script
-				// BooleanField* result => OutParam: result
-				// [NonEmpty]ShortField inParam1 => InParam: InDictId
-				// [NonEmpty]StringField inParam2 => InParam: InForm
-				// [NonEmpty]StringField inParam3 => InParam: InWindow
-				// [NonEmpty]StringField inParam4 => InParam: InField
-
-				private bool _OutSuccess;
-				private short _InDictId;
-				private string _InForm;
-				private string _InWindow;
-				private string _InField;
-				
 				internal InvokeEventArgs(Argument[] args, Argument returnValue)
 					: base(args, returnValue) {
-					this._OutSuccess = (bool)Convert.ChangeType(this._returnValue.Value, typeof(bool));
-					this._InDictId = (short)Convert.ChangeType(args[0].Value, typeof(short));
-					this._InForm = (string)Convert.ChangeType(args[1].Value, typeof(string));
-					this._InWindow = (string)Convert.ChangeType(args[2].Value, typeof(string));
-					this._InField = (string)Convert.ChangeType(args[3].Value, typeof(string));
 				}
-
-				public virtual bool result {
-				  get { return _OutSuccess; }
-				  set { _OutSuccess = value; _returnValue.Value = value; }
-				}
-				public virtual short inParam1 { get { return _InDictId; } }
-				public virtual string inParam2 { get { return _InForm; } }
-				public virtual string inParam3 { get { return _InWindow; } }
-				public virtual string inParam4 { get { return _InField; } }
-
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		}
@@ -93,41 +65,9 @@ namespace Microsoft.Dexterity.Applications {
 			}
 			
 			public class InvokeEventArgs : FunctionEventArgs {
-				// Used by script
-				// BooleanField* result => OutParam: result
-				// [NonEmpty]ShortField inParam1 => InParam: InDictId
-				// [NonEmpty]StringField inParam2 => InParam: InForm
-				// [NonEmpty]StringField inParam3 => InParam: InWindow
-				// [NonEmpty]StringField inParam4 => InParam: InField
-				// [NonEmpty]IntegerField inParam5 => InParam: InColor
-
-				private bool _OutSuccess;
-				private short _InDictId;
-				private string _InForm;
-				private string _InWindow;
-				private string _InField;
-				private int _InColor;
-				
 				internal InvokeEventArgs(Argument[] args, Argument returnValue)
 					: base(args, returnValue) {
-					this._OutSuccess = (bool)Convert.ChangeType(this._returnValue.Value, typeof(bool));
-					this._InDictId = (short)Convert.ChangeType(args[0].Value, typeof(short));
-					this._InForm = (string)Convert.ChangeType(args[1].Value, typeof(string));
-					this._InWindow = (string)Convert.ChangeType(args[2].Value, typeof(string));
-					this._InField = (string)Convert.ChangeType(args[3].Value, typeof(string));
-					this._InColor = (int)Convert.ChangeType(args[4].Value, typeof(int));
 				}
-
-				public virtual bool result {
-				  get { return _OutSuccess; }
-				  set { _OutSuccess = value; _returnValue.Value = value; }
-				}
-				public virtual short inParam1 { get { return _InDictId; } }
-				public virtual string inParam2 { get { return _InForm; } }
-				public virtual string inParam3 { get { return _InWindow; } }
-				public virtual string inParam4 { get { return _InField; } }
-				public virtual int inParam5 { get { return _InColor; } }
-
 			}
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		}
