@@ -73,6 +73,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             private static RandomFunction instance = null;
             
+            public event InvokeEventHandler InvokeBeforeOriginal {
+                add { AddEventHandler(value, AttachType.Before); }
+                remove { RemoveEventHandler(value); }
+            }
+            
+            public event InvokeEventHandler InvokeAfterOriginal {
+                add { AddEventHandler(value, AttachType.After); }
+                remove { RemoveEventHandler(value); }
+            }
+            
             private RandomFunction() {
             }
             

@@ -74,6 +74,16 @@ namespace Microsoft.Dexterity.Applications {
 		public partial class FieldSetBooleanPropertyFunction : FunctionBase {
 			private static FieldSetBooleanPropertyFunction instance;
 			
+			public event InvokeEventHandler InvokeBeforeOriginal {
+			  add { AddEventHandler(value as Delegate, AttachType.Before); }
+			  remove { RemoveEventHandler(value as Delegate); }
+			}
+
+			public event InvokeEventHandler InvokeAfterOriginal {
+			  add { AddEventHandler(value as Delegate, AttachType.After); }
+			  remove { RemoveEventHandler(value as Delegate); }
+			}
+
 			private FieldSetBooleanPropertyFunction(): base() {}
 
 			protected override Script WrappedScript {
@@ -96,6 +106,27 @@ namespace Microsoft.Dexterity.Applications {
 				strongHandler(this, new InvokeEventArgs(args, returnValue)); 
 			}
 			
+			public bool Invoke(
+				  FieldReadOnly<short> InDictId,
+				  FieldReadOnly<string> InForm,
+				  FieldReadOnly<string> InWindow,
+				  FieldReadOnly<string> InField,
+				  FieldReadOnly<short> InProperty,
+				  FieldReadOnly<bool> InValue) {
+				Argument[] args = new Argument[7];
+				Field<bool> result = false;
+				args[0] = PrimitiveToArgument<bool>(result);
+				args[1] = PrimitiveToArgument<short>(InDictId);
+				args[2] = PrimitiveToArgument<string>(InForm);
+				args[3] = PrimitiveToArgument<string>(InWindow);
+				args[4] = PrimitiveToArgument<string>(InField);
+				args[5] = PrimitiveToArgument<short>(InProperty);
+				args[6] = PrimitiveToArgument<bool>(InValue);
+				WrappedScript.Invoke(args);
+				if (!result.IsAnchored) result.Value = (bool)args[0].Value;
+				return (result);
+			}
+
 			public partial class InvokeEventArgs : FunctionEventArgs {
 				// Used by script
 				// BooleanField* result => OutParam: result
