@@ -157,12 +157,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			hashCode ^= this.CmdDictId.GetHashCode();
 			hashCode ^= this.CmdFormId.GetHashCode();
 			hashCode ^= this.CmdCmdId.GetHashCode();
-			// Throws NullReferenceException when the caption is null, which a default instance
-			// has; Equals handles null captions without error.
-			hashCode ^= this.CmdCaption.GetHashCode();
-			// Same null hazard as the caption: a default or partly filled struct has a null
+			// A null caption, which a default instance has, contributes zero, matching how
+			// Equals handles null captions.
+			hashCode ^= (this.CmdCaption == null) ? 0 : this.CmdCaption.GetHashCode();
+			// Same null handling as the caption: a default or partly filled struct has a null
 			// tooltip.
-			hashCode ^= this.CmdTooltip.GetHashCode();
+			hashCode ^= (this.CmdTooltip == null) ? 0 : this.CmdTooltip.GetHashCode();
 			hashCode ^= this.CmdKey.GetHashCode();
 			hashCode ^= this.CmdModifier.GetHashCode();
 			hashCode ^= this.CmdChecked.GetHashCode();

@@ -73,6 +73,13 @@ namespace Application.MenusForVisualStudioTools.Tests
         }
 
         [Fact]
+        public void CompositeEntryWithoutCaptionOrTooltipHashesAsItsEqual()
+        {
+            var blank = new VstmCompositeCompositeData { CmdKey = 1 };
+            Assert.Equal(blank.GetHashCode(), new VstmCompositeCompositeData { CmdKey = 1 }.GetHashCode());
+        }
+
+        [Fact]
         public void ResourceCompositeChangedByAHandlerReachesTheCaller()
         {
             VstmHelperForm.ObjectDestroyFunction function = Entry.Forms.VstmHelper.Functions.ObjectDestroy;
