@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			WrappedScript.Invoke(wrappedArgs, InvokeOptions.None);
 			// An anchored field is bound to the host value directly, so only an unanchored one
 			// needs the result copied into it.
-			if (!InoutChanged.IsAnchored)
+			if (InoutChanged != null && !InoutChanged.IsAnchored)
 			{
 				InoutChanged.Value = (bool) wrappedArgs[4].Value;
 			}
@@ -123,12 +123,14 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			FieldReadOnly<short> _invar1 = (FieldReadOnly<short>) InButton;
 			FieldReadOnly<bool> _invar2 = (FieldReadOnly<bool>) InVisible;
 			FieldReadOnly<bool> _invar3 = (FieldReadOnly<bool>) InCreateIfMissing;
-			// When InoutChanged has no value, a null field is handed on, and the dereference of
-			// InoutChanged after the call then depends on how the host treats that argument.
+			// When InoutChanged has no value, a null field is handed on, and no result is copied
+			// into that field after the call.
 			Field<bool> _invar4 = InoutChanged.HasValue ? (Field<bool>) InoutChanged.Value : null;
 			Invoke(_invar0, _invar1, _invar2, _invar3, ref _invar4);
-			// The result is always written back, so a caller passing null gets a value afterwards.
-			InoutChanged = new bool?((bool) _invar4);
+			// The result is written back only when a field was handed on; a caller passing null
+			// keeps null.
+			if (_invar4 != null)
+				InoutChanged = new bool?((bool) _invar4);
 		}
 		
 		public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);

@@ -60,5 +60,27 @@ namespace Application.MenusForVisualStudioTools.Tests
                 procedure.InvokeAfterOriginal -= handler;
             }
         }
+
+        [Fact]
+        public void OptionalInOutLeftOutStaysNullAndAGivenOneGetsTheHandlersValue()
+        {
+            VstmInstallNavBarSetVisibleProcedure procedure = Entry.Procedures.VstmInstallNavBarSetVisible;
+            VstmInstallNavBarSetVisibleProcedure.InvokeEventHandler handler = (sender, e) => e.inoutOptionalParam5 = true;
+            procedure.InvokeAfterOriginal += handler;
+            try
+            {
+                bool? leftOut = null;
+                procedure.Invoke("USER", 1, true, false, ref leftOut);
+                Assert.Null(leftOut);
+
+                bool? given = false;
+                procedure.Invoke("USER", 1, true, false, ref given);
+                Assert.True(given);
+            }
+            finally
+            {
+                procedure.InvokeAfterOriginal -= handler;
+            }
+        }
     }
 }
