@@ -71,9 +71,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -89,9 +87,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -99,20 +97,20 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// is seeded with 0 and read back after the call.
             /// </summary>
             public short Invoke(FieldReadOnly<string> InGenericId) {
-                Argument[] _;
-                _ = new Argument[2];
-                Field<short> _0;
-                _0 = ((Field<short>)(((short)(0))));
-                _[0] = this.PrimitiveToArgument(_0);
-                _[1] = this.PrimitiveToArgument(InGenericId);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                Argument[] args;
+                args = new Argument[2];
+                Field<short> OutStatus;
+                OutStatus = ((Field<short>)(((short)(0))));
+                args[0] = this.PrimitiveToArgument(OutStatus);
+                args[1] = this.PrimitiveToArgument(InGenericId);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // If the result field is unanchored, the value the script wrote into slot 0 is
                 // copied into it; an anchored field already holds it.
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((short)(_[0].Value));
+                if (!(OutStatus.IsAnchored)) {
+                    OutStatus.Value = ((short)(args[0].Value));
                 }
                 // Relies on the implicit conversion from Field<short> to short.
-                return _0;
+                return OutStatus;
             }
             
             /// <summary>

@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,26 +85,26 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
             /// No parameters; the only slot is the bool result, seeded with false.
             /// </summary>
             public bool Invoke() {
-                Argument[] _;
-                _ = new Argument[1];
-                Field<bool> _0;
+                Argument[] args;
+                args = new Argument[1];
+                Field<bool> OutClosed;
                 // False is the seed value, so a script that never assigns the result yields false.
-                _0 = ((Field<bool>)(false));
-                _[0] = this.PrimitiveToArgument(_0);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((bool)(_[0].Value));
+                OutClosed = ((Field<bool>)(false));
+                args[0] = this.PrimitiveToArgument(OutClosed);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutClosed.IsAnchored)) {
+                    OutClosed.Value = ((bool)(args[0].Value));
                 }
-                return _0;
+                return OutClosed;
             }
             
             /// <summary>

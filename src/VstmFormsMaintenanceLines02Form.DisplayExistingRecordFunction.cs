@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -97,26 +95,26 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// reference, and slot 3 is the out flag OutRestart.
             /// </summary>
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr, VstmCfMaintenanceLineTable VstmCfMaintenanceLine, ref Field<bool> OutRestart) {
-                Argument[] _;
-                _ = new Argument[4];
-                Field<bool> _0;
-                _0 = ((Field<bool>)(false));
-                _[0] = this.PrimitiveToArgument(_0);
+                Argument[] args;
+                args = new Argument[4];
+                Field<bool> OutExisting;
+                OutExisting = ((Field<bool>)(false));
+                args[0] = this.PrimitiveToArgument(OutExisting);
                 // Tables pass through Table.ToArgument as references, so the script works on the
                 // caller's table buffers.
-                _[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                _[2] = Table.ToArgument(VstmCfMaintenanceLine);
-                _[3] = this.PrimitiveToArgument(OutRestart);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
+                args[2] = Table.ToArgument(VstmCfMaintenanceLine);
+                args[3] = this.PrimitiveToArgument(OutRestart);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // OutRestart is copied back first, then the result; the two copies are
                 // independent, so their order does not matter.
                 if (!(OutRestart.IsAnchored)) {
-                    OutRestart.Value = ((bool)(_[3].Value));
+                    OutRestart.Value = ((bool)(args[3].Value));
                 }
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((bool)(_[0].Value));
+                if (!(OutExisting.IsAnchored)) {
+                    OutExisting.Value = ((bool)(args[0].Value));
                 }
-                return _0;
+                return OutExisting;
             }
             
             /// <summary>
@@ -124,17 +122,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// unwraps the flag.
             /// </summary>
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr, VstmCfMaintenanceLineTable VstmCfMaintenanceLine, out bool OutRestart) {
-                VstmCfMaintenanceHdrTable _;
-                _ = VstmCfMaintenanceHdr;
-                VstmCfMaintenanceLineTable _0;
-                _0 = VstmCfMaintenanceLine;
-                Field<bool> _1;
-                _1 = ((Field<bool>)(false));
-                bool _2;
-                _2 = this.Invoke(_, _0, ref _1);
+                Field<bool> OutRestartField;
+                OutRestartField = ((Field<bool>)(false));
+                bool returnValue;
+                returnValue = this.Invoke(VstmCfMaintenanceHdr, VstmCfMaintenanceLine, ref OutRestartField);
                 // Relies on the implicit conversion from Field<bool> to bool.
-                OutRestart = ((bool)(_1));
-                return _2;
+                OutRestart = ((bool)(OutRestartField));
+                return returnValue;
             }
             
             /// <summary>

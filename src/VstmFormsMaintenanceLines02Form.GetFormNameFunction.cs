@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -97,16 +95,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// script writes slot 0.
             /// </summary>
             public string Invoke() {
-                Argument[] _;
-                _ = new Argument[1];
-                Field<string> _0;
-                _0 = ((Field<string>)((string)(null)));
-                _[0] = this.PrimitiveToArgument(_0);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((string)(_[0].Value));
+                Argument[] args;
+                args = new Argument[1];
+                Field<string> OutForm;
+                OutForm = ((Field<string>)((string)(null)));
+                args[0] = this.PrimitiveToArgument(OutForm);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutForm.IsAnchored)) {
+                    OutForm.Value = ((string)(args[0].Value));
                 }
-                return _0;
+                return OutForm;
             }
             
             /// <summary>

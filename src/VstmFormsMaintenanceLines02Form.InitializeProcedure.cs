@@ -86,9 +86,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -109,9 +107,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// delegates were registered through the events above.
             /// </summary>
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -119,11 +117,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// generic ID.
             /// </summary>
             public void Invoke(FieldReadOnly<short> InSortBy, FieldReadOnly<string> InGenericId) {
-                Argument[] _;
-                _ = new Argument[2];
-                _[0] = this.PrimitiveToArgument(InSortBy);
-                _[1] = this.PrimitiveToArgument(InGenericId);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                Argument[] args;
+                args = new Argument[2];
+                args[0] = this.PrimitiveToArgument(InSortBy);
+                args[1] = this.PrimitiveToArgument(InGenericId);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,28 +85,28 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
             /// RibbonTag is in-out: it is sent in slot 4 and read back after the script returns.
             /// </summary>
             public void Invoke(FieldReadOnly<short> ProductId, FieldReadOnly<short> FormId, FieldReadOnly<short> WindowId, FieldReadOnly<short> WindowType, ref Field<short> RibbonTag) {
-                Argument[] _;
-                _ = new Argument[5];
-                _[0] = this.PrimitiveToArgument(ProductId);
-                _[1] = this.PrimitiveToArgument(FormId);
-                _[2] = this.PrimitiveToArgument(WindowId);
-                _[3] = this.PrimitiveToArgument(WindowType);
-                _[4] = this.PrimitiveToArgument(RibbonTag);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                Argument[] args;
+                args = new Argument[5];
+                args[0] = this.PrimitiveToArgument(ProductId);
+                args[1] = this.PrimitiveToArgument(FormId);
+                args[2] = this.PrimitiveToArgument(WindowId);
+                args[3] = this.PrimitiveToArgument(WindowType);
+                args[4] = this.PrimitiveToArgument(RibbonTag);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is bound to a window field and receives the script's value
                 // directly; only an unanchored field needs the copy from the argument slot.
                 if (!(RibbonTag.IsAnchored)) {
                     // The cast assumes the script left a short in slot 4; any other type throws.
-                    RibbonTag.Value = ((short)(_[4].Value));
+                    RibbonTag.Value = ((short)(args[4].Value));
                 }
             }
             
@@ -117,19 +115,19 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// overload, then copies the in-out tag back to the caller's variable.
             /// </summary>
             public void Invoke(short ProductId, short FormId, short WindowId, short WindowType, ref short RibbonTag) {
-                FieldReadOnly<short> _;
-                _ = ((FieldReadOnly<short>)(ProductId));
-                FieldReadOnly<short> _0;
-                _0 = ((FieldReadOnly<short>)(FormId));
-                FieldReadOnly<short> _1;
-                _1 = ((FieldReadOnly<short>)(WindowId));
-                FieldReadOnly<short> _2;
-                _2 = ((FieldReadOnly<short>)(WindowType));
-                Field<short> _3;
-                _3 = ((Field<short>)(RibbonTag));
-                this.Invoke(_, _0, _1, _2, ref _3);
+                FieldReadOnly<short> ProductIdField;
+                ProductIdField = ((FieldReadOnly<short>)(ProductId));
+                FieldReadOnly<short> FormIdField;
+                FormIdField = ((FieldReadOnly<short>)(FormId));
+                FieldReadOnly<short> WindowIdField;
+                WindowIdField = ((FieldReadOnly<short>)(WindowId));
+                FieldReadOnly<short> WindowTypeField;
+                WindowTypeField = ((FieldReadOnly<short>)(WindowType));
+                Field<short> RibbonTagField;
+                RibbonTagField = ((Field<short>)(RibbonTag));
+                this.Invoke(ProductIdField, FormIdField, WindowIdField, WindowTypeField, ref RibbonTagField);
                 // Without this copy the caller's ref variable would keep its original value.
-                RibbonTag = ((short)(_3));
+                RibbonTag = ((short)(RibbonTagField));
             }
             
             /// <summary>

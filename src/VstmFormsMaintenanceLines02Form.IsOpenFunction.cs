@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,25 +85,25 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
             /// Returns only what the script writes; with no assignment it stays at the false seed.
             /// </summary>
             public bool Invoke() {
-                Argument[] _;
-                _ = new Argument[1];
-                Field<bool> _0;
-                _0 = ((Field<bool>)(false));
-                _[0] = this.PrimitiveToArgument(_0);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((bool)(_[0].Value));
+                Argument[] args;
+                args = new Argument[1];
+                Field<bool> OutOpen;
+                OutOpen = ((Field<bool>)(false));
+                args[0] = this.PrimitiveToArgument(OutOpen);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutOpen.IsAnchored)) {
+                    OutOpen.Value = ((bool)(args[0].Value));
                 }
-                return _0;
+                return OutOpen;
             }
             
             /// <summary>

@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
@@ -97,14 +95,14 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// pair that INITIALIZE takes; the order must match the script.
             /// </summary>
             public void Invoke(FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<string> InFormName, FieldReadOnly<short> InSortBy, FieldReadOnly<string> InGenericId) {
-                Argument[] _;
-                _ = new Argument[5];
-                _[0] = this.PrimitiveToArgument(InDeveloperId);
-                _[1] = this.PrimitiveToArgument(InFormId);
-                _[2] = this.PrimitiveToArgument(InFormName);
-                _[3] = this.PrimitiveToArgument(InSortBy);
-                _[4] = this.PrimitiveToArgument(InGenericId);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                Argument[] args;
+                args = new Argument[5];
+                args[0] = this.PrimitiveToArgument(InDeveloperId);
+                args[1] = this.PrimitiveToArgument(InFormId);
+                args[2] = this.PrimitiveToArgument(InFormName);
+                args[3] = this.PrimitiveToArgument(InSortBy);
+                args[4] = this.PrimitiveToArgument(InGenericId);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,21 +85,21 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args));
             }
             
             /// <summary>
             /// Three read-only inputs in the script's order: developer ID, form ID, form name.
             /// </summary>
             public void Invoke(FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<string> InFormName) {
-                Argument[] _;
-                _ = new Argument[3];
-                _[0] = this.PrimitiveToArgument(InDeveloperId);
-                _[1] = this.PrimitiveToArgument(InFormId);
-                _[2] = this.PrimitiveToArgument(InFormName);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
+                Argument[] args;
+                args = new Argument[3];
+                args[0] = this.PrimitiveToArgument(InDeveloperId);
+                args[1] = this.PrimitiveToArgument(InFormId);
+                args[2] = this.PrimitiveToArgument(InFormName);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             /// <summary>

@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -97,23 +95,23 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// and sort, in the script's order.
             /// </summary>
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr, FieldReadOnly<short> InCompany, FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<short> InSort) {
-                Argument[] _;
-                _ = new Argument[6];
-                Field<bool> _0;
-                _0 = ((Field<bool>)(false));
-                _[0] = this.PrimitiveToArgument(_0);
+                Argument[] args;
+                args = new Argument[6];
+                Field<bool> OutSet;
+                OutSet = ((Field<bool>)(false));
+                args[0] = this.PrimitiveToArgument(OutSet);
                 // The header table passes by reference, so a range the script sets stays on the
                 // caller's table buffer.
-                _[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                _[2] = this.PrimitiveToArgument(InCompany);
-                _[3] = this.PrimitiveToArgument(InDeveloperId);
-                _[4] = this.PrimitiveToArgument(InFormId);
-                _[5] = this.PrimitiveToArgument(InSort);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((bool)(_[0].Value));
+                args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
+                args[2] = this.PrimitiveToArgument(InCompany);
+                args[3] = this.PrimitiveToArgument(InDeveloperId);
+                args[4] = this.PrimitiveToArgument(InFormId);
+                args[5] = this.PrimitiveToArgument(InSort);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutSet.IsAnchored)) {
+                    OutSet.Value = ((bool)(args[0].Value));
                 }
-                return _0;
+                return OutSet;
             }
             
             /// <summary>

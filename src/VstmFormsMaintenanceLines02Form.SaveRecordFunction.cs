@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,26 +85,26 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
             /// Slot 0 is the bool result and slot 1 is the header table; no line table is passed.
             /// </summary>
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr) {
-                Argument[] _;
-                _ = new Argument[2];
-                Field<bool> _0;
-                _0 = ((Field<bool>)(false));
-                _[0] = this.PrimitiveToArgument(_0);
-                _[1] = Table.ToArgument(VstmCfMaintenanceHdr);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((bool)(_[0].Value));
+                Argument[] args;
+                args = new Argument[2];
+                Field<bool> OutSaved;
+                OutSaved = ((Field<bool>)(false));
+                args[0] = this.PrimitiveToArgument(OutSaved);
+                args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutSaved.IsAnchored)) {
+                    OutSaved.Value = ((bool)(args[0].Value));
                 }
-                return _0;
+                return OutSaved;
             }
             
             /// <summary>

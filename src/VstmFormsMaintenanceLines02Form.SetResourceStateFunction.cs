@@ -69,9 +69,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public Dictionary<string, string> UserProperties {
                 get {
                     if ((this.userProperties == null)) {
-                        Dictionary<string, string> _;
-                        _ = new Dictionary<string, string>();
-                        this.userProperties = _;
+                        this.userProperties = new Dictionary<string, string>();
                     }
                     return this.userProperties;
                 }
@@ -87,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-                InvokeEventHandler _;
-                _ = ((InvokeEventHandler)(handler));
-                _(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler invokeHandler;
+                invokeHandler = ((InvokeEventHandler)(handler));
+                invokeHandler(this, new InvokeEventArgs(args, returnValue));
             }
             
             /// <summary>
@@ -97,17 +95,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// ID in slot 1.
             /// </summary>
             public short Invoke(FieldReadOnly<string> InGenericId) {
-                Argument[] _;
-                _ = new Argument[2];
-                Field<short> _0;
-                _0 = ((Field<short>)(((short)(0))));
-                _[0] = this.PrimitiveToArgument(_0);
-                _[1] = this.PrimitiveToArgument(InGenericId);
-                this.WrappedScript.Invoke(_, InvokeOptions.None);
-                if (!(_0.IsAnchored)) {
-                    _0.Value = ((short)(_[0].Value));
+                Argument[] args;
+                args = new Argument[2];
+                Field<short> OutStatus;
+                OutStatus = ((Field<short>)(((short)(0))));
+                args[0] = this.PrimitiveToArgument(OutStatus);
+                args[1] = this.PrimitiveToArgument(InGenericId);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
+                if (!(OutStatus.IsAnchored)) {
+                    OutStatus.Value = ((short)(args[0].Value));
                 }
-                return _0;
+                return OutStatus;
             }
             
             /// <summary>

@@ -353,8 +353,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -380,8 +379,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// </summary>
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args));
 			}
 
 			/// <summary>
@@ -548,8 +547,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -570,8 +568,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args));
 			}
 
 			/// <summary>
@@ -703,8 +701,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -729,8 +726,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 			/// </summary>
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 
 			public short Invoke()
@@ -830,8 +827,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -852,8 +848,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 
 			public bool Invoke()
@@ -950,8 +946,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -972,8 +967,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 
 			public string Invoke()
@@ -1072,8 +1067,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1094,8 +1088,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 
 			public bool Invoke(VstmCfSetupTable VstmCfSetup, FieldReadOnly<short> InCompany, FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId)
@@ -1245,8 +1239,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 				{
 					if (userProperties == null)
 					{
-						Dictionary<string, string> _ = new Dictionary<string, string>();
-						userProperties = _;
+						userProperties = new Dictionary<string, string>();
 					}
 					return userProperties;
 				}
@@ -1267,8 +1260,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
 			protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
 			{
-				InvokeEventHandler _ = (InvokeEventHandler)(handler);
-				_(this, new InvokeEventArgs(args, returnValue));
+				InvokeEventHandler invokeHandler = (InvokeEventHandler)(handler);
+				invokeHandler(this, new InvokeEventArgs(args, returnValue));
 			}
 
 			public short Invoke()
