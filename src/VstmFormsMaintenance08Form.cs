@@ -964,17 +964,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             /// </summary>
             public void Invoke(short ProductId, short FormId, short WindowId, short WindowType, ref short RibbonTag)
             {
-                FieldReadOnly<short> _private0 = ProductId;
-                FieldReadOnly<short> _private1 = FormId;
-                FieldReadOnly<short> _private2 = WindowId;
-                FieldReadOnly<short> _private3 = WindowType;
+                FieldReadOnly<short> ProductIdField = ProductId;
+                FieldReadOnly<short> FormIdField = FormId;
+                FieldReadOnly<short> WindowIdField = WindowId;
+                FieldReadOnly<short> WindowTypeField = WindowType;
                 // The local field starts with the caller's value, so the script sees it as input
                 // as well as writing it.
-                Field<short> _private4 = RibbonTag;
-                Invoke(_private0, _private1, _private2, _private3, ref _private4);
+                Field<short> RibbonTagField = RibbonTag;
+                Invoke(ProductIdField, FormIdField, WindowIdField, WindowTypeField, ref RibbonTagField);
                 // Copying back is what makes the ref parameter reflect the script's output;
                 // without it the caller's variable keeps its old value.
-                RibbonTag = (short) _private4;
+                RibbonTag = (short) RibbonTagField;
             }
 
             /// <summary>
@@ -1553,17 +1553,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 Argument[] args = new Argument[2];
                 // The return value travels as the first argument slot and starts at zero; if the
                 // script never sets it, zero is returned.
-                Field<short> _private0 = 0;
+                Field<short> OutStatus = 0;
                 // It is passed read-only, and the written value is recovered from the argument
                 // after the call, not from the field.
-                args[0] = PrimitiveToArgument((FieldReadOnly<short>) _private0);
+                args[0] = PrimitiveToArgument((FieldReadOnly<short>) OutStatus);
                 args[1] = PrimitiveToArgument(InGenericId);
                 WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field keeps its own value; only an unanchored one takes the value
                 // the script left in the first slot.
-                if (!_private0.IsAnchored)
-                    _private0.Value = (short) args[0].Value;
-                return (short) _private0;
+                if (!OutStatus.IsAnchored)
+                    OutStatus.Value = (short) args[0].Value;
+                return (short) OutStatus;
             }
 
             /// <summary>
@@ -1713,12 +1713,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 Argument[] args = new Argument[1];
                 // Starts false so an unset result reads as false.
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutClosed = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutClosed);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutClosed.IsAnchored)
+                    OutClosed.Value = (bool) args[0].Value;
+                return (bool) OutClosed;
             }
 
             /// <summary>
@@ -1847,15 +1847,15 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr)
             {
                 Argument[] args = new Argument[2];
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutExisting = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutExisting);
                 // Passed by table reference, not by value, so changes the script makes to the
                 // buffer are seen through the same table.
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutExisting.IsAnchored)
+                    OutExisting.Value = (bool) args[0].Value;
+                return (bool) OutExisting;
             }
 
             /// <summary>
@@ -2002,12 +2002,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 Argument[] args = new Argument[1];
                 // Starts as null, so if the script never sets the result, null comes back.
-                Field<string> _private0 = (string) null;
-                args[0] = PrimitiveToArgument((FieldReadOnly<string>) _private0);
+                Field<string> OutForm = (string) null;
+                args[0] = PrimitiveToArgument((FieldReadOnly<string>) OutForm);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (string) args[0].Value;
-                return (string) _private0;
+                if (!OutForm.IsAnchored)
+                    OutForm.Value = (string) args[0].Value;
+                return (string) OutForm;
             }
 
             /// <summary>
@@ -2136,13 +2136,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr)
             {
                 Argument[] args = new Argument[2];
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutHandled = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutHandled);
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutHandled.IsAnchored)
+                    OutHandled.Value = (bool) args[0].Value;
+                return (bool) OutHandled;
             }
 
             /// <summary>
@@ -2285,12 +2285,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public bool Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutOpen = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutOpen);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutOpen.IsAnchored)
+                    OutOpen.Value = (bool) args[0].Value;
+                return (bool) OutOpen;
             }
 
             /// <summary>
@@ -2418,8 +2418,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr, FieldReadOnly<short> InCompany, FieldReadOnly<string> InDeveloperId, FieldReadOnly<string> InFormId, FieldReadOnly<short> InSort)
             {
                 Argument[] args = new Argument[6];
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutSet = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutSet);
                 // By reference, so the script works on the caller's table buffer.
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 // Company is a short here, unlike the string IDs that follow.
@@ -2428,9 +2428,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
                 args[4] = PrimitiveToArgument(InFormId);
                 args[5] = PrimitiveToArgument(InSort);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutSet.IsAnchored)
+                    OutSet.Value = (bool) args[0].Value;
+                return (bool) OutSet;
             }
 
             /// <summary>
@@ -2631,13 +2631,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public bool Invoke(VstmCfMaintenanceHdrTable VstmCfMaintenanceHdr)
             {
                 Argument[] args = new Argument[2];
-                Field<bool> _private0 = false;
-                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) _private0);
+                Field<bool> OutSaved = false;
+                args[0] = PrimitiveToArgument((FieldReadOnly<bool>) OutSaved);
                 args[1] = Table.ToArgument(VstmCfMaintenanceHdr);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (bool) args[0].Value;
-                return (bool) _private0;
+                if (!OutSaved.IsAnchored)
+                    OutSaved.Value = (bool) args[0].Value;
+                return (bool) OutSaved;
             }
 
             /// <summary>
@@ -2781,13 +2781,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public short Invoke(FieldReadOnly<string> InGenericId)
             {
                 Argument[] args = new Argument[2];
-                Field<short> _private0 = 0;
-                args[0] = PrimitiveToArgument((FieldReadOnly<short>) _private0);
+                Field<short> OutStatus = 0;
+                args[0] = PrimitiveToArgument((FieldReadOnly<short>) OutStatus);
                 args[1] = PrimitiveToArgument(InGenericId);
                 WrappedScript.Invoke(args, InvokeOptions.None);
-                if (!_private0.IsAnchored)
-                    _private0.Value = (short) args[0].Value;
-                return (short) _private0;
+                if (!OutStatus.IsAnchored)
+                    OutStatus.Value = (short) args[0].Value;
+                return (short) OutStatus;
             }
 
             /// <summary>
