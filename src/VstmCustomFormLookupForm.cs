@@ -524,8 +524,8 @@ public class VstmCustomFormLookupForm : FormProxy, IDisposable
         {
             // The base class passes the handler as a plain Delegate. Only handlers of this
             // procedure's own InvokeEventHandler type can be registered, so this cast holds.
-            var ntgrHandler = (InvokeEventHandler)handler;
-            ntgrHandler(this, new InvokeEventArgs(args));
+            var typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -707,8 +707,8 @@ public class VstmCustomFormLookupForm : FormProxy, IDisposable
         {
             // Same cast as in the INITIALIZE wrapper. Every handler registered through the events
             // below has this delegate type.
-            var ntgrHandler = (InvokeEventHandler)handler;
-            ntgrHandler(this, new InvokeEventArgs(args));
+            var typedHandler = (InvokeEventHandler)handler;
+            typedHandler(this, new InvokeEventArgs(args));
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -75,8 +75,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // The base class stores the handler as a plain Delegate; the cast holds because
                 // only this class's InvokeEventHandler can be added through these events.
-                InvokeEventHandler invokeholder = (InvokeEventHandler)handler;
-                invokeholder(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 			
 			
@@ -305,8 +305,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             ///<summary>Dispatches InvokeEventArgs to event handlers.</summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                InvokeEventHandler invokeholder = (InvokeEventHandler)handler;
-                invokeholder(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 			
 			
@@ -548,8 +548,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             ///<summary>Dispatches InvokeEventArgs to event handlers.</summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                InvokeEventHandler invokeholder = (InvokeEventHandler)handler;
-                invokeholder(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 			
 			
@@ -983,8 +983,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             ///<summary>Dispatches InvokeEventArgs to event handlers.</summary>
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
-                InvokeEventHandler invokeholder = (InvokeEventHandler)handler;
-                invokeholder(this, new InvokeEventArgs(args, returnValue));
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
         }
         

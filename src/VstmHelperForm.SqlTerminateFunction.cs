@@ -27,10 +27,10 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // The cast succeeds only for handlers of this class's own delegate type; any other
                 // delegate type throws InvalidCastException here.
-                SqlTerminateFunction.InvokeEventHandler updater = ((VstmHelperForm.SqlTerminateFunction.InvokeEventHandler)(handler));
+                SqlTerminateFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.SqlTerminateFunction.InvokeEventHandler)(handler));
                 // A fresh event-args object is built for every handler, so each one reads the
                 // values as they stand when it runs.
-                updater(this, new VstmHelperForm.SqlTerminateFunction.InvokeEventArgs(args, returnValue));
+                typedHandler(this, new VstmHelperForm.SqlTerminateFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             

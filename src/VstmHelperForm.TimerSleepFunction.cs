@@ -171,8 +171,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // The cast requires the handler to match this class's delegate; an unrelated
                 // delegate throws here.
-                TimerSleepFunction.InvokeEventHandler updater = ((VstmHelperForm.TimerSleepFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.TimerSleepFunction.InvokeEventArgs(args, returnValue));
+                TimerSleepFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.TimerSleepFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.TimerSleepFunction.InvokeEventArgs(args, returnValue));
             }
 
             #endregion

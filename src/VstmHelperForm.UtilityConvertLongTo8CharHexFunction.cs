@@ -165,8 +165,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // The handler must be this class's delegate type, or the cast throws.
-                UtilityConvertLongTo8CharHexFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityConvertLongTo8CharHexFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.UtilityConvertLongTo8CharHexFunction.InvokeEventArgs(args, returnValue));
+                UtilityConvertLongTo8CharHexFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.UtilityConvertLongTo8CharHexFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.UtilityConvertLongTo8CharHexFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             

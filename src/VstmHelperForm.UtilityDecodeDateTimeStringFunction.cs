@@ -163,8 +163,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // The cast throws if the handler is not this class's delegate type.
-                UtilityDecodeDateTimeStringFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityDecodeDateTimeStringFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.UtilityDecodeDateTimeStringFunction.InvokeEventArgs(args, returnValue));
+                UtilityDecodeDateTimeStringFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.UtilityDecodeDateTimeStringFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.UtilityDecodeDateTimeStringFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             

@@ -163,8 +163,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // Only handlers of this class's delegate type cast successfully.
-                UtilityDecodeStringFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityDecodeStringFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.UtilityDecodeStringFunction.InvokeEventArgs(args, returnValue));
+                UtilityDecodeStringFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.UtilityDecodeStringFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.UtilityDecodeStringFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             

@@ -162,8 +162,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // The cast fails for any delegate type other than this class's own.
-                UtilityDecryptTableStringFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventArgs(args, returnValue));
+                UtilityDecryptTableStringFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.UtilityDecryptTableStringFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             

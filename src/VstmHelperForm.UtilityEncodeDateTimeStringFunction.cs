@@ -163,8 +163,8 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
             {
                 // A handler of the wrong delegate type throws here.
-                UtilityEncodeDateTimeStringFunction.InvokeEventHandler updater = ((VstmHelperForm.UtilityEncodeDateTimeStringFunction.InvokeEventHandler)(handler));
-                updater(this, new VstmHelperForm.UtilityEncodeDateTimeStringFunction.InvokeEventArgs(args, returnValue));
+                UtilityEncodeDateTimeStringFunction.InvokeEventHandler typedHandler = ((VstmHelperForm.UtilityEncodeDateTimeStringFunction.InvokeEventHandler)(handler));
+                typedHandler(this, new VstmHelperForm.UtilityEncodeDateTimeStringFunction.InvokeEventArgs(args, returnValue));
             }
             #endregion
             
