@@ -253,20 +253,20 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // Argument slots follow the script's parameter order: developer id, developer
                 // name, error.
-                Argument[] __arguments__ = new Argument[3];
+                Argument[] arguments = new Argument[3];
                 
                 
-                __arguments__[0] = PrimitiveToArgument(InDeveloperId);
-                __arguments__[1] = PrimitiveToArgument(InDeveloperName);
-                __arguments__[2] = PrimitiveToArgument(OutErr);
+                arguments[0] = PrimitiveToArgument(InDeveloperId);
+                arguments[1] = PrimitiveToArgument(InDeveloperName);
+                arguments[2] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote to it through its
                 // anchor.
                 if(!OutErr.IsAnchored)
-                    OutErr.Value = (System.Int16)__arguments__[2].Value;
+                    OutErr.Value = (System.Int16)arguments[2].Value;
             }
 
             public  void Invoke(System.String InDeveloperId, System.String InDeveloperName, out System.Int16 OutErr)
@@ -445,18 +445,18 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             public  void Invoke(FieldReadOnly<string> InDeveloperId, ref Field<short> OutErr)
             {
                 // Argument slots follow the script's parameter order: developer id, error.
-                Argument[] __arguments__ = new Argument[2];
+                Argument[] arguments = new Argument[2];
                 
                 
-                __arguments__[0] = PrimitiveToArgument(InDeveloperId);
-                __arguments__[1] = PrimitiveToArgument(OutErr);
+                arguments[0] = PrimitiveToArgument(InDeveloperId);
+                arguments[1] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
                 if(!OutErr.IsAnchored)
-                    OutErr.Value = (System.Int16)__arguments__[1].Value;
+                    OutErr.Value = (System.Int16)arguments[1].Value;
             }
 
             public  void Invoke(System.String InDeveloperId, out System.Int16 OutErr)
@@ -619,17 +619,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
 
             public  void Invoke(ref Field<short> OutErr)
             {
-                Argument[] __arguments__ = new Argument[1];
+                Argument[] arguments = new Argument[1];
                 
                 
-                __arguments__[0] = PrimitiveToArgument(OutErr);
+                arguments[0] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
                 if(!OutErr.IsAnchored)
-                    OutErr.Value = (System.Int16)__arguments__[0].Value;
+                    OutErr.Value = (System.Int16)arguments[0].Value;
             }
 
             public  void Invoke(out System.Int16 OutErr)
@@ -783,20 +783,20 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // Argument slots follow the script's parameter order: developer id, form id,
                 // subform, error.
-                Argument[] __arguments__ = new Argument[4];
+                Argument[] arguments = new Argument[4];
                 
                 
-                __arguments__[0] = PrimitiveToArgument(InDeveloperId);
-                __arguments__[1] = PrimitiveToArgument(InFormId);
-                __arguments__[2] = PrimitiveToArgument(InSubForm);
-                __arguments__[3] = PrimitiveToArgument(OutErr);
+                arguments[0] = PrimitiveToArgument(InDeveloperId);
+                arguments[1] = PrimitiveToArgument(InFormId);
+                arguments[2] = PrimitiveToArgument(InSubForm);
+                arguments[3] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 
                 // Only an unanchored field gets the script's result copied in here. An anchored
                 // field is left alone, so it keeps whatever the script wrote through its anchor.
                 if(!OutErr.IsAnchored)
-                    OutErr.Value = (System.Int16)__arguments__[3].Value;
+                    OutErr.Value = (System.Int16)arguments[3].Value;
             }
 
             public  void Invoke(System.String InDeveloperId, System.String InFormId, System.Int16 InSubForm, out System.Int16 OutErr)
@@ -980,28 +980,28 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
             {
                 // Argument slots follow the script's parameter order: developer id, form id,
                 // subform, horizontal position, vertical position, error.
-                Argument[] __arguments__ = new Argument[6];
+                Argument[] arguments = new Argument[6];
                 
                 
-                __arguments__[0] = PrimitiveToArgument(InDeveloperId);
-                __arguments__[1] = PrimitiveToArgument(InFormId);
-                __arguments__[2] = PrimitiveToArgument(InSubForm);
-                __arguments__[3] = PrimitiveToArgument(OutHPos);
-                __arguments__[4] = PrimitiveToArgument(OutVPos);
-                __arguments__[5] = PrimitiveToArgument(OutErr);
+                arguments[0] = PrimitiveToArgument(InDeveloperId);
+                arguments[1] = PrimitiveToArgument(InFormId);
+                arguments[2] = PrimitiveToArgument(InSubForm);
+                arguments[3] = PrimitiveToArgument(OutHPos);
+                arguments[4] = PrimitiveToArgument(OutVPos);
+                arguments[5] = PrimitiveToArgument(OutErr);
 
-                WrappedScript.Invoke(__arguments__, InvokeOptions.None);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 
                 // Out-parameters are copied back from the argument array after the script returns,
                 // in reverse order (error, vertical, horizontal). Each copy is skipped when the
                 // caller's field is anchored, so an anchored field keeps whatever the script wrote
                 // through the anchor instead of being overwritten here.
                 if(!OutErr.IsAnchored)
-                    OutErr.Value = (System.Int16)__arguments__[5].Value;
+                    OutErr.Value = (System.Int16)arguments[5].Value;
                 if(!OutVPos.IsAnchored)
-                    OutVPos.Value = (System.Int16)__arguments__[4].Value;
+                    OutVPos.Value = (System.Int16)arguments[4].Value;
                 if(!OutHPos.IsAnchored)
-                    OutHPos.Value = (System.Int16)__arguments__[3].Value;
+                    OutHPos.Value = (System.Int16)arguments[3].Value;
             }
 
             public  void Invoke(System.String InDeveloperId, System.String InFormId, System.Int16 InSubForm, out System.Int16 OutHPos, out System.Int16 OutVPos, out System.Int16 OutErr)

@@ -405,20 +405,20 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// <param name="WindowType">Parameter reference</param>
             /// <param name="RibbonTag">Parameter reference</param>
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> ProductId, Microsoft.Dexterity.Bridge.FieldReadOnly<short> FormId, Microsoft.Dexterity.Bridge.FieldReadOnly<short> WindowId, Microsoft.Dexterity.Bridge.FieldReadOnly<short> WindowType, ref Microsoft.Dexterity.Bridge.Field<short> RibbonTag) {
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[5];
-                ___args[0] = base.PrimitiveToArgument<short>(ProductId);
-                ___args[1] = base.PrimitiveToArgument<short>(FormId);
-                ___args[2] = base.PrimitiveToArgument<short>(WindowId);
-                ___args[3] = base.PrimitiveToArgument<short>(WindowType);
-                ___args[4] = base.PrimitiveToArgument<short>(RibbonTag);
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
+                args[0] = base.PrimitiveToArgument<short>(ProductId);
+                args[1] = base.PrimitiveToArgument<short>(FormId);
+                args[2] = base.PrimitiveToArgument<short>(WindowId);
+                args[3] = base.PrimitiveToArgument<short>(WindowType);
+                args[4] = base.PrimitiveToArgument<short>(RibbonTag);
                 // The argument order must match the script's parameter order: ProductId, FormId,
                 // WindowId, WindowType, RibbonTag. Index 4 is the only slot read back.
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a live dictionary field and is updated by the
                 // script directly. Only an unanchored local value needs the result copied out of
-                // ___args[4].
+                // args[4].
                 if ((RibbonTag.IsAnchored == false)) {
-                    RibbonTag.Value = ((short)(___args[4].Value));
+                    RibbonTag.Value = ((short)(args[4].Value));
                 }
             }
             
@@ -624,12 +624,12 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// <param name="InFormName">Parameter reference</param>
             public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> InDeveloperId, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InFormId, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InFormName) {
                 // Nothing is read back after the call because every parameter is input-only.
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[3];
-                ___args[0] = base.PrimitiveToArgument<string>(InDeveloperId);
-                ___args[1] = base.PrimitiveToArgument<string>(InFormId);
-                ___args[2] = base.PrimitiveToArgument<string>(InFormName);
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
+                args[0] = base.PrimitiveToArgument<string>(InDeveloperId);
+                args[1] = base.PrimitiveToArgument<string>(InFormId);
+                args[2] = base.PrimitiveToArgument<string>(InFormName);
                 // Argument order must match the script: developer ID, form ID, then form name.
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -765,19 +765,19 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public bool Invoke(VstmCfSetupTable VstmCfSetup, Microsoft.Dexterity.Bridge.FieldReadOnly<short> InCompany, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InDeveloperId, Microsoft.Dexterity.Bridge.FieldReadOnly<string> InFormId) {
                 // Slot 0 holds the return value, and the four parameters follow in slots 1 to 4,
                 // so the array has five entries for four parameters.
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[5];
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
                 // Starts as false. If the script sets nothing, false is what comes back.
                 Microsoft.Dexterity.Bridge.Field<bool> __result = false;
-                ___args[0] = base.PrimitiveToArgument<bool>(__result);
-                ___args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfSetup);
-                ___args[2] = base.PrimitiveToArgument<short>(InCompany);
-                ___args[3] = base.PrimitiveToArgument<string>(InDeveloperId);
-                ___args[4] = base.PrimitiveToArgument<string>(InFormId);
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = base.PrimitiveToArgument<bool>(__result);
+                args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(VstmCfSetup);
+                args[2] = base.PrimitiveToArgument<short>(InCompany);
+                args[3] = base.PrimitiveToArgument<string>(InDeveloperId);
+                args[4] = base.PrimitiveToArgument<string>(InFormId);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The local result field is never anchored, so the script's value is always copied
                 // out of slot 0.
                 if ((__result.IsAnchored == false)) {
-                    __result.Value = ((bool)(___args[0].Value));
+                    __result.Value = ((bool)(args[0].Value));
                 }
                 return ((bool)(__result));
             }
@@ -939,14 +939,14 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             public bool Invoke() {
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[1];
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // Defaults to false. The script's value replaces it after the call.
                 Microsoft.Dexterity.Bridge.Field<bool> __OUTClosed = false;
-                ___args[0] = base.PrimitiveToArgument<bool>(__OUTClosed);
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = base.PrimitiveToArgument<bool>(__OUTClosed);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The local field is never anchored, so the copy-back always runs.
                 if ((__OUTClosed.IsAnchored == false)) {
-                    __OUTClosed.Value = ((bool)(___args[0].Value));
+                    __OUTClosed.Value = ((bool)(args[0].Value));
                 }
                 return ((bool)(__OUTClosed));
             }
@@ -1054,16 +1054,16 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             public string Invoke() {
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[1];
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // Starts as a null string. If the script leaves the slot unset, Invoke can return
                 // null, so callers should allow for it.
                 Microsoft.Dexterity.Bridge.Field<string> __OUTForm = ((string)(null));
-                ___args[0] = base.PrimitiveToArgument<string>(__OUTForm);
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = base.PrimitiveToArgument<string>(__OUTForm);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((__OUTForm.IsAnchored == false)) {
                     // The value is copied back with a direct cast. A non-string value in slot 0
                     // makes this cast throw.
-                    __OUTForm.Value = ((string)(___args[0].Value));
+                    __OUTForm.Value = ((string)(args[0].Value));
                 }
                 return ((string)(__OUTForm));
             }
@@ -1166,15 +1166,15 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             }
             
             public short Invoke() {
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[1];
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // Starts as 0. If the script does not assign the status, 0 is what returns. No
                 // meaning of particular status values is defined here.
                 Microsoft.Dexterity.Bridge.Field<short> __OUTStatus = ((short)(0));
-                ___args[0] = base.PrimitiveToArgument<short>(__OUTStatus);
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = base.PrimitiveToArgument<short>(__OUTStatus);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((__OUTStatus.IsAnchored == false)) {
                     // Unboxing cast. Slot 0 must hold a short, or this throws.
-                    __OUTStatus.Value = ((short)(___args[0].Value));
+                    __OUTStatus.Value = ((short)(args[0].Value));
                 }
                 return ((short)(__OUTStatus));
             }
@@ -1280,13 +1280,13 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             
             /// <summary>Run the function and automatically update field references and local arguments.</summary>
             public short Invoke() {
-                Microsoft.Dexterity.Bridge.Argument[] ___args = new Microsoft.Dexterity.Bridge.Argument[1];
+                Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 // Defaults to 0 before the call.
                 Microsoft.Dexterity.Bridge.Field<short> __OUTStatus = ((short)(0));
-                ___args[0] = base.PrimitiveToArgument<short>(__OUTStatus);
-                WrappedScript.Invoke(___args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+                args[0] = base.PrimitiveToArgument<short>(__OUTStatus);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((__OUTStatus.IsAnchored == false)) {
-                    __OUTStatus.Value = ((short)(___args[0].Value));
+                    __OUTStatus.Value = ((short)(args[0].Value));
                 }
                 return ((short)(__OUTStatus));
             }
