@@ -711,8 +711,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -724,8 +723,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -842,8 +840,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -852,8 +849,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1020,8 +1016,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1030,8 +1025,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1144,8 +1138,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1154,8 +1147,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1326,8 +1318,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1336,8 +1327,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1454,8 +1444,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1464,8 +1453,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1600,8 +1588,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1610,8 +1597,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1716,8 +1702,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1726,8 +1711,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }
@@ -1831,8 +1815,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public System.Collections.Generic.Dictionary<string, string> UserProperties {
                 get {
                     if ((userProperties == null)) {
-                        System.Collections.Generic.Dictionary<string, string> react_UserProperties = new System.Collections.Generic.Dictionary<string, string>();
-                        userProperties = react_UserProperties;
+                        userProperties = new System.Collections.Generic.Dictionary<string, string>();
                     }
                     return userProperties;
                 }
@@ -1841,8 +1824,7 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             public string Documentation {
                 get {
                     if ((documentation == null)) {
-                        string react_Documentation = "";
-                        documentation = react_Documentation;
+                        documentation = "";
                     }
                     return documentation;
                 }

@@ -44,17 +44,17 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// never anchored, so the copy back in the field overload always runs for them.
             /// </summary>
             public bool Invoke(short InDictId, string InForm, string InWindow, string InField, out short OutX, out short OutY) {
-                FieldReadOnly<short> anonymousArg0 = InDictId;
-                FieldReadOnly<string> anonymousArg1 = InForm;
-                FieldReadOnly<string> anonymousArg2 = InWindow;
-                FieldReadOnly<string> anonymousArg3 = InField;
-                Field<short> anonymousArg4 = ((short)(0));
-                Field<short> anonymousArg5 = ((short)(0));
-                bool wrappedReturnValue = Invoke(anonymousArg0, anonymousArg1, anonymousArg2, anonymousArg3, ref anonymousArg4, ref anonymousArg5);
+                FieldReadOnly<short> InDictIdField = InDictId;
+                FieldReadOnly<string> InFormField = InForm;
+                FieldReadOnly<string> InWindowField = InWindow;
+                FieldReadOnly<string> InFieldField = InField;
+                Field<short> OutXField = ((short)(0));
+                Field<short> OutYField = ((short)(0));
+                bool wrappedReturnValue = Invoke(InDictIdField, InFormField, InWindowField, InFieldField, ref OutXField, ref OutYField);
                 // The results are read back from the local fields after the call, because out
                 // parameters cannot be passed by ref into the field overload.
-                OutX = ((short)(anonymousArg4.Value));
-                OutY = ((short)(anonymousArg5.Value));
+                OutX = ((short)(OutXField.Value));
+                OutY = ((short)(OutYField.Value));
                 return wrappedReturnValue;
             }
             
@@ -305,15 +305,15 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// through unchanged, so it may be null.
             /// </summary>
             public string Invoke(short InDictId, string InForm, string InWindow, string InField, out short OutPosition, out short OutLength) {
-                FieldReadOnly<short> anonymousArg0 = InDictId;
-                FieldReadOnly<string> anonymousArg1 = InForm;
-                FieldReadOnly<string> anonymousArg2 = InWindow;
-                FieldReadOnly<string> anonymousArg3 = InField;
-                Field<short> anonymousArg4 = ((short)(0));
-                Field<short> anonymousArg5 = ((short)(0));
-                string wrappedReturnValue = Invoke(anonymousArg0, anonymousArg1, anonymousArg2, anonymousArg3, ref anonymousArg4, ref anonymousArg5);
-                OutPosition = ((short)(anonymousArg4.Value));
-                OutLength = ((short)(anonymousArg5.Value));
+                FieldReadOnly<short> InDictIdField = InDictId;
+                FieldReadOnly<string> InFormField = InForm;
+                FieldReadOnly<string> InWindowField = InWindow;
+                FieldReadOnly<string> InFieldField = InField;
+                Field<short> OutPositionField = ((short)(0));
+                Field<short> OutLengthField = ((short)(0));
+                string wrappedReturnValue = Invoke(InDictIdField, InFormField, InWindowField, InFieldField, ref OutPositionField, ref OutLengthField);
+                OutPosition = ((short)(OutPositionField.Value));
+                OutLength = ((short)(OutLengthField.Value));
                 return wrappedReturnValue;
             }
             
@@ -519,15 +519,15 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary {
             /// Width and height start at 0 and return whatever the script leaves in their slots.
             /// </summary>
             public bool Invoke(short InDictId, string InForm, string InWindow, string InField, out short OutWidth, out short OutHeight) {
-                FieldReadOnly<short> anonymousArg0 = InDictId;
-                FieldReadOnly<string> anonymousArg1 = InForm;
-                FieldReadOnly<string> anonymousArg2 = InWindow;
-                FieldReadOnly<string> anonymousArg3 = InField;
-                Field<short> anonymousArg4 = ((short)(0));
-                Field<short> anonymousArg5 = ((short)(0));
-                bool wrappedReturnValue = Invoke(anonymousArg0, anonymousArg1, anonymousArg2, anonymousArg3, ref anonymousArg4, ref anonymousArg5);
-                OutWidth = ((short)(anonymousArg4.Value));
-                OutHeight = ((short)(anonymousArg5.Value));
+                FieldReadOnly<short> InDictIdField = InDictId;
+                FieldReadOnly<string> InFormField = InForm;
+                FieldReadOnly<string> InWindowField = InWindow;
+                FieldReadOnly<string> InFieldField = InField;
+                Field<short> OutWidthField = ((short)(0));
+                Field<short> OutHeightField = ((short)(0));
+                bool wrappedReturnValue = Invoke(InDictIdField, InFormField, InWindowField, InFieldField, ref OutWidthField, ref OutHeightField);
+                OutWidth = ((short)(OutWidthField.Value));
+                OutHeight = ((short)(OutHeightField.Value));
                 return wrappedReturnValue;
             }
             

@@ -124,17 +124,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          System.Collections.Generic.Dictionary<string,string> tempvar;
           // Created on first read and kept afterwards, so entries added by one caller are seen by
           // all users of the shared instance.
           if (userProperties == null)
           {
-            {
-              var anonymousType0= new System.Collections.Generic.Dictionary<string,string>();
-              var anonymousType1= anonymousType0;
-              tempvar= anonymousType1;
-            }
-            userProperties = tempvar;
+            userProperties = new System.Collections.Generic.Dictionary<string,string>();
           }
           return userProperties;
         }
@@ -145,17 +139,11 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          string tempvar;
           // Defaults to an empty string, so this property never returns null unless the field is
           // set elsewhere.
           if (documentation == null)
           {
-            {
-              var anonymousType2= "";
-              var anonymousType3= anonymousType2;
-              tempvar= anonymousType3;
-            }
-            documentation = tempvar;
+            documentation = "";
           }
           return documentation;
         }
@@ -266,15 +254,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          System.Collections.Generic.Dictionary<string,string> tempvar;
           if (userProperties == null)
           {
-            {
-              var anonymousType0= new System.Collections.Generic.Dictionary<string,string>();
-              var anonymousType1= anonymousType0;
-              tempvar= anonymousType1;
-            }
-            userProperties = tempvar;
+            userProperties = new System.Collections.Generic.Dictionary<string,string>();
           }
           return userProperties;
         }
@@ -285,15 +267,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          string tempvar;
           if (documentation == null)
           {
-            {
-              var anonymousType2= "";
-              var anonymousType3= anonymousType2;
-              tempvar= anonymousType3;
-            }
-            documentation = tempvar;
+            documentation = "";
           }
           return documentation;
         }
@@ -410,15 +386,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          System.Collections.Generic.Dictionary<string,string> tempvar;
           if (userProperties == null)
           {
-            {
-              var anonymousType0= new System.Collections.Generic.Dictionary<string,string>();
-              var anonymousType1= anonymousType0;
-              tempvar= anonymousType1;
-            }
-            userProperties = tempvar;
+            userProperties = new System.Collections.Generic.Dictionary<string,string>();
           }
           return userProperties;
         }
@@ -429,15 +399,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          string tempvar;
           if (documentation == null)
           {
-            {
-              var anonymousType2= "";
-              var anonymousType3= anonymousType2;
-              tempvar= anonymousType3;
-            }
-            documentation = tempvar;
+            documentation = "";
           }
           return documentation;
         }
@@ -545,15 +509,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          System.Collections.Generic.Dictionary<string,string> tempvar;
           if (userProperties == null)
           {
-            {
-              var anonymousType0= new System.Collections.Generic.Dictionary<string,string>();
-              var anonymousType1= anonymousType0;
-              tempvar= anonymousType1;
-            }
-            userProperties = tempvar;
+            userProperties = new System.Collections.Generic.Dictionary<string,string>();
           }
           return userProperties;
         }
@@ -564,15 +522,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          string tempvar;
           if (documentation == null)
           {
-            {
-              var anonymousType2= "";
-              var anonymousType3= anonymousType2;
-              tempvar= anonymousType3;
-            }
-            documentation = tempvar;
+            documentation = "";
           }
           return documentation;
         }
@@ -676,15 +628,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          System.Collections.Generic.Dictionary<string,string> tempvar;
           if (userProperties == null)
           {
-            {
-              var anonymousType0= new System.Collections.Generic.Dictionary<string,string>();
-              var anonymousType1= anonymousType0;
-              tempvar= anonymousType1;
-            }
-            userProperties = tempvar;
+            userProperties = new System.Collections.Generic.Dictionary<string,string>();
           }
           return userProperties;
         }
@@ -695,15 +641,9 @@ namespace Microsoft.Dexterity.Applications.MenusForVisualStudioToolsDictionary
       {
         get
         {
-          string tempvar;
           if (documentation == null)
           {
-            {
-              var anonymousType2= "";
-              var anonymousType3= anonymousType2;
-              tempvar= anonymousType3;
-            }
-            documentation = tempvar;
+            documentation = "";
           }
           return documentation;
         }
